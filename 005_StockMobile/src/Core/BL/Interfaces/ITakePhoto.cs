@@ -1,0 +1,10 @@
+namespace StockMobile.Core.BL.Interfaces
+{
+    public interface ITakePhoto
+    {
+        /// <summary>
+        /// Called back once the camera has produced a photo.
+        /// </summary>
+        void OnPhotoTaken();
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using static StockMobile.Core.SAL.SL;
+
+namespace StockMobile.Core.BL
+{
+    public class Status
+    {
+        public static List<String> GetStatuses()
+        {
+            return new List<String>
+            {
+                "",
+                Translation.Wprowadzany,
+                Translation.DoAkceptacji,
+                Translation.ZdjetyEwidencji,
+                Translation.WycofanyUzytkowania,
+                Translation.PrzeznaczonyDoLikwidacji,
+                Translation.WSerwisie,
+                Translation.WUzytkowaniu,
+                Translation.Nowy
+            };
+        }
+    }
+
+}

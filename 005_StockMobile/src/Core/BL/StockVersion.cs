@@ -1,0 +1,18 @@
+using System;
+using SQLite;
+using StockMobile.Core.BL.Interfaces;
+using StockMobile.Core.DAL;
+using static StockMobile.Core.SAL.SL;
+using Newtonsoft.Json;
+
+namespace StockMobile.Core.BL
+{
+    public class StockVersion
+    {
+        public const string CurrentVersion = "5.13.0";
+
+        [JsonProperty]
+        public string Version { get; set; }
+        
+    }
+}
