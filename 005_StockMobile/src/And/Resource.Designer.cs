@@ -415,11 +415,29 @@ namespace StockMobile.And {
 			// aapt resource value: 0x7f020059
 			public const int Background = 2130837593;
 			
+			// aapt resource value: 0x7f02008e
+			public const int button = 2130837646;
+			
 			// aapt resource value: 0x7f02005a
 			public const int button_text_color = 2130837594;
 			
+			// aapt resource value: 0x7f02008f
+			public const int buttonSelected = 2130837647;
+			
 			// aapt resource value: 0x7f02005b
 			public const int ButtonSelector = 2130837595;
+			
+			// aapt resource value: 0x7f020090
+			public const int expand_down_2 = 2130837648;
+			
+			// aapt resource value: 0x7f020091
+			public const int expand_up_2 = 2130837649;
+			
+			// aapt resource value: 0x7f020092
+			public const int focused_gradient = 2130837650;
+			
+			// aapt resource value: 0x7f020093
+			public const int gradient = 2130837651;
 			
 			// aapt resource value: 0x7f02005c
 			public const int greenlight_cursor = 2130837596;
@@ -484,8 +502,23 @@ namespace StockMobile.And {
 			// aapt resource value: 0x7f020070
 			public const int ic_menu = 2130837616;
 			
+			// aapt resource value: 0x7f020094
+			public const int ic_menu_action_exit = 2130837652;
+			
+			// aapt resource value: 0x7f020095
+			public const int ic_menu_preferences = 2130837653;
+			
+			// aapt resource value: 0x7f020096
+			public const int ic_menu_refresh = 2130837654;
+			
+			// aapt resource value: 0x7f020097
+			public const int ic_menu_save = 2130837655;
+			
 			// aapt resource value: 0x7f020071
 			public const int ic_move = 2130837617;
+			
+			// aapt resource value: 0x7f020098
+			public const int ic_ok = 2130837656;
 			
 			// aapt resource value: 0x7f020072
 			public const int ic_refresh = 2130837618;
@@ -547,6 +580,12 @@ namespace StockMobile.And {
 			// aapt resource value: 0x7f020085
 			public const int nophoto = 2130837637;
 			
+			// aapt resource value: 0x7f020099
+			public const int selectable_background = 2130837657;
+			
+			// aapt resource value: 0x7f02009a
+			public const int selected_gradient = 2130837658;
+			
 			// aapt resource value: 0x7f020086
 			public const int splash = 2130837638;
 			
@@ -580,6 +619,14 @@ namespace StockMobile.And {
 		}
 		
 		public class Id {
+			
+			public const int IndexPanel = 2131362122;
+			
+			public const int ScannedObject_numberText = 2131362123;
+			
+			public const int ScannedObject_placeText = 2131362124;
+			
+			public const int ScannedObject_timeText = 2131362125;
 			
 			public const int action_add = 2131362109;
 			
@@ -625,6 +672,8 @@ namespace StockMobile.And {
 			
 			public const int action_receive = 2131362106;
 			
+			public const int action_scan = 2131362126;
+			
 			public const int action_search = 2131362100;
 			
 			public const int action_search_cancel = 2131362117;
@@ -634,6 +683,8 @@ namespace StockMobile.And {
 			public const int additionalPanel = 2131361939;
 			
 			public const int amounts = 2131362082;
+			
+			public const int autocomplete = 2131362127;
 			
 			public const int backgroundImage = 2131361893;
 			
@@ -656,6 +707,8 @@ namespace StockMobile.And {
 			public const int btnClear = 2131361831;
 			
 			public const int btnClicker = 2131361921;
+			
+			public const int btnClickerQuantity = 2131362128;
 			
 			public const int btnClose = 2131361800;
 			
@@ -723,9 +776,23 @@ namespace StockMobile.And {
 			
 			public const int btnStartStock = 2131362038;
 			
+			public const int btn_scan_epc = 2131362129;
+			
+			public const int buttonCancel = 2131362130;
+			
+			public const int buttonCreate = 2131362131;
+			
+			public const int buttonOk = 2131362132;
+			
 			public const int buttonPanel = 2131362088;
 			
 			public const int buttonSave = 2131362111;
+			
+			public const int certIgnore = 2131362133;
+			
+			public const int certTrust = 2131362134;
+			
+			public const int checkRow = 2131362135;
 			
 			public const int checkingInfoPanel = 2131361923;
 			
@@ -759,6 +826,8 @@ namespace StockMobile.And {
 			
 			public const int chkWithoutRfid = 2131361839;
 			
+			public const int chk_searchWithoutEpc = 2131362136;
+			
 			public const int cnfBasic = 2131361815;
 			
 			public const int cnfHost = 2131361950;
@@ -768,6 +837,8 @@ namespace StockMobile.And {
 			public const int cnfPrefix = 2131361979;
 			
 			public const int cnfRFID = 2131361977;
+			
+			public const int cnfSSl = 2131362137;
 			
 			public const int cnfSsl = 2131361813;
 			
@@ -787,17 +858,35 @@ namespace StockMobile.And {
 			
 			public const int databasePanel = 2131361974;
 			
+			public const int dates = 2131362138;
+			
+			public const int deleteImage = 2131362139;
+			
+			public const int description = 2131362140;
+			
 			public const int deselect_all = 2131362096;
 			
+			public const int dialog_title = 2131362141;
+			
+			public const int dodaj_nadwyzke = 2131362142;
+			
 			public const int dropboxPanel = 2131361960;
+			
+			public const int editLogin = 2131362143;
+			
+			public const int editPass = 2131362144;
 			
 			public const int emailPanel = 2131361968;
 			
 			public const int fieldsPanel = 2131361804;
 			
+			public const int fragmentInfoLayout = 2131362145;
+			
 			public const int fragmentLayout = 2131362013;
 			
 			public const int fragmentScroll = 2131362057;
+			
+			public const int frameStockMagazineInspectCheck = 2131362146;
 			
 			public const int getItemsPanel = 2131361996;
 			
@@ -815,11 +904,17 @@ namespace StockMobile.And {
 			
 			public const int imgIcon = 2131362078;
 			
+			public const int indQuantity = 2131362147;
+			
 			public const int indexPanel = 2131362024;
 			
 			public const int item = 2131362072;
 			
+			public const int itemDetailsLy = 2131362148;
+			
 			public const int itemExtraPanel = 2131362014;
+			
+			public const int itemExtra_fragmentContainer = 2131362149;
 			
 			public const int itemServicePanel = 2131362015;
 			
@@ -830,6 +925,10 @@ namespace StockMobile.And {
 			public const int linearLayout1 = 2131361827;
 			
 			public const int listHeader = 2131362077;
+			
+			public const int listItemImage = 2131362150;
+			
+			public const int listview = 2131362151;
 			
 			public const int localStoragePanel = 2131361955;
 			
@@ -901,13 +1000,19 @@ namespace StockMobile.And {
 			
 			public const int lstOwner = 2131362068;
 			
+			public const int lstOwnerScan = 2131362152;
+			
 			public const int lstOwners = 2131361846;
 			
 			public const int lstPackages = 2131362031;
 			
 			public const int lstPlace = 2131362067;
 			
+			public const int lstPlaceScan = 2131362153;
+			
 			public const int lstPlaces = 2131361845;
+			
+			public const int lstProducts = 2131362154;
 			
 			public const int lstRFID = 2131361926;
 			
@@ -919,7 +1024,13 @@ namespace StockMobile.And {
 			
 			public const int lstRecipent = 2131362022;
 			
+			public const int lstRental = 2131362155;
+			
 			public const int lstRentals = 2131362033;
+			
+			public const int lstScanGroup = 2131362156;
+			
+			public const int lstScanMetricUnit = 2131362157;
 			
 			public const int lstScanned = 2131362052;
 			
@@ -959,21 +1070,51 @@ namespace StockMobile.And {
 			
 			public const int lstUsers = 2131361847;
 			
+			public const int lstarticleGroup = 2131362158;
+			
 			public const int magazineAmountsPanel = 2131361904;
 			
 			public const int magazineInfoFragment = 2131362016;
 			
+			public const int magazineName = 2131362159;
+			
 			public const int mainContent = 2131362075;
+			
+			public const int mainFragment = 2131362160;
 			
 			public const int mainScroll = 2131361988;
 			
 			public const int mainScrollView = 2131361868;
 			
+			public const int main_ly = 2131362161;
+			
+			public const int menuAdvanced = 2131362162;
+			
+			public const int menu_open_search = 2131362163;
+			
+			public const int menu_receive = 2131362164;
+			
+			public const int menu_scan = 2131362165;
+			
+			public const int menu_search = 2131362166;
+			
+			public const int menu_shift = 2131362167;
+			
+			public const int mnDeleteSelectedItems = 2131362168;
+			
+			public const int name = 2131362169;
+			
 			public const int netValuePanel = 2131361851;
+			
+			public const int number = 2131362170;
 			
 			public const int paddingPanel = 2131362071;
 			
+			public const int pageButtonPanel = 2131362171;
+			
 			public const int pagination = 2131362011;
+			
+			public const int panel = 2131362172;
 			
 			public const int pgbLocation = 2131361884;
 			
@@ -985,11 +1126,25 @@ namespace StockMobile.And {
 			
 			public const int progressBarView = 2131362079;
 			
+			public const int provider = 2131362173;
+			
 			public const int radioGroup1 = 2131362018;
 			
 			public const int rbExternal = 2131362020;
 			
 			public const int rbInternal = 2131362019;
+			
+			public const int reception_details_chkIsFailer = 2131362174;
+			
+			public const int reception_details_menu_delete = 2131362175;
+			
+			public const int reception_details_txtComment = 2131362176;
+			
+			public const int reception_details_txtName = 2131362177;
+			
+			public const int recipentName = 2131362178;
+			
+			public const int recipentType = 2131362179;
 			
 			public const int relativeLayout1 = 2131361799;
 			
@@ -997,11 +1152,67 @@ namespace StockMobile.And {
 			
 			public const int rfidReader = 2131361986;
 			
+			public const int rightArrow = 2131362180;
+			
+			public const int scann_place_name = 2131362181;
+			
+			public const int scann_time = 2131362182;
+			
+			public const int scann_time_label = 2131362183;
+			
 			public const int scannedPanel = 2131361928;
 			
 			public const int scrollView1 = 2131361945;
 			
+			public const int searchBarcode = 2131362184;
+			
+			public const int searchEpc = 2131362185;
+			
+			public const int searchGrossValueMax = 2131362186;
+			
+			public const int searchGrossValueMin = 2131362187;
+			
+			public const int searchHidden = 2131362188;
+			
+			public const int searchItemNumber = 2131362189;
+			
+			public const int searchName = 2131362190;
+			
+			public const int searchNetValueMax = 2131362191;
+			
+			public const int searchNetValueMin = 2131362192;
+			
+			public const int searchQuantityMax = 2131362193;
+			
+			public const int searchQuantityMin = 2131362194;
+			
+			public const int searchSortOrder = 2131362195;
+			
+			public const int searchStatus = 2131362196;
+			
+			public const int searchTypeDescription = 2131362197;
+			
+			public const int searchTypes = 2131362198;
+			
+			public const int searchValueMax = 2131362199;
+			
+			public const int searchValueMin = 2131362200;
+			
+			public const int search_finance_place = 2131362201;
+			
+			public const int search_group = 2131362202;
+			
+			public const int search_owner = 2131362203;
+			
+			public const int search_place = 2131362204;
+			
+			public const int search_serial_no = 2131362205;
+			
+			public const int search_user = 2131362206;
+			
 			public const int seekBarScanPower = 2131361943;
+			
+			public const int select = 2131362207;
 			
 			public const int select_all = 2131362095;
 			
@@ -1031,9 +1242,25 @@ namespace StockMobile.And {
 			
 			public const int stockScanListFragment = 2131362064;
 			
+			public const int stock_scanList_rfid = 2131362208;
+			
+			public const int stock_scanList_scanPowerSeekBar = 2131362209;
+			
+			public const int stock_scanList_scanPowerTxT = 2131362210;
+			
+			public const int stock_scanList_scanned_count = 2131362211;
+			
+			public const int stock_scanList_scanned_panel = 2131362212;
+			
 			public const int sumAmount = 2131362081;
 			
+			public const int textEdit = 2131362213;
+			
 			public const int textView1 = 2131362070;
+			
+			public const int textViewListViewEmptyValue = 2131362214;
+			
+			public const int title = 2131362215;
 			
 			public const int txtAmount = 2131362084;
 			
@@ -1115,7 +1342,11 @@ namespace StockMobile.And {
 			
 			public const int txtMagazineGroup = 2131361903;
 			
+			public const int txtMaxGross = 2131362216;
+			
 			public const int txtMessage = 2131361795;
+			
+			public const int txtMinGross = 2131362217;
 			
 			public const int txtName = 2131361835;
 			
@@ -1169,11 +1400,21 @@ namespace StockMobile.And {
 			
 			public const int txtRightArrow = 2131361951;
 			
+			public const int txtScanDescription = 2131362218;
+			
+			public const int txtScanItemNumber = 2131362219;
+			
+			public const int txtScanNameShort = 2131362220;
+			
 			public const int txtScanOwner = 2131361912;
 			
 			public const int txtScanPlace = 2131361911;
 			
 			public const int txtScanPower = 2131361942;
+			
+			public const int txtScanQuantityScan = 2131362221;
+			
+			public const int txtScanSecondBarcode = 2131362222;
 			
 			public const int txtScanTime = 2131361913;
 			
@@ -1231,7 +1472,11 @@ namespace StockMobile.And {
 			
 			public const int txtWarrantyActive = 2131361894;
 			
+			public const int type = 2131362223;
+			
 			public const int userFieldLayout = 2131361873;
+			
+			public const int value = 2131362224;
 			
 			public const int vertical = 2131361793;
 			
@@ -1240,6 +1485,8 @@ namespace StockMobile.And {
 			public const int warrantyInfoPanel = 2131361895;
 			
 			public const int wvPreview = 2131362035;
+			
+			public const int zakres = 2131362225;
 			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1250,6 +1497,39 @@ namespace StockMobile.And {
 		}
 		
 		public class Layout {
+			
+			// aapt resource value: 0x7f03005c
+			public const int activity_item_extra = 2130903132;
+			
+			// aapt resource value: 0x7f03005d
+			public const int ActivityMagazineIndexes = 2130903133;
+			
+			// aapt resource value: 0x7f03005e
+			public const int ActivityMagazineOperations = 2130903134;
+			
+			// aapt resource value: 0x7f03005f
+			public const int ActivityMagazineReceiveScreen = 2130903135;
+			
+			// aapt resource value: 0x7f030060
+			public const int checkedTextView = 2130903136;
+			
+			// aapt resource value: 0x7f030061
+			public const int checkedTextViewSmall = 2130903137;
+			
+			// aapt resource value: 0x7f030062
+			public const int CheckingMagazineIndex = 2130903138;
+			
+			// aapt resource value: 0x7f030063
+			public const int ClickerdialogGroup = 2130903139;
+			
+			// aapt resource value: 0x7f030064
+			public const int Configuration = 2130903140;
+			
+			// aapt resource value: 0x7f030065
+			public const int dialog_edithost = 2130903141;
+			
+			// aapt resource value: 0x7f030066
+			public const int dialog_listview = 2130903142;
 			
 			// aapt resource value: 0x7f030000
 			public const int DialogCert = 2130903040;
@@ -1290,6 +1570,15 @@ namespace StockMobile.And {
 			// aapt resource value: 0x7f03000c
 			public const int DialogSearchCheckMagazine = 2130903052;
 			
+			// aapt resource value: 0x7f030067
+			public const int DialogSearchRental = 2130903143;
+			
+			// aapt resource value: 0x7f030068
+			public const int DictionaryCreationDialog = 2130903144;
+			
+			// aapt resource value: 0x7f030069
+			public const int EditEmailDialog = 2130903145;
+			
 			// aapt resource value: 0x7f03000d
 			public const int FragmentItemExtra = 2130903053;
 			
@@ -1302,8 +1591,14 @@ namespace StockMobile.And {
 			// aapt resource value: 0x7f030010
 			public const int FragmentMagazineInfo = 2130903056;
 			
+			// aapt resource value: 0x7f03006a
+			public const int FragmentPackageInfo = 2130903146;
+			
 			// aapt resource value: 0x7f030011
 			public const int FragmentPackagesInfo = 2130903057;
+			
+			// aapt resource value: 0x7f03006b
+			public const int FragmentScanList = 2130903147;
 			
 			// aapt resource value: 0x7f030012
 			public const int FragmentSignature = 2130903058;
@@ -1328,6 +1623,54 @@ namespace StockMobile.And {
 			
 			// aapt resource value: 0x7f030019
 			public const int input = 2130903065;
+			
+			// aapt resource value: 0x7f03006c
+			public const int InsuranceRow = 2130903148;
+			
+			// aapt resource value: 0x7f03006d
+			public const int ItemScreen = 2130903149;
+			
+			// aapt resource value: 0x7f03006e
+			public const int List_Section_Row = 2130903150;
+			
+			// aapt resource value: 0x7f03006f
+			public const int ListItem = 2130903151;
+			
+			// aapt resource value: 0x7f030070
+			public const int MagazineIndexRow = 2130903152;
+			
+			// aapt resource value: 0x7f030071
+			public const int MagazineOperationRow = 2130903153;
+			
+			// aapt resource value: 0x7f030072
+			public const int magazineShift = 2130903154;
+			
+			// aapt resource value: 0x7f030073
+			public const int mainLayout2 = 2130903155;
+			
+			// aapt resource value: 0x7f030074
+			public const int MultipleItemRow = 2130903156;
+			
+			// aapt resource value: 0x7f030075
+			public const int MultipleSerialRow = 2130903157;
+			
+			// aapt resource value: 0x7f030076
+			public const int PaginationView = 2130903158;
+			
+			// aapt resource value: 0x7f030077
+			public const int RentalDocRow = 2130903159;
+			
+			// aapt resource value: 0x7f030078
+			public const int RentalItemRow = 2130903160;
+			
+			// aapt resource value: 0x7f030079
+			public const int rentalLayout = 2130903161;
+			
+			// aapt resource value: 0x7f03007a
+			public const int rentalReceptionDetailsLayout = 2130903162;
+			
+			// aapt resource value: 0x7f03007b
+			public const int ScannedObjectRow = 2130903163;
 			
 			// aapt resource value: 0x7f03001a
 			public const int ScreenAbout = 2130903066;
@@ -1446,6 +1789,12 @@ namespace StockMobile.And {
 			// aapt resource value: 0x7f030040
 			public const int ScreenStockScanExtra = 2130903104;
 			
+			// aapt resource value: 0x7f03007c
+			public const int searchCheckDialog = 2130903164;
+			
+			// aapt resource value: 0x7f03007d
+			public const int searchdialog = 2130903165;
+			
 			// aapt resource value: 0x7f030041
 			public const int SimpleListItem = 2130903105;
 			
@@ -1457,6 +1806,18 @@ namespace StockMobile.And {
 			
 			// aapt resource value: 0x7f030044
 			public const int SpinnerItemView = 2130903108;
+			
+			// aapt resource value: 0x7f03007e
+			public const int StockMagazineInspectCheckScreen = 2130903166;
+			
+			// aapt resource value: 0x7f03007f
+			public const int StockMagazineScanExtraScreen = 2130903167;
+			
+			// aapt resource value: 0x7f030080
+			public const int StockScanExtra = 2130903168;
+			
+			// aapt resource value: 0x7f030081
+			public const int StockScanList = 2130903169;
 			
 			// aapt resource value: 0x7f030045
 			public const int test = 2130903109;
@@ -1521,6 +1882,9 @@ namespace StockMobile.And {
 			// aapt resource value: 0x7f030059
 			public const int ViewScannedTree = 2130903129;
 			
+			// aapt resource value: 0x7f030082
+			public const int WarehouseRecepction = 2130903170;
+			
 			// aapt resource value: 0x7f03005a
 			public const int zxingscanneractivitylayout = 2130903130;
 			
@@ -1532,6 +1896,34 @@ namespace StockMobile.And {
 			}
 			
 			private Layout() {
+			}
+		}
+		
+		public class Menu {
+			
+			// aapt resource value: 0x7f0b0000
+			public const int MagazineMenu = 2131427328;
+			
+			// aapt resource value: 0x7f0b0001
+			public const int menu_configuration = 2131427329;
+			
+			// aapt resource value: 0x7f0b0002
+			public const int reception_details_menu = 2131427330;
+			
+			// aapt resource value: 0x7f0b0003
+			public const int RentalReception = 2131427331;
+			
+			// aapt resource value: 0x7f0b0004
+			public const int RentalScreenMenu = 2131427332;
+			
+			// aapt resource value: 0x7f0b0005
+			public const int search = 2131427333;
+			
+			static Menu() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Menu() {
 			}
 		}
 		
@@ -1678,6 +2070,8 @@ namespace StockMobile.And {
 			public const int Email = 2131099937;
 			
 			public const int Ewidencja = 2131100159;
+			
+			public const int ExtraStockScan = 2131100165;
 			
 			public const int GenerowanieRaportu = 2131099893;
 			
@@ -1893,6 +2287,8 @@ namespace StockMobile.And {
 			
 			public const int OperacjaPrzyjecie = 2131100006;
 			
+			public const int OperacjaPrzyjmowania = 2131100166;
+			
 			public const int OperacjeMagazynowe = 2131100026;
 			
 			public const int Opis = 2131100119;
@@ -2046,6 +2442,8 @@ namespace StockMobile.And {
 			public const int Slowniki = 2131099953;
 			
 			public const int Sortowanie = 2131099920;
+			
+			public const int SpisZZaleceniami = 2131100167;
 			
 			public const int SprawdzenieLicencji = 2131099833;
 			
@@ -2439,6 +2837,12 @@ namespace StockMobile.And {
 			
 			public const int doC = 2131099917;
 			
+			public const int edit_element = 2131100168;
+			
+			public const int edit_item = 2131100169;
+			
+			public const int edit_kit = 2131100170;
+			
 			public const int element = 2131099680;
 			
 			public const int ewidencjaL = 2131100160;
@@ -2447,11 +2851,15 @@ namespace StockMobile.And {
 			
 			public const int ilosc = 2131099691;
 			
+			public const int item_add_title = 2131100171;
+			
 			public const int kod = 2131099669;
 			
 			public const int kodMalejaco = 2131099790;
 			
 			public const int kodRosnaco = 2131099789;
+			
+			public const int magazineTransfer = 2131100172;
 			
 			public const int miejsce = 2131099682;
 			
@@ -2472,6 +2880,12 @@ namespace StockMobile.And {
 			public const int nazwaRosnaco = 2131099779;
 			
 			public const int netto = 2131099688;
+			
+			public const int new_element = 2131100173;
+			
+			public const int new_item = 2131100174;
+			
+			public const int new_kit = 2131100175;
 			
 			public const int nieJestesZalogowany = 2131099822;
 			
@@ -2512,6 +2926,12 @@ namespace StockMobile.And {
 			public const int przekrocznyLimitCzasu = 2131099774;
 			
 			public const int przekroczonyCzas = 2131099750;
+			
+			public const int reception_details_title = 2131100176;
+			
+			public const int rentalTitle = 2131100177;
+			
+			public const int rentals = 2131100178;
 			
 			public const int sdk_version = 2131099649;
 			
@@ -2634,6 +3054,9 @@ namespace StockMobile.And {
 			
 			// aapt resource value: 0x7f090011
 			public const int _AppTheme = 2131296273;
+			
+			// aapt resource value: 0x7f090012
+			public const int dialogFieldName = 2131296274;
 			
 			static Style() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -54,7 +54,7 @@ namespace StockMobile.And.Screens.Views
             TypedArray styles = context.ObtainStyledAttributes(attrs,
                 Resource.Styleable.ListItem, 0, 0);
 
-            String titleText = styles.GetString(Resource.Styleable.ListItem_title);
+            String titleText = styles.GetString(Resource.Styleable.ListItem_titleText);
 
             styles.Recycle();
 

@@ -74,10 +74,10 @@ namespace StockMobile.And.Screens.Views
             TypedArray styles = context.ObtainStyledAttributes(attrs,
                 Resource.Styleable.SlideButton, 0, 0);
 
-            panelId = styles.GetResourceId(Resource.Styleable.SlideButton_panel, 0);
+            panelId = styles.GetResourceId(Resource.Styleable.SlideButton_slidePanel, 0);
 
             // Animation time defaults to 1000 when not set in XML.
-            animTime = styles.GetInt(Resource.Styleable.SlideButton_animationTime, 1000);
+            animTime = styles.GetInt(Resource.Styleable.SlideButton_animTime, 1000);
 
             styles.Recycle();
 

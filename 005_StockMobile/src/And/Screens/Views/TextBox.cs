@@ -41,7 +41,7 @@ namespace StockMobile.And.Screens.Views
             TypedArray styles = context.ObtainStyledAttributes(attrs,
                 Resource.Styleable.TextBox, 0, 0);
 
-            Scannable = styles.GetBoolean(Resource.Styleable.TextBox_Scannable, false);
+            Scannable = styles.GetBoolean(Resource.Styleable.TextBox_scannable, false);
 
             styles.Recycle();
         }
@@ -60,7 +60,7 @@ namespace StockMobile.And.Screens.Views
             TypedArray styles = context.ObtainStyledAttributes(attrs,
                 Resource.Styleable.TextBox, 0, 0);
 
-            Scannable = styles.GetBoolean(Resource.Styleable.TextBox_Scannable, false);
+            Scannable = styles.GetBoolean(Resource.Styleable.TextBox_scannable, false);
 
             styles.Recycle();
         }
