@@ -3,15 +3,14 @@ using SQLite;
 using SQLiteNetExtensions.Attributes;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
-using StockMobile.Core.SAL.SL;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using static StockMobile.Core.SAL.SL.Translation;
 
 namespace StockMobile.Core.BL
 {
+    using static StockMobile.Core.SAL.SL;
     public class CheckItem : IEntity, IScannable, ISendable, IDeleteable
     {
         #region Properties
@@ -91,7 +90,7 @@ namespace StockMobile.Core.BL
                 }
                 else
                 {
-                    return brak;
+                    return Translation.brak;
                 }
             }
         }

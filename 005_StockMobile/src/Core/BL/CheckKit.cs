@@ -4,10 +4,6 @@ using System.Linq;
 using SQLite;
 using StockMobile.Core.DAL;
 using StockMobile.Core.BL.Interfaces;
-using StockMobile.Core.BL.Responses;
-using StockMobile.Core.BL.Requests;
-using StockMobile.Core.BL.Validators;
-using StockMobile.Core.SAL.SL;
 using System.Reflection;
 using Newtonsoft.Json;
 using System.Dynamic;
@@ -15,6 +11,7 @@ using SQLiteNetExtensions.Attributes;
 
 namespace StockMobile.Core.BL
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// Inventory row for one kit within one checking; Kit_id and Check_id together are unique.
     /// </summary>

@@ -7,12 +7,7 @@ using Newtonsoft.Json;
 using StockMobile.Core.DAL;
 using StockMobile.Core.BL.Interfaces;
 using System.Dynamic;
-using StockMobile.Core.BL.Responses;
-using StockMobile.Core.BL.Requests;
-using StockMobile.Core.BL.Validators;
-using StockMobile.Core.Tools;
 using StockMobile.Core.SAL;
-using StockMobile.Core.SAL.SL;
 using System.Reflection;
 
 namespace StockMobile.Core.BL

@@ -4,10 +4,10 @@ using Newtonsoft.Json;
 using SQLiteNetExtensions.Attributes;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
-using StockMobile.Core.SAL.SL;
 
 namespace StockMobile.Core.BL
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// Checking committee; Create gives new records a negative id from DataManager.
     /// </summary>

@@ -5,7 +5,6 @@ using System.Linq;
 using SQLite;
 using SQLiteNetExtensions.Attributes;
 using StockMobile.Core.BL.Interfaces;
-using StockMobile.Core.SAL.SL;
 using StockMobile.Core.DAL;
 using System.Reflection;
 

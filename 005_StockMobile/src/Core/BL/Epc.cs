@@ -5,11 +5,6 @@ using Newtonsoft.Json;
 using StockMobile.Core.DAL;
 using StockMobile.Core.BL.Interfaces;
 using System.Dynamic;
-using StockMobile.Core.BL.Responses;
-using StockMobile.Core.BL.Requests;
-using StockMobile.Core.BL.Validators;
-using StockMobile.Core.Tools;
-using StockMobile.Core.SAL.SL;
 using StockMobile.Core.SAL;
 
 namespace StockMobile.Core.BL

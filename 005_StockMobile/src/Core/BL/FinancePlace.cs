@@ -5,10 +5,10 @@ using Newtonsoft.Json;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using StockMobile.Core.SAL.SL;
 
 namespace StockMobile.Core.BL
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// Flat tree node: level is always 0, with no parent and no children.
     /// </summary>

@@ -4,11 +4,11 @@ using System.Linq;
 using SQLite;
 using SQLiteNetExtensions.Attributes;
 using StockMobile.Core.BL.Interfaces;
-using StockMobile.Core.SAL.SL;
 using StockMobile.Core.DAL;
 
 namespace StockMobile.Core.BL
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// A node in the group tree, linked to its parent through P_group_id; the tree is kept in the
     /// local SQLite table through SQLite-net attributes.

@@ -7,7 +7,7 @@ using StockMobile.Core.BL.Interfaces;
 using SQLite;
 using SQLiteNetExtensions.Attributes;
 using StockMobile.Core.DAL;
-using StockMobile.Core.SAL.SL;
+using StockMobile.Core.SAL;
 
 namespace StockMobile.Core.BL
 {

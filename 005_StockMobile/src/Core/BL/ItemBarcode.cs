@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using SQLite;
 using SQLiteNetExtensions.Attributes;
 using StockMobile.Core.BL.Interfaces;
-using StockMobile.Core.SAL.SL;
 using StockMobile.Core.DAL;
 
 namespace StockMobile.Core.BL

@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
 using SQLite;
-using StockMobile.Core.SAL.SL;
+using StockMobile.Core.SAL;
 using SQLiteNetExtensions.Attributes;
 
 namespace StockMobile.Core.BL

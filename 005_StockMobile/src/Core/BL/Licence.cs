@@ -4,12 +4,12 @@ using StockMobile.Core.SAL;
 using StockMobile.Core.BL.Models;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
-using static StockMobile.Core.SAL.SL;
 using SQLite;
 using Newtonsoft.Json;
 
 namespace StockMobile.Core.BL
 {
+	using static StockMobile.Core.SAL.SL;
 	public class Licence
 	{
 		public LicenceManager.LicenceType Type { get; set; }

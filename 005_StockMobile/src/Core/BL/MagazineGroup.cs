@@ -2,10 +2,10 @@ using SQLite;
 using SQLiteNetExtensions.Attributes;
 using Newtonsoft.Json;
 using StockMobile.Core.BL.Interfaces;
-using StockMobile.Core.SAL.SL;
 
 namespace StockMobile.Core.BL
 {
+	using static StockMobile.Core.SAL.SL;
 	public class MagazineGroup : IEntity, IDeleteable
 	{
 		[PrimaryKey,TableColumn]

@@ -3,10 +3,10 @@ using SQLiteNetExtensions.Attributes;
 using Newtonsoft.Json;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
-using StockMobile.Core.SAL.SL;
 
 namespace StockMobile.Core.BL
 {
+	using static StockMobile.Core.SAL.SL;
 	public class MagazineLocation : FlatDictionaryTree, IEntity, IDeleteable
 	{
 		[PrimaryKey,TableColumn]

@@ -2,12 +2,12 @@ using Newtonsoft.Json;
 using SQLite;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
-using StockMobile.Core.SAL.SL;
 using System;
 using System.Collections.Generic;
 
 namespace StockMobile.Core.BL
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// A warehouse operation; Type selects which of Op_from and Op_to holds a seller, owner or
     /// warehouse id.

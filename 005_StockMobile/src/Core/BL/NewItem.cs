@@ -6,11 +6,11 @@ using SQLite;
 using Newtonsoft.Json;
 using System.Linq;
 using System.Reflection;
-using static StockMobile.Core.SAL.SL;
 using SQLiteNetExtensions.Attributes;
 
 namespace StockMobile.Core.BL
 {
+	using static StockMobile.Core.SAL.SL;
 	public class NewItem : IEntity, IScannable, ISendable
 	{
 		[PrimaryKey, AutoIncrement, TableColumn, JsonProperty]

@@ -4,11 +4,11 @@ using System.Linq;
 using SQLite;
 using SQLiteNetExtensions.Attributes;
 using StockMobile.Core.BL.Interfaces;
-using StockMobile.Core.SAL.SL;
 using StockMobile.Core.DAL;
 
 namespace StockMobile.Core.BL
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// A node in the owner tree, linked to its parent through P_owner_id and findable by its
     /// barcode.

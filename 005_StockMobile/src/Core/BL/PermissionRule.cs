@@ -3,7 +3,6 @@ using System.Linq;
 using StockMobile.Core.BL.Interfaces;
 using System.Reflection;
 using StockMobile.Core.DAL;
-using StockMobile.Core.Api.Repository.REST;
 
 namespace StockMobile.Core.BL
 {

@@ -4,11 +4,11 @@ using System.Linq;
 using SQLite;
 using SQLiteNetExtensions.Attributes;
 using StockMobile.Core.BL.Interfaces;
-using StockMobile.Core.SAL.SL;
 using StockMobile.Core.DAL;
 
 namespace StockMobile.Core.BL
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// A node in the place tree; places also own elements and check kits and can be found by
     /// barcode.

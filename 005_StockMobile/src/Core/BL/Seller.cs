@@ -3,11 +3,11 @@ using SQLite;
 using SQLiteNetExtensions.Attributes;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
-using StockMobile.Core.SAL.SL;
 using System.Collections.Generic;
 
 namespace StockMobile.Core.BL
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// A flat dictionary entry for a seller; the Type codes mark supplier, warranty, receiver,
     /// service or item-user kinds.

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using static StockMobile.Core.SAL.SL;
 
 namespace StockMobile.Core.BL
 {
+    using static StockMobile.Core.SAL.SL;
     public class Status
     {
         public static List<String> GetStatuses()

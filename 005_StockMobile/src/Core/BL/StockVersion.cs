@@ -2,7 +2,6 @@ using System;
 using SQLite;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
-using static StockMobile.Core.SAL.SL;
 using Newtonsoft.Json;
 
 namespace StockMobile.Core.BL

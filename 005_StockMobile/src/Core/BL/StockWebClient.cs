@@ -1,4 +1,3 @@
-using StockMobile.Core.SAL.SL;
 using System;
 using System.Net;
 

@@ -514,7 +514,7 @@ namespace StockMobile.Core.DAL
 			return me.db.GetStatuses(CheckId, ItemId, ElementId, NewHash);
 		}
 
-		public static void GetChild<T>(T element, string prop) where T : IEntity
+		public static void GetChild<T>(T element, string prop = null) where T : IEntity
 		{
 			me.db.ReadGetChild(element, prop);
 		}

@@ -9,10 +9,10 @@ using System.Reflection;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.SAL.Interfaces;
-using StockMobile.Core.SAL.SL;
 
 namespace StockMobile.Core.DL
 {
+    using static StockMobile.Core.SAL.SL;
     public class Database : SQLiteConnection
     {
         /// <summary>
@@ -36,7 +36,7 @@ namespace StockMobile.Core.DL
                 CreateTable<LogEntry>();
                 CreateTable<DbInfo>();
                 CreateTable<ConfSetting>();
-                CreateTable<Module>();
+                CreateTable<BL.Module>();
                 CreateTable<Ware>();
                 CreateTable<User>();
                 CreateTable<UserField>();

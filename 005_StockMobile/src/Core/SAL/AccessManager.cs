@@ -38,9 +38,9 @@ namespace StockMobile.Core.SAL
                 LoadBasicModules();
             if (Modules.Count(m => m.Name == key) > 0)
                 return true;
-            if (LicenceManager.CurrentLicence.Type >= Licence.LicenceType.Pro && Pro.Contains(key))
+            if (LicenceManager.CurrentLicence.Type >= LicenceManager.LicenceType.Pro && Pro.Contains(key))
                 return true;
-            if (LicenceManager.CurrentLicence.Type >= Licence.LicenceType.Korporacja && Corporate.Contains(key))
+            if (LicenceManager.CurrentLicence.Type >= LicenceManager.LicenceType.Corporate && Corporate.Contains(key))
                 return true;
             return false;
         }

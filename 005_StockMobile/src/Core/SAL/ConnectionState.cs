@@ -5,7 +5,7 @@ namespace StockMobile.Core.SAL
     /// </summary>
     public enum ConnectionState
     {
-        Connection,
+        Connected,
         NoConnection,
         InProgress,
         /// <summary>

@@ -8,13 +8,13 @@ using DropboxSync.Android;
 using FlexCel.Core;
 using FlexCel.XlsAdapter;
 using Newtonsoft.Json.Linq;
-using SL;
 using StockMobile.Core.BL;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL.Interfaces;
 
 namespace StockMobile.Core.SAL
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// Storage backend that reads import lists from and writes reports to the linked Dropbox
     /// account through the Sync API.

@@ -6,7 +6,7 @@ using StockMobile.Core.SAL.Interfaces;
 namespace StockMobile.Core.SAL
 {
     using System;
-    using SL;
+    using static StockMobile.Core.SAL.SL;
 
     public class EmailManager : IStorageManager
     {
@@ -34,9 +34,9 @@ namespace StockMobile.Core.SAL
 
         public void LoginOnline(Dictionary<string, object> Parameters) { }
 
-        public Interfaces.ConnectionState CheckConnection()
+        public ConnectionState CheckConnection()
         {
-            return Interfaces.ConnectionState.Connection;
+            return ConnectionState.Connected;
         }
 
         public bool LoadChecking(Checking[] checkedChecking)

@@ -37,7 +37,7 @@ namespace StockMobile.Core.SAL
         /// <summary>
         /// Queries db for unparented objects, creates tree and flattens it
         /// </summary>
-        public static List<T> CreateTreeFromDatabase<T>(string query, object[] parameters) where T : DictionaryTree, new()
+        public static List<T> CreateTreeFromDatabase<T>(string query = null, params object[] parameters) where T : DictionaryTree, new()
         {
             List<T> data = null;
             if (cache.ContainsKey(typeof(T)))

@@ -323,12 +323,12 @@ namespace StockMobile.Core.SAL
             Auth.Account = null;
         }
 
-        public Interfaces.ConnectionState CheckConnection()
+        public ConnectionState CheckConnection()
         {
             if (IsLinked)
-                return Interfaces.ConnectionState.Connection;
+                return ConnectionState.Connected;
             else
-                return Interfaces.ConnectionState.NoConnection;
+                return ConnectionState.NoConnection;
         }
 
         public List<Checking> LoadCheckings(ref int currentId)

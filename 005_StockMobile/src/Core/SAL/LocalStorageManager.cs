@@ -7,13 +7,13 @@ using System.Threading.Tasks;
 using FlexCel.Core;
 using FlexCel.XlsAdapter;
 using Newtonsoft.Json.Linq;
-using SL;
 using StockMobile.Core.BL;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL.Interfaces;
 
 namespace StockMobile.Core.SAL
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// Storage backend that reads import lists from and writes reports to the "Import" folder and
     /// other folders under DataManager.PublicMainFolder on the device.

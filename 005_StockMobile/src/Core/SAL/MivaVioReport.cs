@@ -5,7 +5,6 @@ using StockMobile.Core.BL;
 using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.DAL;
 using BL = StockMobile.Core.BL;
-using SL = StockMobile.Core.SAL;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.SAL.Interfaces;
 
@@ -16,6 +15,7 @@ using Android.Bluetooth;
 
 namespace StockMobile.Core.SAL
 {
+	using static StockMobile.Core.SAL.SL;
 	public class MivaVioReport : IReportService
 	{
 		private object locker = new object();

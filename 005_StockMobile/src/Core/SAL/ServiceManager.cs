@@ -7,7 +7,7 @@ using System.IO;
 using StockMobile.Core.DAL;
 using StockMobile.Core.BL;
 using StockMobile.Core.BL.Interfaces;
-using SL;
+using static StockMobile.Core.SAL.SL;
 using StockMobile.Core.SAL.Interfaces;
 
 namespace StockMobile.Core.SAL

@@ -1,10 +1,10 @@
-using StockMobile.Core.SAL.SL;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace StockMobile.Core.BL.Models.Views
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// Search filter for warehouse checks; ToString turns the filters in use into one readable
     /// line.

@@ -1,4 +1,3 @@
-using StockMobile.Core.SAL.SL;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using System;
@@ -7,6 +6,7 @@ using System.Linq;
 
 namespace StockMobile.Core.BL.Models.Views
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// Search filter for asset checks; ToString lists the filters in use, joined with ", ", ending
     /// with the sort label.

@@ -1,10 +1,10 @@
 using Newtonsoft.Json;
-using StockMobile.Core.SAL.SL;
 using System;
 using System.Collections.Generic;
 
 namespace StockMobile.Core.BL.Models.Views
 {
+    using static StockMobile.Core.SAL.SL;
     /// <summary>
     /// Search criteria for the inventory list. Every property is serialised to JSON, and ToString
     /// builds the one-line summary of the active filters.

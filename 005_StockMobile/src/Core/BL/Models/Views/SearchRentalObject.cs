@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using StockMobile.Core.SAL.SL;
 using Newtonsoft.Json;
 
 namespace StockMobile.Core.BL.Models.Views
 {
+    using static StockMobile.Core.SAL.SL;
     public class SearchRentalObject
     {
         [JsonProperty] public String Number { get; set; }
