@@ -33,6 +33,7 @@ namespace StockMobile.Core.DL
                 // Synchronous writes are turned off for speed. A power loss can therefore lose or
                 // corrupt the latest writes.
                 Execute("PRAGMA synchronous = OFF");
+                TableColumnAttribute.OptIn(this, typeof(Database).Assembly.GetTypes().Where(t => typeof(IEntity).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface));
                 CreateTable<LogEntry>();
                 CreateTable<DbInfo>();
                 CreateTable<ConfSetting>();

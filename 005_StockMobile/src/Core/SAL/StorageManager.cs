@@ -14,7 +14,6 @@ using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL.Interfaces;
 using File = System.IO.File;
-using StockMobile.Core.Configuration;
 #endregion
 
 namespace StockMobile.Core.SAL
