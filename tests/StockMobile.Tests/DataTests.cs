@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using StockMobile.Core;
 using StockMobile.Core.BL;
+using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.DAL;
 using StockMobile.Core.DL;
 using StockMobile.Core.SAL;
@@ -55,6 +56,156 @@ namespace StockMobile.Tests
 			Assert.Equal ("-", Config.LastUpdateElements.Value);
 			Assert.Equal ("Standard", Config.Licence.Value);
 			Assert.Equal ("Neo", Config.RfidReader.Value);
+		}
+
+		[Fact]
+		public void ConfigSaveIsStored ()
+		{
+			var old = Config.StockHost.Value;
+			Config.Save (Config.Setting.StockHost, "127.0.0.1:8123");
+			Assert.Equal ("127.0.0.1:8123", DataManager.GetItem<ConfSetting> (1).Value);
+			Config.Save (Config.Setting.StockHost, old);
+		}
+
+		[Fact]
+		public void DataManagerInsertUpdateFind ()
+		{
+			DataManager.Update (new Place { Place_id = 9001, Barcode = "P9001", Name_long = "Magazyn" });
+			var place = DataManager.GetItem<Place> (9001);
+			place.Name_long = "Magazyn główny";
+			DataManager.Update (place, false);
+
+			Assert.Equal ("Magazyn główny", DataManager.Find<Place> ("Barcode = ?", "P9001").Single ().Name_long);
+			Assert.Equal (9001, DataManager.FirstOrDefault<Place> (new Dictionary<string, string> { { "Barcode", "P9001" } }).Place_id);
+			Assert.Single (DataManager.Find<Place> (p => p.Place_id == 9001));
+			Assert.Null (DataManager.FirstOrDefault<Place> (new Dictionary<string, string> { { "Barcode", "none" } }));
+		}
+
+		[Fact]
+		public void MarkedRowsAreDeletedAndSavingRestores ()
+		{
+			DataManager.Update (new Owner { Owner_id = 9101, Name = "A" });
+			DataManager.Update (new Owner { Owner_id = 9102, Name = "B" });
+			DataManager.MarkAsDeleted<Owner> (new Dictionary<string, string> { { "Owner_id", "9101" } });
+			DataManager.MarkAsDeleted<Owner> (new Dictionary<string, string> { { "Owner_id", "9102" } });
+			DataManager.Update (DataManager.GetItem<Owner> (9102));
+			DataManager.DeleteMarked<Owner> ();
+			Assert.Equal (0, DataManager.Count<Owner> ("Owner_id = ?", 9101));
+			Assert.Equal (1, DataManager.Count<Owner> ("Owner_id = ?", 9102));
+		}
+
+		[Fact]
+		public void SearchFindsItemsByNameAndBarcode ()
+		{
+			DataManager.Update (new Item { Item_id = 9201, Name_long = "Laptop Dell", Name_short = "LD" });
+			DataManager.Update (new Item { Item_id = 9202, Name_long = "Laptop HP", Name_short = "LH" });
+			DataManager.Update (new ItemBarcode { ID = 9201, Item_id = 9202, Barcode = "HP-9202", Active = 1 });
+
+			var byName = new SearchObject { Type = "Item", Name = "Laptop" };
+			Assert.Equal (2, DataManager.CountBySearch<Item> (byName));
+			Assert.Equal (2, DataManager.FindBySearch<Item> (byName, 0, 10).Count);
+			var byBarcode = new SearchObject { Type = "Item", Barcode = "HP-9202" };
+			Assert.Equal (9202, DataManager.FindBySearch<Item> (byBarcode, 0, 10).Single ().Item_id);
+			Assert.Equal (1, DataManager.CountBySearch<Item> (byBarcode));
+		}
+
+		[Fact]
+		public void RelationshipsLoadTheirChildren ()
+		{
+			DataManager.Update (new Place { Place_id = 9301, Barcode = "P9301", Name_long = "Budynek" });
+			DataManager.Update (new Place { Place_id = 9302, P_place_id = 9301, Barcode = "P9302", Name_long = "Pokój" });
+			DataManager.Update (new Item { Item_id = 9303, Place_id = 9302, Name_long = "Biurko" });
+			DataManager.Update (new Commission { Commission_id = 9304, Chairman = "Kowalski" });
+			DataManager.Update (new Checking { Check_id = 9305, Description = "Roczna", Commission_id = 9304, Checking_variant = 1 });
+			DataManager.Update (new CheckItem { Check_id = 9305, Item_id = 9303, Place_id = 9302, Local_scanned = true });
+
+			var room = DataManager.GetItem<Place> (9302);
+			Assert.Equal ("Budynek", room.Parent.Name_long);
+			Assert.Equal ("Biurko", room.Items.Single ().Name_long);
+			Assert.Equal ("Pokój", DataManager.GetItem<Place> (9301).Children.Single ().Name_long);
+			Assert.Equal ("Pokój", DataManager.GetItem<Item> (9303).Place.Name_long);
+			var checking = DataManager.GetItem<Checking> (9305);
+			Assert.Equal ("Kowalski", checking.Commission.Chairman);
+			Assert.Equal (9305, DataManager.GetItem<Commission> (9304).Checking.Check_id);
+			Assert.Equal (9303, checking.CheckItems.Single ().Item_id);
+			Assert.Single (checking.CheckItemsLocal);
+		}
+
+		[Fact]
+		public void FlatTreeIsDepthFirstWithLevels ()
+		{
+			DataManager.Update (new Group { Group_id = 9401, Name = "Sprzęt" });
+			DataManager.Update (new Group { Group_id = 9402, P_group_id = 9401, Name = "Komputery" });
+			DataManager.Update (new Group { Group_id = 9403, P_group_id = 9402, Name = "Laptopy" });
+			DataManager.Update (new Group { Group_id = 9404, Name = "Meble" });
+			FlatTreeManager.ClearCache ();
+
+			var tree = FlatTreeManager.CreateTreeFromDatabase<Group> ("P_group_id = ? AND Group_id > 9400", 0);
+			Assert.Equal (new[] { 9401, 9402, 9403, 9404 }, tree.Select (g => g.Group_id));
+			Assert.Equal (new[] { 0, 1, 2, 0 }, tree.Select (g => g.GetLevel ()));
+			Assert.Equal (4, FlatTreeManager.CreateTreeFromDatabase<Group> ().Count);
+			FlatTreeManager.ClearCache ();
+		}
+
+		[Fact]
+		public void BarcodePoolIsConsumedAndEpcConverted ()
+		{
+			DataManager.Truncate<BarcodePool> ();
+			DataManager.Update (new BarcodePool { Value = "a100", Type = "items" });
+			var barcodes = new BarcodeManager ();
+
+			Assert.True (barcodes.CheckItemBarcode ());
+			Assert.False (barcodes.CheckKitBarcode ());
+			Assert.Equal ("A100", barcodes.GetItemBarcode ());
+			Assert.Null (barcodes.GetItemBarcode ());
+			Assert.Equal ("AB", barcodes.ConvertEpcToBarcode ("4142"));
+			Assert.Equal ("", barcodes.ConvertEpcToBarcode ("414"));
+		}
+
+		[Fact]
+		public void AccessFollowsModulesAndLicence ()
+		{
+			var access = new AccessManager ();
+			access.SetModules (null);
+			Assert.True (access.IsAvailable ("base"));
+			Assert.False (access.IsAvailable ("photos"));
+
+			Config.Save (Config.Setting.Licence, LicenceManager.LicenceType.Pro.ToString ());
+			Assert.Equal ("pro", LicenceManager.CurrentLicence.StockType);
+			Assert.True (access.IsAvailable ("photos"));
+			Assert.False (access.IsAvailable ("RFID"));
+			Config.Save (Config.Setting.Licence, LicenceManager.LicenceType.Corporate.ToString ());
+			Assert.True (access.IsAvailable ("RFID"));
+			Config.Save (Config.Setting.Licence, LicenceManager.LicenceType.Standard.ToString ());
+
+			access.SetModules (new List<string> { "limit" });
+			Assert.False (access.IsAvailable ("base"));
+			Assert.True (access.CanAdd (1) <= 0);
+			access.SetModules (null);
+		}
+
+		[Fact]
+		public void LicenceListHoldsTheSoldTiersOnly ()
+		{
+			Assert.Equal (new[] { "standard", "pro", "corporate" }, LicenceManager.GetAllLicences ().Select (l => l.StockType));
+		}
+
+		[Fact]
+		public void SessionQueueKeepsIdsUniqueAndCapacity ()
+		{
+			Session.ClearQueue ();
+			Session.AddToQueue (new CheckItem { ID = 1 });
+			Session.AddToQueue (new CheckItem { ID = 2 });
+			Session.AddToQueue (new CheckItem { ID = 1 });
+			Assert.Equal (new[] { 2, 1 }, Session.GetQueue ().Select (i => i.ID));
+			Assert.Equal (2, Session.ScannedCount);
+
+			for (int i = 3; i <= Session.QueueCapacity + 1; i++)
+				Session.AddToQueue (new CheckItem { ID = i });
+			Assert.Equal (Session.QueueCapacity, Session.GetQueue ().Count);
+			Assert.False (Session.CheckQueue (new CheckItem { ID = 2 }));
+			Session.ClearQueue ();
+			Assert.Equal (0, Session.ScannedCount);
 		}
 
 		public class Name

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Reflection;
 
 namespace SQLite
 {
@@ -20,8 +21,14 @@ namespace SQLite
 			foreach (var type in types)
 			{
 				var mapping = connection.GetMapping(type);
-				if (mapping.Columns.Any(c => !IsColumn(c)))
-					typeof(TableMapping).GetProperty("Columns").SetValue(mapping, mapping.Columns.Where(IsColumn).ToArray());
+				typeof(TableMapping).GetProperty("Columns").SetValue(mapping, mapping.Columns.Where(IsColumn).ToArray());
+				foreach (var name in new[] { "_insertColumns", "_insertOrReplaceColumns" })
+				{
+					var field = typeof(TableMapping).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+					var columns = field.GetValue(mapping) as TableMapping.Column[];
+					if (columns != null)
+						field.SetValue(mapping, columns.Where(IsColumn).ToArray());
+				}
 			}
 		}
 
