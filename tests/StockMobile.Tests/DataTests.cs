@@ -208,6 +208,24 @@ namespace StockMobile.Tests
 			Assert.Equal (0, Session.ScannedCount);
 		}
 
+		[Fact]
+		public void ArchiveIsMadeAndReadBack ()
+		{
+			var folder = Path.Combine (DataDevice.Folder, "archive-src");
+			Directory.CreateDirectory (folder);
+			File.WriteAllText (Path.Combine (folder, "1.items__add_new_item_json.smr"), "[1]");
+			File.WriteAllText (Path.Combine (folder, "2.users.smr"), "[2]");
+			var zip = Path.Combine (DataDevice.Folder, "send.zip");
+			var archives = new ArchiveManager ();
+
+			archives.MakeArchive (zip, folder);
+			Assert.Empty (Directory.GetFiles (folder));
+			var files = archives.ExtractArchive (zip, "_json").ToList ();
+			Assert.Equal ("1.items__add_new_item_json.smr", files.Single ().Name);
+			Assert.Equal ("[1]", files.Single ().Content);
+			Assert.Equal (2, archives.ExtractArchive (zip).Count ());
+		}
+
 		public class Name
 		{
 			public string Value { get; set; }
