@@ -95,6 +95,18 @@ namespace StockMobile.Tests
 		}
 
 		[Fact]
+		public void DeletingAStoredTagRecordsOnlyServerIds ()
+		{
+			DataManager.Update (new ItemRFIDTag { ID = 9501, Item_id = 1, Barcode = "E1" });
+			DataManager.Update (new ItemRFIDTag { ID = -9502, Item_id = 1, Barcode = "E2" });
+			DataManager.Delete<ItemRFIDTag> (9501);
+			DataManager.Delete<ItemRFIDTag> (-9502);
+			Assert.Equal (0, DataManager.Count<ItemRFIDTag> ("Barcode IN ('E1', 'E2')"));
+			Assert.Equal (1, DataManager.Count<DeletedObject> ("Object_id = 9501"));
+			Assert.Equal (0, DataManager.Count<DeletedObject> ("Object_id = -9502"));
+		}
+
+		[Fact]
 		public void SearchFindsItemsByNameAndBarcode ()
 		{
 			DataManager.Update (new Item { Item_id = 9201, Name_long = "Laptop Dell", Name_short = "LD" });

@@ -30,6 +30,7 @@ namespace StockMobile.Core.BL
         /// <summary>
         /// Links the entry to its custom field; UserField reads its top entries by this value.
         /// </summary>
+        [ForeignKey(typeof(UserField))]
         [TableColumn]
         [JsonProperty]
         public int User_field_id { get; set; }
