@@ -107,6 +107,16 @@ namespace StockMobile.Tests
 		}
 
 		[Fact]
+		public void RepairRebuildsTheDatabaseWithItsRows ()
+		{
+			DataManager.Update (new Seller { Seller_id = 9601, Name = "Hurtownia" });
+			DataManager.Repair ();
+			Assert.Equal ("Hurtownia", DataManager.GetItem<Seller> (9601).Name);
+			Assert.False (File.Exists (DataManager.MalformedDatabaseFilePath));
+			Assert.Equal ("localhost", DataManager.GetItem<ConfSetting> (1).Value);
+		}
+
+		[Fact]
 		public void SearchFindsItemsByNameAndBarcode ()
 		{
 			DataManager.Update (new Item { Item_id = 9201, Name_long = "Laptop Dell", Name_short = "LD" });
