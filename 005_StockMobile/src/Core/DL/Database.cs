@@ -9,10 +9,10 @@ using System.Reflection;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.SAL.Interfaces;
-using StockMobile.Core.SAL.SL;
 
 namespace StockMobile.Core.DL
 {
+    using static StockMobile.Core.SAL.SL;
     public class Database : SQLiteConnection
     {
         /// <summary>
@@ -33,10 +33,11 @@ namespace StockMobile.Core.DL
                 // Synchronous writes are turned off for speed. A power loss can therefore lose or
                 // corrupt the latest writes.
                 Execute("PRAGMA synchronous = OFF");
+                TableColumnAttribute.OptIn(this, typeof(Database).Assembly.GetTypes().Where(t => typeof(IEntity).IsAssignableFrom(t) && !t.IsAbstract && !t.IsInterface));
                 CreateTable<LogEntry>();
                 CreateTable<DbInfo>();
                 CreateTable<ConfSetting>();
-                CreateTable<Module>();
+                CreateTable<BL.Module>();
                 CreateTable<Ware>();
                 CreateTable<User>();
                 CreateTable<UserField>();
