@@ -1,5 +1,5 @@
 // Stand-in of Xamarin.Auth (OAuth2Authenticator, AuthenticatorCompletedEventArgs): the sign-in is a plain
-// stand-in. GetUI completes it at once with an account of the machine's user holding fresh tokens, and
+// stand-in. GetUI completes it at once with an account (no user name) holding fresh tokens, and
 // the token endpoint issues new tokens for a code or a refresh token; nothing is sent anywhere.
 using System;
 using System.Collections.Generic;
@@ -42,7 +42,7 @@ namespace Xamarin.Auth
 				{ "client_id", ClientId },
 				{ "redirect_uri", RedirectUrl.AbsoluteUri },
 			};
-			OnSucceeded (new Account (Environment.UserName, RequestAccessTokenAsync (code).Result));
+			OnSucceeded (new Account (null, RequestAccessTokenAsync (code).Result));
 			return new Intent ();
 		}
 
