@@ -9,11 +9,10 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Google.Apis.Authentication;
+using Google.Apis.Drive.v2.Data;
 using Google.Apis.Upload;
 using Google.Apis.Util;
 using File = Google.Apis.Drive.v2.Data.File;
-using FileList = Google.Apis.Drive.v2.Data.FileList;
-using ParentReference = Google.Apis.Drive.v2.Data.ParentReference;
 
 namespace Google.Apis.Drive.v2
 {
