@@ -149,7 +149,7 @@ namespace StockMobile.Core.SAL
 
         public ConnectionState CheckConnection()
         {
-            return IsLinked ? ConnectionState.Connection : ConnectionState.NoConnection;
+            return IsLinked ? ConnectionState.Connected : ConnectionState.NoConnection;
         }
 
         /// <summary>

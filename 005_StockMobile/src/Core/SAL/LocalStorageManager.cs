@@ -78,7 +78,7 @@ namespace StockMobile.Core.SAL
 
         public ConnectionState CheckConnection()
         {
-            return ConnectionState.Connection;
+            return ConnectionState.Connected;
         }
 
         /// <summary>
