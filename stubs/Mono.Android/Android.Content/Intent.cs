@@ -1,7 +1,58 @@
-// Stand-in of the Android host (Mono.Android): android.content.Intent.
+// Stand-in of the Android host (Mono.Android): android.content.Intent; extras keep their type.
+using System;
+using Android.OS;
+
 namespace Android.Content
 {
 	public partial class Intent : Java.Lang.Object
 	{
+		internal Type ActivityType;
+
+		public Intent ()
+		{
+		}
+
+		public Intent (string action)
+		{
+			Action = action;
+		}
+
+		public Intent (Context packageContext, Type type)
+		{
+			ActivityType = type;
+		}
+
+		public string Action { get; set; }
+		public Bundle Extras { get; } = new Bundle ();
+
+		public Intent PutExtra (string name, string value)
+		{
+			Extras.PutString (name, value);
+			return this;
+		}
+
+		public Intent PutExtra (string name, int value)
+		{
+			Extras.PutInt (name, value);
+			return this;
+		}
+
+		public Intent PutExtra (string name, bool value)
+		{
+			Extras.PutBoolean (name, value);
+			return this;
+		}
+
+		public Intent PutExtra (string name, long value)
+		{
+			Extras.PutLong (name, value);
+			return this;
+		}
+
+		public bool HasExtra (string name) => Extras.ContainsKey (name);
+		public string GetStringExtra (string name) => Extras.GetString (name);
+		public int GetIntExtra (string name, int defaultValue) => Extras.GetInt (name, defaultValue);
+		public bool GetBooleanExtra (string name, bool defaultValue) => Extras.GetBoolean (name, defaultValue);
+		public long GetLongExtra (string name, long defaultValue) => Extras.GetLong (name, defaultValue);
 	}
 }

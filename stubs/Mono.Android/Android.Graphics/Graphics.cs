@@ -1,0 +1,96 @@
+// Stand-in of the Android host (Mono.Android): android.graphics (colours, points, typefaces and
+// bitmap decoding: a bitmap here knows only its size, read from the PNG or JPEG header).
+using System;
+using System.IO;
+using Android.Runtime;
+
+namespace Android.Graphics
+{
+	public partial struct Color
+	{
+		public Color (int argb)
+		{
+			ToArgb = argb;
+		}
+
+		public int ToArgb { get; }
+		public static Color LightGray => new Color (unchecked((int)0xFFD3D3D3));
+		public static Color Black => new Color (unchecked((int)0xFF000000));
+		public override string ToString () => "#" + ToArgb.ToString ("X8");
+	}
+
+	public partial class Point : Java.Lang.Object
+	{
+		public int X;
+		public int Y;
+	}
+
+	public enum TypefaceStyle
+	{
+		Normal = 0,
+		Bold = 1,
+		Italic = 2,
+		BoldItalic = 3,
+	}
+
+	public partial class Typeface : Java.Lang.Object
+	{
+	}
+
+	public partial class BitmapFactory : Java.Lang.Object
+	{
+		public partial class Options : Java.Lang.Object
+		{
+			public bool InDither;
+			public bool InPurgeable;
+			public bool InInputShareable;
+			public bool InJustDecodeBounds;
+			public int InSampleSize;
+			public int OutWidth;
+			public int OutHeight;
+		}
+
+		public static Bitmap DecodeFile (string pathName) => DecodeFile (pathName, null);
+
+		public static Bitmap DecodeFile (string pathName, Options opts) => File.Exists (pathName) ? DecodeByteArray (File.ReadAllBytes (pathName), 0, (int)new FileInfo (pathName).Length, opts) : null;
+
+		public static Bitmap DecodeByteArray (byte[] data, int offset, int length) => DecodeByteArray (data, offset, length, null);
+
+		public static Bitmap DecodeByteArray (byte[] data, int offset, int length, Options opts)
+		{
+			var b = new ReadOnlySpan<byte> (data, offset, length);
+			int w = 0, h = 0;
+			if (b.Length > 24 && b[0] == 0x89 && b[1] == 'P' && b[2] == 'N' && b[3] == 'G') {
+				w = Big (b, 16, 4);
+				h = Big (b, 20, 4);
+			} else if (b.Length > 4 && b[0] == 0xFF && b[1] == 0xD8) {
+				for (int i = 2; i + 9 < b.Length && b[i] == 0xFF; i += 2 + Big (b, i + 2, 2)) {
+					byte m = b[i + 1];
+					if (m >= 0xC0 && m <= 0xCF && m != 0xC4 && m != 0xC8 && m != 0xCC) {
+						h = Big (b, i + 5, 2);
+						w = Big (b, i + 7, 2);
+						break;
+					}
+				}
+			}
+			if (w <= 0 || h <= 0)
+				return null;
+			if (opts != null) {
+				opts.OutWidth = w;
+				opts.OutHeight = h;
+				if (opts.InJustDecodeBounds)
+					return null;
+			}
+			int s = opts != null && opts.InSampleSize > 1 ? opts.InSampleSize : 1;
+			return Bitmap.Of (w / s, h / s);
+		}
+
+		static int Big (ReadOnlySpan<byte> b, int at, int n)
+		{
+			int v = 0;
+			for (int i = 0; i < n; i++)
+				v = (v << 8) | b[at + i];
+			return v;
+		}
+	}
+}
