@@ -77,14 +77,16 @@ namespace AndroidHost
 		{
 			var parts = command.Trim ().Split (' ', 3, StringSplitOptions.RemoveEmptyEntries);
 			string verb = parts.Length > 0 ? parts[0] : "", arg = parts.Length > 1 ? parts[1] : null, rest = parts.Length > 2 ? parts[2] : null;
-			string note;
+			string note = null;
 			try {
 				if (verb == "wait")
 					note = Wait () ? null : "(still busy after 30 s)";
 				else
 					note = Device.Call (() => Do (verb, arg, rest, command));
-			} catch (Exception e) {
+			} catch (CommandException e) {
 				note = "error: " + e.Message;
+			} catch (Exception e) {
+				Device.Crash (e);
 			}
 			Device.Wait (false, 2000);
 			var screen = Render ();
@@ -109,9 +111,9 @@ namespace AndroidHost
 				return null;
 			}
 			case "type": {
-				var v = Find (arg) as TextView ?? throw new Exception (arg + " takes no text");
+				var v = Find (arg) as TextView ?? throw new CommandException (arg + " takes no text");
 				if (!v.Enabled)
-					throw new Exception (arg + " is disabled");
+					throw new CommandException (arg + " is disabled");
 				string text = rest ?? "";
 				bool done = text.EndsWith ("\\n");
 				v.RequestFocus ();
@@ -121,28 +123,28 @@ namespace AndroidHost
 				return null;
 			}
 			case "check": {
-				var v = Find (arg) as CompoundButton ?? throw new Exception (arg + " is no check box");
+				var v = Find (arg) as CompoundButton ?? throw new CommandException (arg + " is no check box");
 				if (v.Checked != (rest == "on"))
 					Tap (v);
 				return null;
 			}
 			case "select": {
 				var v = Find (arg);
-				int n = int.Parse (rest);
+				int n = Num (rest);
 				if (v is SeekBar s)
 					s.Drag (n);
 				else if (v is AdapterView a && n >= 0 && n < a.Count)
 					a.SetSelection (n);
 				else
-					throw new Exception (arg + " has no entry " + rest);
+					throw new CommandException (arg + " has no entry " + rest);
 				return null;
 			}
 			case "row": {
-				var list = Find (arg) as AdapterView ?? throw new Exception (arg + " is no list");
-				int n = int.Parse (rest);
+				var list = Find (arg) as AdapterView ?? throw new CommandException (arg + " is no list");
+				int n = Num (rest);
 				var rows = list.Rows ();
 				if (n < 0 || n >= rows.Count)
-					throw new Exception (arg + " has no row " + rest);
+					throw new CommandException (arg + " has no row " + rest);
 				if (list.Adapter.IsEnabled (n))
 					list.PerformItemClick (rows[n], n, list.Adapter.GetItemId (n));
 				return null;
@@ -153,15 +155,15 @@ namespace AndroidHost
 					return items.Count == 0 ? "menu: (empty)" : "menu:\n" + string.Join ("\n", items.Select ((x, i) => "  " + i + " " + x.Title + (x.IsEnabled ? "" : " (disabled)")));
 				string name = command.Trim ().Substring (4).Trim ();
 				var item = int.TryParse (name, out int k) && k >= 0 && k < items.Count ? items[k] : items.FirstOrDefault (x => string.Equals (x.Title, name, StringComparison.OrdinalIgnoreCase))
-					?? throw new Exception ("no menu item " + name);
+					?? throw new CommandException ("no menu item " + name);
 				if (!item.IsEnabled)
-					throw new Exception ("menu item " + item.Title + " is disabled");
+					throw new CommandException ("menu item " + item.Title + " is disabled");
 				if (!top.OnOptionsItemSelected (item))
 					top.FragmentManager.Added.Where (f => f.HasOptionsMenu && f.State >= 3).ToList ().Any (f => f.OnOptionsItemSelected (item));
 				return null;
 			}
 			case "dialog": {
-				var d = Device.TopDialog ?? throw new Exception ("no dialog");
+				var d = Device.TopDialog ?? throw new CommandException ("no dialog");
 				string name = command.Trim ().Substring (6).Trim ();
 				if (d is AlertDialog ad) {
 					var b = ad.Buttons.FirstOrDefault (x => string.Equals (x.text, name, StringComparison.OrdinalIgnoreCase)
@@ -172,7 +174,7 @@ namespace AndroidHost
 					}
 				}
 				var button = All (d.Window.DecorView).OfType<Button> ().FirstOrDefault (x => x.IsShown && string.Equals (x.Text, name, StringComparison.OrdinalIgnoreCase))
-					?? throw new Exception ("the dialog has no button " + name);
+					?? throw new CommandException ("the dialog has no button " + name);
 				Tap (button);
 				return null;
 			}
@@ -185,19 +187,19 @@ namespace AndroidHost
 			}
 			case "camera": {
 				var t = AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType ("ZXing.Mobile.MobileBarcodeScanner")).FirstOrDefault (x => x != null)
-					?? throw new Exception ("no ZXing.Mobile.MobileBarcodeScanner is loaded");
+					?? throw new CommandException ("no ZXing.Mobile.MobileBarcodeScanner is loaded");
 				var p = t.GetProperty ("PendingCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
 				if (p != null)
 					p.SetValue (null, arg);
 				else
-					(t.GetField ("PendingCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) ?? throw new Exception ("MobileBarcodeScanner has no PendingCode")).SetValue (null, arg);
+					(t.GetField ("PendingCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static) ?? throw new CommandException ("MobileBarcodeScanner has no PendingCode")).SetValue (null, arg);
 				return null;
 			}
 			case "back":
 				Press (Keycode.Back, '\0', null);
 				return null;
 			}
-			throw new Exception ("unknown command " + verb + " (show, click, longclick, type, check, select, row, menu, dialog, scan, camera, back, wait, quit)");
+			throw new CommandException ("unknown command " + verb + " (show, click, longclick, type, check, select, row, menu, dialog, scan, camera, back, wait, quit)");
 		}
 
 		static void Press (Keycode code, char c, InputDevice device)
@@ -220,9 +222,9 @@ namespace AndroidHost
 		static void Tap (View v)
 		{
 			if (!v.IsShown)
-				throw new Exception (Name (v) + " is not shown");
+				throw new CommandException (Name (v) + " is not shown");
 			if (!v.Enabled)
-				throw new Exception (Name (v) + " is disabled");
+				throw new CommandException (Name (v) + " is disabled");
 			if (Device.TopDialog == null && v.Window == Device.Top?.Window || v.Window == null) {
 				Device.Top.DispatchTouchEvent (new MotionEvent (MotionEventActions.Down, v));
 				Device.Top.DispatchTouchEvent (new MotionEvent (MotionEventActions.Up, v));
@@ -237,28 +239,30 @@ namespace AndroidHost
 			if (list != null) {
 				var r = list.Rows ()[row];
 				var child = path.Split ('/').Skip (2).FirstOrDefault ();
-				return child == null ? r : r.FindViewById (Id (child)) ?? throw new Exception ("row " + row + " of " + path.Split ('/')[0] + " has no " + child);
+				return child == null ? r : r.FindViewById (Id (child)) ?? throw new CommandException ("row " + row + " of " + path.Split ('/')[0] + " has no " + child);
 			}
 			int id = Id (path);
-			return Device.TopDialog?.Window.DecorView.FindViewById (id) ?? Device.Top?.FindViewById (id) ?? throw new Exception ("no view " + path + " on the screen");
+			return Device.TopDialog?.Window.DecorView.FindViewById (id) ?? Device.Top?.FindViewById (id) ?? throw new CommandException ("no view " + path + " on the screen");
 		}
 
 		static (AdapterView list, int row) Row (string path)
 		{
-			var p = (path ?? throw new Exception ("which view?")).Split ('/');
+			var p = (path ?? throw new CommandException ("which view?")).Split ('/');
 			if (p.Length < 2)
 				return (null, 0);
-			var list = Find (p[0]) as AdapterView ?? throw new Exception (p[0] + " is no list");
-			int n = int.Parse (p[1]);
+			var list = Find (p[0]) as AdapterView ?? throw new CommandException (p[0] + " is no list");
+			int n = Num (p[1]);
 			if (n < 0 || n >= list.Rows ().Count)
-				throw new Exception (p[0] + " has no row " + n);
+				throw new CommandException (p[0] + " has no row " + n);
 			return (list, n);
 		}
+
+		static int Num (string s) => int.TryParse (s, out int n) ? n : throw new CommandException ("not a number: " + s);
 
 		static int Id (string name)
 		{
 			int id = Device.ResId ("id", name);
-			return id != 0 ? id : throw new Exception ("no id " + name);
+			return id != 0 ? id : throw new CommandException ("no id " + name);
 		}
 
 		static List<IMenuItem> MenuItems (Activity a)
@@ -290,6 +294,13 @@ namespace AndroidHost
 		}
 
 		static string Name (View v) => Device.ResName ("id", v.Id) ?? v.GetType ().Name;
+
+		sealed class CommandException : Exception
+		{
+			public CommandException (string message) : base (message)
+			{
+			}
+		}
 
 		// The screen as text
 
