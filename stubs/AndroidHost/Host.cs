@@ -35,12 +35,14 @@ namespace AndroidHost
 			}
 		}
 
-		// Storage folder from STOCKMOBILE_STORAGE (default run/storage), resources from the
-		// Resources folder next to the app (or the one given).
+		// Storage folder from STOCKMOBILE_STORAGE (default run/storage; it is also HOME, with the
+		// app's files dir in Documents), resources from the Resources folder next to the app (or
+		// the one given). A second start begins again with no activity.
 		public static void Start (Assembly app, string resources = null)
 		{
 			var storage = Path.GetFullPath (Environment.GetEnvironmentVariable ("STOCKMOBILE_STORAGE") ?? Path.Combine ("run", "storage"));
-			Directory.CreateDirectory (storage);
+			// The app's files dir is SpecialFolder.Personal, which is HOME/Documents here.
+			Directory.CreateDirectory (Path.Combine (storage, "Documents"));
 			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", storage);
 			Environment.SetEnvironmentVariable ("HOME", storage);
 			Type[] types;
@@ -57,6 +59,7 @@ namespace AndroidHost
 			Device.Setup (resource, resources ?? Path.Combine (AppContext.BaseDirectory, "Resources"));
 			Device.StartUiThread ();
 			Device.Call (() => {
+				Device.Reset ();
 				if (appType != null) {
 					Device.App = (Application)(appType.GetConstructor (new[] { typeof (IntPtr), typeof (JniHandleOwnership) }) != null
 						? Activator.CreateInstance (appType, IntPtr.Zero, JniHandleOwnership.DoNotTransfer)

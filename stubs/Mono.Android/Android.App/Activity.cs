@@ -200,6 +200,7 @@ namespace Android.App
 		}
 
 		public static Context Context => Device.App;
+		public static System.Threading.SynchronizationContext SynchronizationContext => Device.UiSynchronizationContext;
 
 		public virtual void OnCreate () { }
 	}

@@ -129,6 +129,7 @@ namespace Android.App
 		static volatile bool running;
 		static int asyncOperations;
 
+		internal static readonly SynchronizationContext UiSynchronizationContext = new UiContext ();
 		internal static bool OnUiThread => Thread.CurrentThread == ui;
 
 		internal static void StartUiThread ()
@@ -136,7 +137,7 @@ namespace Android.App
 			if (ui != null)
 				return;
 			ui = new Thread (() => {
-				SynchronizationContext.SetSynchronizationContext (new UiContext ());
+				SynchronizationContext.SetSynchronizationContext (UiSynchronizationContext);
 				foreach (var a in queue.GetConsumingEnumerable ()) {
 					running = true;
 					try {
@@ -244,6 +245,19 @@ namespace Android.App
 		}
 
 		// Activities
+
+		// A fresh start: every activity is destroyed and the records cleared.
+		internal static void Reset ()
+		{
+			foreach (var a in Stack.AsEnumerable ().Reverse ().ToList ())
+				Bring (a, 0);
+			Stack.Clear ();
+			Dialogs.Clear ();
+			lock (Toasts)
+				Toasts.Clear ();
+			lock (Errors)
+				Errors.Clear ();
+		}
 
 		internal static void Start (Activity caller, Intent intent, int requestCode)
 		{
