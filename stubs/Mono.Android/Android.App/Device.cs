@@ -109,7 +109,7 @@ namespace Android.App
 		// "Scannable" for index 0 of Resource.Styleable.TextBox.
 		internal static IEnumerable<string> StyleableNames (int[] array, int index)
 		{
-			if (styleable == null)
+			if (styleable == null || array == null)
 				yield break;
 			var fields = styleable.GetFields (BindingFlags.Public | BindingFlags.Static);
 			var owner = fields.FirstOrDefault (f => f.FieldType == typeof (int[]) && ReferenceEquals (f.GetValue (null), array));
