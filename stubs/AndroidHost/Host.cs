@@ -103,14 +103,14 @@ namespace AndroidHost
 			case "show":
 				return null;
 			case "click":
-				Tap (Find (arg));
+				Tap (Find (Target (command)));
 				return null;
 			case "longclick": {
-				var (list, row) = Row (arg);
-				if (list != null)
-					list.PerformItemLongClick (list.Rows ()[row], row);
+				var v = Find (Target (command));
+				if (v.Parent is AdapterView list && !(list is Spinner))
+					list.PerformItemLongClick (v, list.Rows ().ToList ().IndexOf (v));
 				else
-					Find (arg).PerformLongClick ();
+					v.PerformLongClick ();
 				return null;
 			}
 			case "type": {
@@ -228,36 +228,38 @@ namespace AndroidHost
 				throw new CommandException (Name (v) + " is not shown");
 			if (!v.Enabled)
 				throw new CommandException (Name (v) + " is disabled");
-			if (Device.TopDialog == null && v.Window == Device.Top?.Window || v.Window == null) {
+			if (Device.TopDialog == null) {
 				Device.Top.DispatchTouchEvent (new MotionEvent (MotionEventActions.Down, v));
 				Device.Top.DispatchTouchEvent (new MotionEvent (MotionEventActions.Up, v));
 			} else
 				v.PerformClick ();
 		}
 
-		// ID, or LIST/N (row N of a list) or LIST/N/ID (a view of that row); the top dialog first.
+		static string Target (string command) => command.Trim ().Substring (command.Trim ().IndexOf (' ') + 1).Trim ();
+
+		// ID; ID/N: row N of a list or child N of a layout, then /ID for a view inside it; or
+		// else the text a shown view displays. An open dialog covers the activity.
 		static View Find (string path)
 		{
-			var (list, row) = Row (path);
-			if (list != null) {
-				var r = list.Rows ()[row];
-				var child = path.Split ('/').Skip (2).FirstOrDefault ();
-				return child == null ? r : r.FindViewById (Id (child)) ?? throw new CommandException ("row " + row + " of " + path.Split ('/')[0] + " has no " + child);
-			}
-			int id = Id (path);
-			return Device.TopDialog?.Window.DecorView.FindViewById (id) ?? Device.Top?.FindViewById (id) ?? throw new CommandException ("no view " + path + " on the screen");
-		}
-
-		static (AdapterView list, int row) Row (string path)
-		{
-			var p = (path ?? throw new CommandException ("which view?")).Split ('/');
-			if (p.Length < 2)
-				return (null, 0);
-			var list = Find (p[0]) as AdapterView ?? throw new CommandException (p[0] + " is no list");
-			int n = Num (p[1]);
-			if (n < 0 || n >= list.Rows ().Count)
-				throw new CommandException (p[0] + " has no row " + n);
-			return (list, n);
+			if (string.IsNullOrEmpty (path))
+				throw new CommandException ("which view?");
+			var p = path.Split ('/');
+			View v = null;
+			var roots = new[] { (Device.TopDialog?.Window ?? Device.Top?.Window)?.DecorView }.Where (r => r != null).ToList ();
+			int id = Device.ResId ("id", p[0]);
+			if (id != 0)
+				v = roots.Select (r => r.FindViewById (id)).FirstOrDefault (x => x != null);
+			else if (p.Length == 1)
+				v = roots.SelectMany (All).FirstOrDefault (x => x is TextView t && x.IsShown && string.Equals (t.Text, path, StringComparison.OrdinalIgnoreCase))
+					?? throw new CommandException ("no id or text " + path + " on the screen");
+			for (int i = 1; i < p.Length && v != null; i++)
+				if (i % 2 == 1) {
+					var children = v is AdapterView a ? a.Rows () : v is ViewGroup g ? g.children : null;
+					int n = Num (p[i]);
+					v = children != null && n >= 0 && n < children.Count ? children[n] : throw new CommandException (string.Join ("/", p.Take (i)) + " has no row or child " + n);
+				} else
+					v = v.FindViewById (Id (p[i]));
+			return v ?? throw new CommandException ("no view " + path + " on the screen");
 		}
 
 		static int Num (string s) => int.TryParse (s, out int n) ? n : throw new CommandException ("not a number: " + s);
