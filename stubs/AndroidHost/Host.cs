@@ -86,7 +86,7 @@ namespace AndroidHost
 					note = Wait () ? null : "(still busy after 30 s)";
 				else
 					note = Device.Call (() => Do (verb, arg, rest, command));
-			} catch (CommandException e) {
+			} catch (Exception e) when (e is CommandException || e is TimeoutException) {
 				note = "error: " + e.Message;
 			} catch (Exception e) {
 				Device.Crash (e);
@@ -309,7 +309,16 @@ namespace AndroidHost
 
 		// The screen as text
 
-		public static string Render () => Device.Call (() => {
+		public static string Render ()
+		{
+			try {
+				return Screen ();
+			} catch (TimeoutException e) {
+				return "(" + e.Message + ")";
+			}
+		}
+
+		static string Screen () => Device.Call (() => {
 			var sb = new StringBuilder ();
 			var top = Device.Top;
 			if (top == null)

@@ -163,7 +163,7 @@ namespace Android.App
 		}
 
 		// Runs on the UI thread and waits for the end; an exception comes back to the caller.
-		internal static T Call<T> (Func<T> f)
+		internal static T Call<T> (Func<T> f, int timeout = 60000)
 		{
 			if (OnUiThread)
 				return f ();
@@ -179,7 +179,8 @@ namespace Android.App
 						done.Set ();
 					}
 				});
-				done.Wait ();
+				if (!done.Wait (timeout))
+					throw new TimeoutException ("the UI thread did not answer in " + timeout / 1000 + " s");
 			}
 			if (ex != null)
 				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (ex).Throw ();
