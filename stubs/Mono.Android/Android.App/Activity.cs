@@ -16,26 +16,13 @@ namespace Android.App
 		Ok = -1,
 	}
 
-	[Flags]
-	public enum ConfigChanges
-	{
-		Keyboard = 16,
-		KeyboardHidden = 32,
-		Orientation = 128,
-		ScreenSize = 1024,
-	}
-
 	[AttributeUsage (AttributeTargets.Class)]
 	public sealed partial class ActivityAttribute : Attribute
 	{
 		public string Label { get; set; }
 		public string Icon { get; set; }
-		public string Theme { get; set; }
 		public bool MainLauncher { get; set; }
-		public bool NoHistory { get; set; }
 		public SoftInput WindowSoftInputMode { get; set; }
-		public ScreenOrientation ScreenOrientation { get; set; }
-		public ConfigChanges ConfigurationChanges { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class)]
@@ -43,7 +30,6 @@ namespace Android.App
 	{
 		public string Label { get; set; }
 		public string Icon { get; set; }
-		public string Theme { get; set; }
 	}
 
 	public partial class Activity : Context
@@ -71,8 +57,6 @@ namespace Android.App
 		public IWindowManager WindowManager => (IWindowManager)GetSystemService (WindowService);
 		public ScreenOrientation RequestedOrientation { get; set; } = ScreenOrientation.Unspecified;
 		public View CurrentFocus => Window.Focus;
-		public bool IsFinishing => Finishing;
-		public Application Application => Device.App;
 
 		public void SetTitle (int titleId) => Title = GetString (titleId);
 
@@ -137,9 +121,7 @@ namespace Android.App
 			if (ev.Action == MotionEventActions.Down)
 				OnUserInteraction ();
 			var v = ev.Target;
-			if (v == null || v.RaiseTouch (ev))
-				return v != null;
-			if (ev.Action == MotionEventActions.Up && v.Enabled)
+			if (v != null && ev.Action == MotionEventActions.Up && v.Enabled)
 				return v.PerformClick ();
 			return true;
 		}

@@ -32,12 +32,8 @@ namespace Android.App
 		internal string TitleText;
 		internal Activity Owner => Context as Activity;
 
-		public event EventHandler DismissEvent;
-		public event EventHandler CancelEvent;
-
 		public void SetTitle (string title) => TitleText = title;
 		public void SetCancelable (bool flag) => IsCancelable = flag;
-		public void SetCanceledOnTouchOutside (bool cancel) { }
 
 		public void SetContentView (View view)
 		{
@@ -45,8 +41,6 @@ namespace Android.App
 			decor.RemoveAllViews ();
 			decor.AddView (view);
 		}
-
-		public void SetContentView (int layoutResID) => SetContentView (new LayoutInflater (Context).Inflate (layoutResID, null));
 
 		public T FindViewById<T> (int id) where T : View => Window.DecorView.FindViewById<T> (id);
 
@@ -70,14 +64,12 @@ namespace Android.App
 				return;
 			Dismissed = true;
 			Hide ();
-			DismissEvent?.Invoke (this, EventArgs.Empty);
 			Fragment?.OnDismiss (this);
 		});
 
 		public void Cancel () => Device.Run (() => {
 			if (Dismissed)
 				return;
-			CancelEvent?.Invoke (this, EventArgs.Empty);
 			Fragment?.OnCancel (this);
 			Dismiss ();
 		});

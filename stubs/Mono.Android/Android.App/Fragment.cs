@@ -44,9 +44,6 @@ namespace Android.App
 				Activity.InvalidateOptionsMenu ();
 		}
 
-		public void StartActivity (Intent intent) => Activity.StartActivity (intent);
-		public void StartActivityForResult (Intent intent, int requestCode) => Activity.StartActivityForResult (intent, requestCode);
-
 		public virtual void OnAttach (Context context)
 		{
 			if (context is Activity a)
@@ -129,10 +126,7 @@ namespace Android.App
 		}
 
 		public FragmentTransaction Add (Fragment fragment, string tag) => Op (0, fragment, 0, tag);
-		public FragmentTransaction Add (int containerViewId, Fragment fragment) => Op (0, fragment, containerViewId, null);
-		public FragmentTransaction Add (int containerViewId, Fragment fragment, string tag) => Op (0, fragment, containerViewId, tag);
 		public FragmentTransaction Replace (int containerViewId, Fragment fragment) => Op (1, fragment, containerViewId, null);
-		public FragmentTransaction Replace (int containerViewId, Fragment fragment, string tag) => Op (1, fragment, containerViewId, tag);
 		public FragmentTransaction Remove (Fragment fragment) => Op (2, fragment, 0, null);
 
 		public FragmentTransaction AddToBackStack (string name)
@@ -147,7 +141,6 @@ namespace Android.App
 			return 0;
 		}
 
-		public int CommitAllowingStateLoss () => Commit ();
 	}
 
 	public partial class FragmentManager : Java.Lang.Object
@@ -165,17 +158,6 @@ namespace Android.App
 
 		public FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
 		public Fragment FindFragmentById (int id) => Added.LastOrDefault (f => f.Id == id);
-		public Fragment FindFragmentByTag (string tag) => Added.LastOrDefault (f => f.Tag == tag);
-		public int BackStackEntryCount => backStack.Count;
-
-		public bool ExecutePendingTransactions ()
-		{
-			bool any = pending.Count > 0;
-			Exec ();
-			return any;
-		}
-
-		public void PopBackStack () => Device.Post (() => PopBackStackImmediate ());
 
 		public void PopBackStack (string name, PopBackStackFlags flags) => Device.Post (() => {
 			if (name == null && flags.HasFlag (PopBackStackFlags.Inclusive))

@@ -38,7 +38,6 @@ namespace Android.Content.PM
 		Unspecified = -1,
 		Landscape = 0,
 		Portrait = 1,
-		Sensor = 4,
 		ReverseLandscape = 8,
 		ReversePortrait = 9,
 	}
@@ -63,7 +62,6 @@ namespace Android.Content.Res
 		internal static readonly Resources Instance = new Resources ();
 
 		public Configuration Configuration { get; } = new Configuration ();
-		public DisplayMetrics DisplayMetrics { get; } = new DisplayMetrics ();
 
 		// 0 when no resource of that kind has the name.
 		public int GetIdentifier (string name, string defType, string defPackage) => Device.ResId (defType, name);

@@ -39,7 +39,6 @@ namespace Android.Content
 		public Resources Resources => Resources.Instance;
 		public Resources.Theme Theme => Resources.Theme.Instance;
 		public string PackageName => Device.PackageName;
-		public Context ApplicationContext => Device.App ?? this;
 		public string GetString (int resId) => Resources.GetString (resId);
 
 		public TypedArray ObtainStyledAttributes (IAttributeSet set, int[] attrs, int defStyleAttr, int defStyleRes) => new TypedArray (set as XmlAttributeSet, attrs);

@@ -43,16 +43,7 @@ namespace Android.Content
 			return this;
 		}
 
-		public Intent PutExtra (string name, long value)
-		{
-			Extras.PutLong (name, value);
-			return this;
-		}
-
-		public bool HasExtra (string name) => Extras.ContainsKey (name);
 		public string GetStringExtra (string name) => Extras.GetString (name);
 		public int GetIntExtra (string name, int defaultValue) => Extras.GetInt (name, defaultValue);
-		public bool GetBooleanExtra (string name, bool defaultValue) => Extras.GetBoolean (name, defaultValue);
-		public long GetLongExtra (string name, long defaultValue) => Extras.GetLong (name, defaultValue);
 	}
 }

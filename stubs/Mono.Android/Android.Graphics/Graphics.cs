@@ -15,7 +15,6 @@ namespace Android.Graphics
 
 		public int ToArgb { get; }
 		public static Color LightGray => new Color (unchecked((int)0xFFD3D3D3));
-		public static Color Black => new Color (unchecked((int)0xFF000000));
 		public override string ToString () => "#" + ToArgb.ToString ("X8");
 	}
 
@@ -44,17 +43,9 @@ namespace Android.Graphics
 			public bool InDither;
 			public bool InPurgeable;
 			public bool InInputShareable;
-			public bool InJustDecodeBounds;
-			public int InSampleSize;
-			public int OutWidth;
-			public int OutHeight;
 		}
 
-		public static Bitmap DecodeFile (string pathName) => DecodeFile (pathName, null);
-
 		public static Bitmap DecodeFile (string pathName, Options opts) => File.Exists (pathName) ? DecodeByteArray (File.ReadAllBytes (pathName), 0, (int)new FileInfo (pathName).Length, opts) : null;
-
-		public static Bitmap DecodeByteArray (byte[] data, int offset, int length) => DecodeByteArray (data, offset, length, null);
 
 		public static Bitmap DecodeByteArray (byte[] data, int offset, int length, Options opts)
 		{
@@ -73,16 +64,7 @@ namespace Android.Graphics
 					}
 				}
 			}
-			if (w <= 0 || h <= 0)
-				return null;
-			if (opts != null) {
-				opts.OutWidth = w;
-				opts.OutHeight = h;
-				if (opts.InJustDecodeBounds)
-					return null;
-			}
-			int s = opts != null && opts.InSampleSize > 1 ? opts.InSampleSize : 1;
-			return Bitmap.Of (w / s, h / s);
+			return w > 0 && h > 0 ? Bitmap.Of (w, h) : null;
 		}
 
 		static int Big (ReadOnlySpan<byte> b, int at, int n)

@@ -16,26 +16,14 @@ namespace Android.OS
 		{
 		}
 
-		public Bundle (Bundle b)
-		{
-			if (b != null)
-				foreach (var kv in b.Values)
-					Values[kv.Key] = kv.Value;
-		}
-
 		T Get<T> (string key, T def) => Values.TryGetValue (key, out var v) && v is T t ? t : def;
 
-		public bool ContainsKey (string key) => Values.ContainsKey (key);
 		public void PutString (string key, string value) => Values[key] = value;
 		public void PutInt (string key, int value) => Values[key] = value;
 		public void PutBoolean (string key, bool value) => Values[key] = value;
-		public void PutLong (string key, long value) => Values[key] = value;
 		public string GetString (string key) => Get<string> (key, null);
-		public string GetString (string key, string defaultValue) => Get (key, defaultValue);
 		public int GetInt (string key) => Get (key, 0);
 		public int GetInt (string key, int defaultValue) => Get (key, defaultValue);
 		public bool GetBoolean (string key) => Get (key, false);
-		public bool GetBoolean (string key, bool defaultValue) => Get (key, defaultValue);
-		public long GetLong (string key, long defaultValue) => Get (key, defaultValue);
 	}
 }

@@ -7,12 +7,10 @@ namespace Android.Text
 	[Flags]
 	public enum InputTypes
 	{
-		Null = 0,
 		ClassText = 1,
 		ClassNumber = 2,
 		NumberFlagDecimal = 8192,
 		TextVariationEmailAddress = 32,
-		TextVariationPassword = 128,
 	}
 
 	public partial class TextChangedEventArgs : EventArgs

@@ -65,11 +65,9 @@ namespace Android.Views
 		public Context Context { get; }
 		public Resources Resources => Context.Resources;
 		public int Id { get; set; }
-		public Java.Lang.Object Tag { get; set; }
 		public ViewStates Visibility { get; set; }
 		public virtual bool Enabled { get; set; } = true;
 		public bool Clickable { get; set; }
-		public bool LongClickable { get; set; }
 		public bool Focusable { get; set; }
 		public bool FocusableInTouchMode { get; set; }
 		public IViewParent Parent => parent;
@@ -85,7 +83,6 @@ namespace Android.Views
 		public event EventHandler Click;
 		public event EventHandler<LongClickEventArgs> LongClick;
 		public event EventHandler<FocusChangeEventArgs> FocusChange;
-		public event EventHandler<TouchEventArgs> Touch;
 
 		public virtual bool PerformClick ()
 		{
@@ -103,8 +100,6 @@ namespace Android.Views
 			LongClick (this, e);
 			return e.Handled;
 		}
-
-		internal bool HasClick => Click != null;
 
 		public T FindViewById<T> (int id) where T : View => (T)Find (id);
 		public View FindViewById (int id) => Find (id);
@@ -127,23 +122,11 @@ namespace Android.Views
 
 		internal void RaiseFocusChange (bool hasFocus) => FocusChange?.Invoke (this, new FocusChangeEventArgs (hasFocus));
 
-		internal bool RaiseTouch (MotionEvent e)
-		{
-			if (Touch == null)
-				return false;
-			var args = new TouchEventArgs (true, e);
-			Touch (this, args);
-			return args.Handled;
-		}
-
-		public void SetOnTouchListener (IOnTouchListener l) => Touch += (s, e) => e.Handled = l.OnTouch (this, e.Event);
 		public void SetBackgroundResource (int resid) => background = resid;
-		public void SetBackgroundColor (Android.Graphics.Color color) => background = 0;
 		public void SetPadding (int left, int top, int right, int bottom) { }
 		public float GetX () => 0;
 		public float GetY () => 0;
 		public void RequestLayout () { }
-		public void Invalidate () { }
 
 		public virtual void ScrollTo (int x, int y) { }
 
@@ -192,18 +175,6 @@ namespace Android.Views
 			}
 
 			public bool Handled { get; set; }
-		}
-
-		public partial class TouchEventArgs : EventArgs
-		{
-			public TouchEventArgs (bool handled, MotionEvent e)
-			{
-				Handled = handled;
-				Event = e;
-			}
-
-			public bool Handled { get; set; }
-			public MotionEvent Event { get; }
 		}
 	}
 
@@ -302,8 +273,6 @@ namespace Android.Views
 		}
 
 		public View DecorView { get; }
-
-		public void SetSoftInputMode (SoftInput mode) { }
 
 		internal void SetFocus (View v)
 		{

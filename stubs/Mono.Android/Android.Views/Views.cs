@@ -138,39 +138,27 @@ namespace Android.Views
 
 	public partial interface IMenu
 	{
-		IMenuItem Add (string title);
 		IMenuItem Add (int groupId, int itemId, int order, string title);
-		ISubMenu AddSubMenu (string title);
 		ISubMenu AddSubMenu (int groupId, int itemId, int order, string title);
 		void Clear ();
 		IMenuItem FindItem (int id);
-		IMenuItem GetItem (int index);
-		void RemoveItem (int id);
-		int Size ();
 	}
 
 	public partial interface ISubMenu : IMenu
 	{
 		IMenuItem Item { get; }
-		ISubMenu SetIcon (int iconRes);
 	}
 
 	public partial interface IMenuItem
 	{
 		int ItemId { get; }
-		int GroupId { get; }
-		int Order { get; }
 		string Title { get; }
 		bool IsVisible { get; }
 		bool IsEnabled { get; }
-		bool HasSubMenu { get; }
-		ISubMenu SubMenu { get; }
 		IMenuItem SetIcon (int iconRes);
 		IMenuItem SetVisible (bool visible);
 		IMenuItem SetEnabled (bool enabled);
-		IMenuItem SetTitle (string title);
 		void SetShowAsAction (ShowAsAction actionEnum);
-		IMenuItem SetShowAsActionFlags (ShowAsAction actionEnum);
 	}
 
 	internal sealed class Menu : Java.Lang.Object, ISubMenu
@@ -178,8 +166,6 @@ namespace Android.Views
 		internal readonly List<MenuItem> Items = new List<MenuItem> ();
 
 		public IMenuItem Item { get; internal set; }
-
-		public IMenuItem Add (string title) => Add (0, 0, 0, title);
 
 		public IMenuItem Add (int groupId, int itemId, int order, string title)
 		{
@@ -189,8 +175,6 @@ namespace Android.Views
 			return item;
 		}
 
-		public ISubMenu AddSubMenu (string title) => AddSubMenu (0, 0, 0, title);
-
 		public ISubMenu AddSubMenu (int groupId, int itemId, int order, string title)
 		{
 			var item = (MenuItem)Add (groupId, itemId, order, title);
@@ -198,17 +182,8 @@ namespace Android.Views
 			return item.SubMenu;
 		}
 
-		public ISubMenu SetIcon (int iconRes)
-		{
-			Item?.SetIcon (iconRes);
-			return this;
-		}
-
 		public void Clear () => Items.Clear ();
 		public IMenuItem FindItem (int id) => Items.FirstOrDefault (i => i.ItemId == id) ?? Items.Where (i => i.HasSubMenu).Select (i => i.SubMenu.FindItem (id)).FirstOrDefault (i => i != null);
-		public IMenuItem GetItem (int index) => Items[index];
-		public void RemoveItem (int id) => Items.RemoveAll (i => i.ItemId == id);
-		public int Size () => Items.Count;
 	}
 
 	internal sealed class MenuItem : Java.Lang.Object, IMenuItem
@@ -220,7 +195,7 @@ namespace Android.Views
 		public bool IsVisible { get; private set; } = true;
 		public bool IsEnabled { get; private set; } = true;
 		public bool HasSubMenu => SubMenu != null;
-		public ISubMenu SubMenu { get; set; }
+		public Menu SubMenu { get; set; }
 		internal int Icon;
 
 		public IMenuItem SetIcon (int iconRes)
@@ -241,14 +216,7 @@ namespace Android.Views
 			return this;
 		}
 
-		public IMenuItem SetTitle (string title)
-		{
-			Title = title;
-			return this;
-		}
-
 		public void SetShowAsAction (ShowAsAction actionEnum) { }
-		public IMenuItem SetShowAsActionFlags (ShowAsAction actionEnum) => this;
 	}
 
 	public enum KeyEventActions
@@ -334,8 +302,6 @@ namespace Android.Views
 		public Keycode KeyCode { get; }
 		public int UnicodeChar { get; internal set; }
 		public InputDevice Device { get; internal set; }
-		public int DeviceId => Device?.Id ?? 0;
-		public int RepeatCount => 0;
 	}
 
 	public enum MotionEventActions
@@ -359,20 +325,12 @@ namespace Android.Views
 		public MotionEventActions Action { get; }
 		public float GetX () => 0;
 		public float GetY () => 0;
-		public float RawX => 0;
-		public float RawY => 0;
 	}
 
 	[Flags]
 	public enum GravityFlags
 	{
 		NoGravity = 0,
-		CenterHorizontal = 1,
-		Left = 3,
-		Right = 5,
-		CenterVertical = 16,
-		Center = 17,
-		Top = 48,
 		Bottom = 80,
 	}
 
@@ -381,11 +339,7 @@ namespace Android.Views
 	{
 		StateUnspecified = 0,
 		StateHidden = 2,
-		StateAlwaysHidden = 3,
 		StateVisible = 4,
-		StateAlwaysVisible = 5,
-		AdjustResize = 16,
-		AdjustPan = 32,
 	}
 
 	public enum SurfaceOrientation

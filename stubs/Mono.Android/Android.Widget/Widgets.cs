@@ -33,7 +33,6 @@ namespace Android.Widget
 		{
 			if (attrs is XmlAttributeSet a) {
 				text = Device.Text (a.Android ("text") ?? "");
-				Hint = Device.Text (a.Android ("hint"));
 			}
 		}
 
@@ -50,9 +49,7 @@ namespace Android.Widget
 			set => Set (value ?? "", 0, text.Length, (value ?? "").Length);
 		}
 
-		public string Hint { get; set; }
 		public InputTypes InputType { get; set; }
-		public ImeAction ImeOptions { get; set; }
 		internal bool Bold;
 
 		public event EventHandler<TextChangedEventArgs> TextChanged;
@@ -223,12 +220,6 @@ namespace Android.Widget
 		public ToggleButton (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 
-	public partial class Switch : CompoundButton
-	{
-		public Switch (Context context) : base (context) { }
-		public Switch (Context context, IAttributeSet attrs) : base (context, attrs) { }
-	}
-
 	public partial class CheckedTextView : TextView
 	{
 		public CheckedTextView (Context context) : base (context) { }
@@ -271,7 +262,6 @@ namespace Android.Widget
 		public ProgressBar (Context context, IAttributeSet attrs) : base (context, attrs) { }
 
 		public int Max { get; set; } = 100;
-		public bool Indeterminate { get; set; }
 
 		public int Progress {
 			get => progress;
@@ -349,18 +339,6 @@ namespace Android.Widget
 		public RadioGroup (Context context, IAttributeSet attrs) : base (context, attrs) { }
 	}
 
-	public partial class TableLayout : LinearLayout
-	{
-		public TableLayout (Context context) : base (context) { }
-		public TableLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
-	}
-
-	public partial class TableRow : LinearLayout
-	{
-		public TableRow (Context context) : base (context) { }
-		public TableRow (Context context, IAttributeSet attrs) : base (context, attrs) { }
-	}
-
 	public partial class RelativeLayout : ViewGroup
 	{
 		public RelativeLayout (Context context) : base (context) { }
@@ -415,14 +393,12 @@ namespace Android.Widget
 
 		public int Count => adapter?.Count ?? 0;
 		public int SelectedItemPosition => selected;
-		public Java.Lang.Object SelectedItem => selected >= 0 && selected < Count ? adapter.GetItem (selected) : null;
 
 		public virtual void SetSelection (int position) => selected = position;
 
 		public event EventHandler<ItemClickEventArgs> ItemClick;
 		public event EventHandler<ItemLongClickEventArgs> ItemLongClick;
 		public event EventHandler<ItemSelectedEventArgs> ItemSelected;
-		public event EventHandler<NothingSelectedEventArgs> NothingSelected;
 
 		public bool PerformItemClick (View view, int position, long id)
 		{
@@ -440,13 +416,7 @@ namespace Android.Widget
 			return true;
 		}
 
-		internal void RaiseItemSelected (int position)
-		{
-			if (position < 0)
-				NothingSelected?.Invoke (this, new NothingSelectedEventArgs (this));
-			else
-				ItemSelected?.Invoke (this, new ItemSelectedEventArgs (this, null, position, adapter.GetItemId (position)));
-		}
+		internal void RaiseItemSelected (int position) => ItemSelected?.Invoke (this, new ItemSelectedEventArgs (this, null, position, adapter.GetItemId (position)));
 
 		// The row views as the adapter renders them; a row of the same view type is passed back
 		// for reuse, as a list recycles its rows.
@@ -510,16 +480,6 @@ namespace Android.Widget
 			{
 			}
 		}
-
-		public partial class NothingSelectedEventArgs : EventArgs
-		{
-			public NothingSelectedEventArgs (AdapterView parent)
-			{
-				Parent = parent;
-			}
-
-			public AdapterView Parent { get; }
-		}
 	}
 
 	public abstract partial class AbsListView : AdapterView
@@ -541,8 +501,6 @@ namespace Android.Widget
 
 		public ListView (Context context) : base (context) { }
 		public ListView (Context context, IAttributeSet attrs) : base (context, attrs) { }
-
-		public int CheckedItemPosition => CheckedPositions.Count == 1 ? CheckedPositions.First () : -1;
 
 		public void SetItemChecked (int position, bool value)
 		{
@@ -578,7 +536,7 @@ namespace Android.Widget
 		}
 
 		void Report () => Device.Post (() => {
-			if (selected != reported && selected < Count) {
+			if (selected != reported && selected >= 0 && selected < Count) {
 				reported = selected;
 				RaiseItemSelected (selected);
 			}
@@ -601,11 +559,8 @@ namespace Android.Widget
 		public virtual int GetItemViewType (int position) => 0;
 		public virtual bool IsEnabled (int position) => true;
 		public virtual bool AreAllItemsEnabled () => true;
-		public virtual bool HasStableIds => false;
-		public virtual bool IsEmpty => Count == 0;
 		public virtual View GetDropDownView (int position, View convertView, ViewGroup parent) => GetView (position, convertView, parent);
 		public void NotifyDataSetChanged () => Changed?.Invoke ();
-		public void NotifyDataSetInvalidated () => Changed?.Invoke ();
 	}
 
 	public abstract partial class BaseAdapter<T> : BaseAdapter
@@ -675,25 +630,6 @@ namespace Android.Widget
 			NotifyDataSetChanged ();
 		}
 
-		public void Insert (object @object, int index)
-		{
-			Items.Insert (index, @object);
-			NotifyDataSetChanged ();
-		}
-
-		public void Remove (object @object)
-		{
-			Items.Remove (@object);
-			NotifyDataSetChanged ();
-		}
-
-		public void Clear ()
-		{
-			Items.Clear ();
-			NotifyDataSetChanged ();
-		}
-
-		public int GetPosition (object item) => Items.IndexOf (item);
 	}
 
 	public partial class ArrayAdapter<T> : ArrayAdapter

@@ -21,12 +21,6 @@ namespace Android.Views.InputMethods
 		NotAlways = 2,
 	}
 
-	public enum ShowFlags
-	{
-		Implicit = 1,
-		Forced = 2,
-	}
-
 	public partial class InputMethodManager : Java.Lang.Object
 	{
 		internal InputMethodManager ()
@@ -34,6 +28,5 @@ namespace Android.Views.InputMethods
 		}
 
 		public bool HideSoftInputFromWindow (IBinder windowToken, HideSoftInputFlags flags) => true;
-		public bool ShowSoftInput (View view, ShowFlags flags) => true;
 	}
 }
