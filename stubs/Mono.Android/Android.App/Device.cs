@@ -353,6 +353,9 @@ namespace Android.App
 			bool top = a == Top;
 			Bring (a, Math.Min (a.State, 2));
 			Stack.Remove (a);
+			// The caller hears the result when it is started again, just before it resumes.
+			if (top && Top != null)
+				Bring (Top, 2);
 			if (a.Caller != null && a.RequestCode >= 0 && Stack.Contains (a.Caller))
 				a.Caller.DeliverResult (a.RequestCode, a.ResultCode, a.ResultData);
 			if (top && Top != null)
