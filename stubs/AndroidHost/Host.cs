@@ -315,6 +315,10 @@ namespace AndroidHost
 				return Screen ();
 			} catch (TimeoutException e) {
 				return "(" + e.Message + ")";
+			} catch (Exception e) {
+				// Drawing runs the app's adapters; what they throw is a crash of the app.
+				Device.Crash (e);
+				return "(the screen could not be drawn: " + e.Message + ")";
 			}
 		}
 
