@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using SQLite;
 using SQLiteNetExtensions.Attributes;
 using StockMobile.Core.BL.Interfaces;
-using StockMobile.Core.SAL.SL;
 using StockMobile.Core.DAL;
 
 namespace StockMobile.Core.BL
@@ -31,6 +30,7 @@ namespace StockMobile.Core.BL
         /// <summary>
         /// Links the entry to its custom field; UserField reads its top entries by this value.
         /// </summary>
+        [ForeignKey(typeof(UserField))]
         [TableColumn]
         [JsonProperty]
         public int User_field_id { get; set; }
