@@ -4,10 +4,14 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Runtime;
 using Android.Views;
+using StockMobile.Core;
 using StockMobile.Core.BL;
+using StockMobile.Core.DAL;
+using StockMobile.Core.SAL;
 
 namespace StockMobile.And.Adapters
 {
+	[Application]
 	public class StockMobileApp: Application
 	{
 		static ScreenOrientation orientation;
@@ -23,6 +27,35 @@ namespace StockMobile.And.Adapters
 		{
 			base.OnCreate();
 			AndroidEnvironment.UnhandledExceptionRaiser += StockMobileApp_UnhandledExceptionHandler;
+			DataManager.Load();
+			string language = System.Globalization.CultureInfo.CurrentUICulture.TwoLetterISOLanguageName;
+			SL.Translation = language == "pl" ? new Translation_pl() : language == "ro" ? (ITranslation)new Translation_ro() : new Translation();
+			SL.AccessService = new AccessManager();
+			SL.ArchiveService = new ArchiveManager();
+			SL.BarcodeService = new BarcodeManager();
+			SL.DataPermissionService = new DataPermissionManager();
+			SL.EmailService = new EmailSender();
+			SL.MenuService = new MenuService();
+			SelectConnectionService(this);
+			// The device is named once, in every licence check and exchange file after that.
+			if (Config.HardwareId.Value == "")
+				Config.Save(Config.Setting.HardwareId, Guid.NewGuid().ToString("N"));
+			if (Config.DeviceName.Value == "")
+				Config.Save(Config.Setting.DeviceName, Android.OS.Build.Model);
+		}
+
+		/// <summary>
+		/// The exchange goes through archive files when the file service is on, through the server
+		/// with the base module, else through the storage folders.
+		/// </summary>
+		public static void SelectConnectionService(Context context)
+		{
+			if (Config.UseFileService.Value == "true")
+				SL.ConnectionService = new FileServiceManager();
+			else if (SL.AccessService.IsAvailable("base"))
+				SL.ConnectionService = new ServiceManager();
+			else
+				SL.ConnectionService = new StorageManager(context);
 		}
 
 		void StockMobileApp_UnhandledExceptionHandler(object sender, RaiseThrowableEventArgs e)
