@@ -262,6 +262,8 @@ namespace Android.App
 
 		internal static void Start (Activity caller, Intent intent, int requestCode)
 		{
+			if (intent.ActivityType == null && intent.Action == Intent.ActionGetContent)
+				intent.ActivityType = typeof (FilePicker);
 			if (intent.ActivityType == null)
 				throw new ActivityNotFoundException ("No Activity found to handle Intent { act=" + intent.Action + " }");
 			Post (() => Launch (caller, intent, requestCode));

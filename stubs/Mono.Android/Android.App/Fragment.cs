@@ -158,6 +158,7 @@ namespace Android.App
 
 		public FragmentTransaction BeginTransaction () => new FragmentTransaction (this);
 		public Fragment FindFragmentById (int id) => Added.LastOrDefault (f => f.Id == id);
+		public Fragment FindFragmentByTag (string tag) => Added.LastOrDefault (f => f.Tag == tag);
 
 		public void PopBackStack (string name, PopBackStackFlags flags) => Device.Post (() => {
 			if (name == null && flags.HasFlag (PopBackStackFlags.Inclusive))

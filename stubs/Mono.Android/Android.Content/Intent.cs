@@ -22,7 +22,18 @@ namespace Android.Content
 			ActivityType = type;
 		}
 
+		public const string ActionGetContent = "android.intent.action.GET_CONTENT";
+
 		public string Action { get; set; }
+		public string Type { get; private set; }
+		public Android.Net.Uri Data { get; set; }
+
+		public Intent SetType (string type)
+		{
+			Type = type;
+			return this;
+		}
+
 		public Bundle Extras { get; } = new Bundle ();
 
 		public Intent PutExtra (string name, string value)

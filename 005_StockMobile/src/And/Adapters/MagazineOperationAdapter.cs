@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using Android.Widget;
 using Android.App;
 using Android.Views;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 
 namespace StockMobile.And.Adapters
 {

@@ -23,13 +23,7 @@ namespace StockMobile.And.Adapters
                 if (root == null)
                 {
                     root = Group("STOCK Mobile",
-                        Group(Translation.Kartoteki,
-                            Screen(Translation.Przedmioty, typeof(ItemScreen), "base")),
-                        Screen(Translation.StanyMagazynowe, typeof(MagazineScreen), "magazine"),
                         Screen(Translation.OperacjeMagazynowe, typeof(MagazineOperationsScreen), "magazine"),
-                        Group(Translation.Wypozyczalnia,
-                            Screen(Translation.KompletacjaZapotrzebowan, typeof(RentalScreen), "loans", "RentalType", ((int)RentalType.Completion).ToString()),
-                            Screen(Translation.OdbiorZapotrzebowan, typeof(RentalScreen), "loans", "RentalType", ((int)RentalType.Reception).ToString())),
                         Screen(Translation.Konfiguracja, typeof(ConfigurationScreen), null));
                     root.Id = Guid.Empty;
                 }

@@ -5,7 +5,7 @@ using Android.Views;
 using Android.Widget;
 using SL = StockMobile.Core.SAL.SL;
 using StockMobile.Core.BL;
-using StockMobile.Core.BL.Checking;
+using static StockMobile.Core.BL.Checking;
 
 namespace StockMobile.And.Adapters
 {

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Android.Widget;
 using Android.App;
 using Android.Views;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 using StockMobile.Core.BL.Models.Views;
 
 namespace StockMobile.And.Adapters

@@ -8,11 +8,9 @@ using Android.OS;
 using Android.Widget;
 using Android.Views;
 using Android.Text;
-using Android.Text.Method;
 
 //libs
 using Java.Util;
-using Java.Net;
 using Android.Content;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
@@ -23,11 +21,8 @@ using StockMobile.And.Adapters;
 using StockMobile.And.Screens.Views;
 using Android.Content.PM;
 using System.Runtime.CompilerServices;
-using Android.Preferences;
-using Android.Provider;
 using StockMobile.Core.SAL.Interfaces;
 using StockMobile.Core.BL.Interfaces;
-using Java.Security;
 
 namespace StockMobile.And.Screens
 {

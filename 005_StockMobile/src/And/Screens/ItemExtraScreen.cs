@@ -6,7 +6,6 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using StockMobile.And.Adapters;
-using StockMobile.And.Adapters.IcsDataSetTableAdapters;
 using Newtonsoft.Json;
 using StockMobile.And.Screens.Fragments;
 

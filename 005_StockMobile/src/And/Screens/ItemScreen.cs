@@ -17,11 +17,10 @@ using StockMobile.Core.SAL;
 using StockMobile.And.Adapters;
 using ZXing.Mobile;
 using StockMobile.And.Screens.Dialogs;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 using StockMobile.And.Screens.Fragments;
 using System.Threading.Tasks;
 using StockMobile.Core.BL.Interfaces;
-using StockMobile.Core.SAL.Printers;
 
 namespace StockMobile.And.Screens
 {

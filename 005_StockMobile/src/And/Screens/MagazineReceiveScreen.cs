@@ -7,7 +7,7 @@ using StockMobile.And.Screens.Dialogs;
 using StockMobile.Core.BL;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 using System;
 using System.Collections.Generic;
 using System.Linq;

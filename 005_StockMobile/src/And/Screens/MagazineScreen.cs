@@ -11,7 +11,7 @@ using StockMobile.Core.BL;
 using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 using System;
 using System.Collections.Generic;
 using System.Linq;

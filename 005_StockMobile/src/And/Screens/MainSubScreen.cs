@@ -16,7 +16,6 @@ using StockMobile.Core.BL;
 using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using SynchronizationServiceLibrary;
 using ZXing.Mobile;
 
 namespace StockMobile.And.Screens

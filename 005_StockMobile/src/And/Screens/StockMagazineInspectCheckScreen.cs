@@ -4,7 +4,6 @@ using Android.App;
 using Android.Content;
 using Android.Content.PM;
 using Android.OS;
-using Android.Provider;
 using Android.Views;
 using Android.Widget;
 using StockMobile.And.Adapters;
@@ -13,7 +12,7 @@ using StockMobile.And.Screens.Fragments;
 using StockMobile.Core.BL;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 
 
 namespace StockMobile.And.Screens

@@ -14,7 +14,7 @@ using ZXing.Mobile;
 using StockMobile.Core.BL;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 using StockMobile.And.Screens.Views;
 using StockMobile.And.Screens.Dialogs;
 

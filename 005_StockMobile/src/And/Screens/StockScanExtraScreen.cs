@@ -12,7 +12,7 @@ namespace StockMobile.And.Screens
     using Core.DAL;
     using Core.BL;
     using Core.SAL;
-    using Core.SAL.SL;
+    using static StockMobile.Core.SAL.SL;
     using Dialogs;
     using Views;
     using ZXing.Mobile;

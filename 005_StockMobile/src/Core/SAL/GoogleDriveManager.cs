@@ -14,7 +14,6 @@ namespace StockMobile.Core.SAL
     using FlexCel.Core;
     using FlexCel.XlsAdapter;
     using Google.Apis.Authentication;
-    using Google.Apis.Authentication.OAuth2;
     using Google.Apis.Drive.v2;
     using Google.Apis.Drive.v2.Data;
     using Google.Apis.Oauth2.v2;

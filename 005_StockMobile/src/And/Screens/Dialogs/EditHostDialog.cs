@@ -6,7 +6,6 @@ using Android.Widget;
 using Android.Views;
 using Android.Util;
 using Android.Text;
-using Android.Text.Method;
 
 namespace StockMobile.And.Screens.Dialogs
 {

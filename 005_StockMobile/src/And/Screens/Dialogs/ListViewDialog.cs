@@ -7,11 +7,9 @@ using Android.Widget;
 using Android.Views;
 using Android.Util;
 using Android.Text;
-using Android.Text.Method;
 using StockMobile.And.Screens.Views;
 using StockMobile.Core.BL;
-using StockMobile.Core.CommonLib;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 using StockMobile.Core.DL;
 
 namespace StockMobile.And.Screens.Dialogs

@@ -5,7 +5,7 @@ using Android.Widget;
 using StockMobile.Core.BL;
 using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.DAL;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -14,7 +14,7 @@ using StockMobile.Core.SAL;
 using StockMobile.Core.DAL;
 using StockMobile.And.Screens.Views;
 using StockMobile.Core.BL.Models.Views;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 using StockMobile.Core.SAL.RFID;
 using StockMobile.Core.BL.Interfaces;
 

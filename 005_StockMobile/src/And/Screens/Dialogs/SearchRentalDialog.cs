@@ -3,7 +3,7 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using StockMobile.Core.BL.Models.Views;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 
 namespace StockMobile.And.Screens.Dialogs
 {

@@ -6,13 +6,12 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using StockMobile.And.Adapters;
-using StockMobile.And.Screens.Activites;
 using StockMobile.And.Screens.Dialogs;
 using StockMobile.And.Screens.Views;
 using StockMobile.Core.BL;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 
 namespace StockMobile.And.Screens.Fragments
 {

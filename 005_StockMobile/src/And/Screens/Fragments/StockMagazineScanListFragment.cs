@@ -2,13 +2,13 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using StockMobile.And.Adapters;
-using StockMobile.And.Screens.Dialogs.ListViewDialog;
+using static StockMobile.And.Screens.Dialogs.ListViewDialog;
 using StockMobile.And.Screens.Views;
 using StockMobile.Core.BL;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.SAL;
 using StockMobile.Core.SAL.RFID;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 
 namespace StockMobile.And.Screens.Fragments
 {

@@ -8,34 +8,22 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Text;
-using Android.Text.Method;
 using Android.Widget;
-using Android.Speech;
 using Android.Graphics;
 using Android.Bluetooth;
 using StockMobile.And.Adapters;
 
-using StockMobile.Core.Model;
 using StockMobile.And.Screens.Views;
 using StockMobile.Core.BL;
 using StockMobile.And.Screens.Dialogs;
-using StockMobile.And.Screens.Dialogs.ListViewDialog;
-using StockMobile.And.Screens.Dialogs.QuantityDialog;
-using StockMobile.Core.Utils;
 using ZXing.Mobile;
 using StockMobile.Core.SAL;
-using StockMobile.And.SAL;
-using StockMobile.And.SAL.Implementations;
-using BrRfidApi;
 using StockMobile.Core.BL.Interfaces;
 
 
 using System.Timers;
 using Timer = System.Timers.Timer;
 using System.Threading;
-using RfidAPIService;
-using Com.Rfidread.Interfaces;
-using Com.Rfidread.Models;
 
 namespace StockMobile.And.Screens.Fragments
 {

@@ -13,7 +13,7 @@ namespace StockMobile.And.Screens.Views
     /// Text field that picks an element of a dictionary: the element whose full path or name
     /// equals the typed text becomes SelectedItem and raises ItemSelected.
     /// </summary>
-    public class Autocomplete : AutoCompleteTextView
+    public class Autocomplete : EditText
     {
         private List<DictionaryTree> items = new List<DictionaryTree>();
         private DictionaryTree selectedItem;
@@ -51,7 +51,6 @@ namespace StockMobile.And.Screens.Views
         public void SetItems(IEnumerable<DictionaryTree> items)
         {
             this.items = items.ToList();
-            Adapter = new ArrayAdapter<string>(Context, Android.Resource.Layout.SimpleDropDownItem1Line, this.items.Select(i => i.PrintFullTree()).ToList());
         }
 
         protected override void OnTextChanged(Java.Lang.ICharSequence text, int start, int lengthBefore, int lengthAfter)

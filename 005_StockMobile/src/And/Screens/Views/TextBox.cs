@@ -3,17 +3,15 @@ using Android.Content.Res;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using Android.Webkit;
 using Android.Widget;
 using Java.Lang;
 using StockMobile.And.Adapters;
 using StockMobile.Core.BL;
 using StockMobile.Core.BL.Interfaces;
-using StockMobile.Core.SAL.SL;
+using static StockMobile.Core.SAL.SL;
 using StockMobile.Core.DAL;
 using System;
 using System.Text.RegularExpressions;
-using Android.Provider;
 
 namespace StockMobile.And.Screens.Views
 {
