@@ -36,6 +36,7 @@ namespace StockMobile.And.Adapters
 			SL.DataPermissionService = new DataPermissionManager();
 			SL.EmailService = new EmailSender();
 			SL.MenuService = new MenuService();
+			SL.ScanService = new ScanService();
 			SelectConnectionService(this);
 			// The device is named once, in every licence check and exchange file after that.
 			if (Config.HardwareId.Value == "")
