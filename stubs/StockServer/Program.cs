@@ -6,6 +6,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Text;
+using System.Threading;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -21,15 +22,39 @@ namespace StockServer
 				Console.Error.WriteLine("Usage: StockServer PORT DATAFILE");
 				return 2;
 			}
-			RecordStore store = new RecordStore(args[1]);
+			Start(port, args[1]);
+			Console.WriteLine("StockServer on http://127.0.0.1:" + port + "/, records in " + Path.GetFullPath(args[1]));
+			Thread.Sleep(Timeout.Infinite);
+			return 0;
+		}
+
+		/// <summary>
+		/// Answers on 127.0.0.1:port from a background thread until the listener is stopped.
+		/// </summary>
+		public static HttpListener Start(int port, string dataFile)
+		{
+			RecordStore store = new RecordStore(dataFile);
 			Methods methods = new Methods(store);
 			HttpListener listener = new HttpListener();
 			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
 			listener.Start();
-			Console.WriteLine("StockServer on http://127.0.0.1:" + port + "/, records in " + Path.GetFullPath(args[1]));
-			while (true)
+			new Thread(() => Serve(listener, store, methods)) { IsBackground = true }.Start();
+			return listener;
+		}
+
+		static void Serve(HttpListener listener, RecordStore store, Methods methods)
+		{
+			while (listener.IsListening)
 			{
-				HttpListenerContext context = listener.GetContext();
+				HttpListenerContext context;
+				try
+				{
+					context = listener.GetContext();
+				}
+				catch (Exception)
+				{
+					return;
+				}
 				try
 				{
 					Handle(context, store, methods);

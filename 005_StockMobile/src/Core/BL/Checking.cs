@@ -34,6 +34,11 @@ namespace StockMobile.Core.BL
         public string SourceType { get; set; }
         [ForeignKey(typeof(Commission)), TableColumn, JsonProperty]
         public int Commission_id { get; set; }
+        /// <summary>
+        /// The data permission rule (finance_place) filters the server's checkings by it.
+        /// </summary>
+        [JsonProperty]
+        public int Finance_place_id { get; set; }
 
         [OneToOne]
         public Commission Commission

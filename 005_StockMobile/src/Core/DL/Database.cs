@@ -146,13 +146,13 @@ namespace StockMobile.Core.DL
         /// <summary>
         /// Gets the item.
         /// </summary>
-        /// <returns>The item.</returns>
+        /// <returns>The item, null when there is none (its callers check).</returns>
         /// <param name="pk">Pk.</param>
         public T GetItem<T>(object pk) where T : IEntity, new()
         {
             lock (locker)
             {
-                return Get<T>(pk);
+                return Find<T>(pk);
             }
         }
 
@@ -217,8 +217,13 @@ namespace StockMobile.Core.DL
                 if (item is IDeleteable)
                     (item as IDeleteable).Deleted = false;
 
-                // InsertOrReplace overwrites a row with the same primary key in full.
-                InsertOrReplace(item);
+                // InsertOrReplace overwrites a row with the same primary key in full; an
+                // autoincrement key of 0 marks a new row, which gets the next key.
+                var key = GetMapping(item.GetType()).PK;
+                if (key != null && key.IsAutoInc && Convert.ToInt64(key.GetValue(item)) == 0)
+                    Insert(item);
+                else
+                    InsertOrReplace(item);
             }
         }
 

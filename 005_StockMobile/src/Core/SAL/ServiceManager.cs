@@ -1235,7 +1235,7 @@ namespace StockMobile.Core.SAL
             return list2;
         }
 
-        public bool CheckVersion(IDialog dialog)
+        public virtual bool CheckVersion(IDialog dialog)
         {
             LicenceManager.CurrentLicence.Active = false;
             BL.Licence licenceCheck = null;
