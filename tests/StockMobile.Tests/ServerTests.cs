@@ -165,6 +165,8 @@ namespace StockMobile.Tests
 			Assert.Equal ("K0000101", DataManager.GetItem<Kit> (1).Barcode);
 			Assert.Equal ("M0000002", DataManager.GetItem<MagazineIndex> (2).Barcode);
 			Assert.Equal (5.0, DataManager.GetItem<MagazineAmount> (2).Amount);
+			Assert.True (service.LoadBarcodes (dialog), Shown ());
+			Assert.Equal (20, DataManager.Count<BarcodePool> ("Type = 'items'"));
 		}
 
 		[Fact]
@@ -176,6 +178,7 @@ namespace StockMobile.Tests
 			Assert.True (service.LoadChecking (dialog, checkings.ToArray ()), Shown ());
 			Assert.Equal (new[] { 1, 2, 3 }, DataManager.Find<CheckItem> ("Check_id = 1").Select (c => c.ID).OrderBy (i => i));
 			Assert.Equal (1, DataManager.Find<CheckMagazineIndex> ("Check_id = 2").Single ().Check_magazine_index_id);
+			Assert.Equal (1, DataManager.Count<CheckKit> ("Check_id = 1"));
 
 			var counted = DataManager.GetItem<CheckItem> (2);
 			counted.Quantity_inw = 1;
@@ -185,6 +188,7 @@ namespace StockMobile.Tests
 			var stock = DataManager.Find<CheckMagazineData> ("Check_id = 2").Single ();
 			stock.Quantity_inw = 48;
 			DataManager.Update (stock);
+			DataManager.Update (new CheckItemHasStatus { Check_id = 1, Item_id = 2, Item_status_id = 1, Checked = 1 });
 			Assert.True (service.SendCheckings (dialog, checkings), Shown ());
 
 			var rows = Server ("CheckItem");
@@ -195,6 +199,15 @@ namespace StockMobile.Tests
 			Assert.True (service.LoadChecking (dialog, checkings.ToArray ()), Shown ());
 			Assert.Equal (new[] { 4, 5 }, DataManager.Find<NewItem> ("Check_id = 1").Select (n => n.Item_id).OrderBy (i => i));
 			Assert.Equal (1, DataManager.GetItem<CheckItem> (2).Checked);
+			Assert.Equal (1, DataManager.Find<CheckItemHasStatus> ("Check_id = 1 AND Item_id = 2").Single ().Item_status_id);
+			Assert.Equal (1, (int)Server ("CheckItemHasStatus").Single () ["ID"]);
+		}
+
+		[Fact]
+		public void CheckingsOfAFinancePlaceTheUserMayNotSeeAreLeftOut ()
+		{
+			DataManager.Update (new DataPermission { User_id = 0, Entity_name = "finance_place", Entity_id = "1", Permission = false });
+			Assert.Equal (new[] { 2 }, service.LoadCheckings (dialog).SelectMany (g => g.Value).Select (c => c.Check_id));
 		}
 
 		[Fact]
@@ -204,12 +217,23 @@ namespace StockMobile.Tests
 			var chair = DataManager.GetItem<Item> (3);
 			chair.Name_long = "Krzesło obrotowe";
 			DataManager.Update (chair);
-			DataManager.Update (new Item { Item_id = -1, Name_long = "Biurko", Place_id = 2 });
+			DataManager.Update (new Item { Item_id = -1, Name_long = "Biurko", Place_id = 2, Kit_id = -1 });
+			DataManager.Update (new Kit { Kit_id = -1, Barcode = "K0000102", Name = "Zestaw biurowy" });
+			var monitor = DataManager.GetItem<Element> (1);
+			monitor.Name = "Monitor 24";
+			DataManager.Update (monitor);
+			DataManager.Update (new ItemRFIDTag { ID = -1, Item_id = -1, Barcode = "E2801160" });
+			DataManager.Update (new Package { Package_id = 1, Name = "Paczka", User_id = 1 });
+			DataManager.Update (new PackageItem { Package_id = 1, Item_id = -1 });
 			Assert.True (service.SendChangedItems (dialog), Shown ());
+			Assert.Equal ("Monitor 24", (string)Server ("Element").Single () ["Name"]);
+			Assert.Equal (4, (int)Server ("ItemRFIDTag").Single () ["Item_id"]);
+			Assert.Equal (4, (int)Server ("Package").Single () ["Item_ids"].Single ());
 
 			var items = Server ("Item");
 			Assert.Equal ("Krzesło obrotowe", (string)items.Single (i => (int)i ["Item_id"] == 3) ["Name_long"]);
 			Assert.Equal (4, (int)items.Single (i => (string)i ["Name_long"] == "Biurko") ["Item_id"]);
+			Assert.Equal (2, (int)items.Last () ["Kit_id"]);
 			Assert.Equal ("Biurko", DataManager.GetItem<Item> (4).Name_long);
 			Assert.Equal (0, DataManager.Count<Item> ("Local_scanned = 1 OR Item_id < 0"));
 		}

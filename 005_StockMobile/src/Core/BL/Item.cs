@@ -614,6 +614,7 @@ namespace StockMobile.Core.BL
             DataManager.UpdateReferences<CheckItem>("Item_id", Item_id, newId);
             DataManager.UpdateReferences<CheckItemHasStatus>("Item_id", Item_id, newId);
             DataManager.UpdateReferences<CheckItemRFIDTag>("Item_id", Item_id, newId);
+            DataManager.UpdateReferences<PackageItem>("Item_id", Item_id, newId);
             // Slave items point at their master through Master_item_id and must follow the rename
             // too.
             DataManager.UpdateReferences<Item>("Master_item_id", Item_id, newId);
