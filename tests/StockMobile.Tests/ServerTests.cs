@@ -275,9 +275,9 @@ namespace StockMobile.Tests
 		[Fact]
 		public void EntityShapesRoundTripTheServersRecords ()
 		{
-			var types = new[] { typeof (Item), typeof (CheckItem), typeof (Checking), typeof (Kit), typeof (Element), typeof (ItemBarcode), typeof (Place),
-				typeof (User), typeof (UserField), typeof (MagazineIndex), typeof (MagazineAmount), typeof (CheckMagazineIndex), typeof (CheckMagazineData),
-				typeof (Rental), typeof (RentalPosition), typeof (RentalPositionItem), typeof (DataPermission), typeof (Seller), typeof (CompanyData) };
+			var tables = (JObject)JObject.Parse (File.ReadAllText (data)) ["Tables"];
+			var types = typeof (Item).Assembly.GetTypes ().Where (t => t.Namespace == typeof (Item).Namespace && tables [t.Name] != null).ToList ();
+			Assert.Equal (tables.Count, types.Count);
 			foreach (var type in types) {
 				foreach (JObject row in Server (type.Name)) {
 					var entity = typeof (JSONParser).GetMethod ("DeserializeObject").MakeGenericMethod (type).Invoke (null, new object[] { row.ToString () });
