@@ -572,41 +572,6 @@ namespace Com.Brother.Ptouch.Sdk
 				}
 			}
 
-			static IntPtr ERROR_CONNECT_SOCKET_FAILED_jfieldId;
-			static IntPtr ERROR_COVER_OPEN_jfieldId;
-			static IntPtr ERROR_CREATE_SOCKET_FAILED_jfieldId;
-			static IntPtr ERROR_EVALUATION_TIMEUP_jfieldId;
-			static IntPtr ERROR_FEED_OR_CASSETTE_EMPTY_jfieldId;
-			static IntPtr ERROR_FILE_NOT_FOUND_jfieldId;
-			static IntPtr ERROR_FILE_NOT_SUPPORTED_jfieldId;
-			static IntPtr ERROR_GET_INPUT_STREAM_FAILED_jfieldId;
-			static IntPtr ERROR_GET_OUTPUT_STREAM_FAILED_jfieldId;
-			static IntPtr ERROR_HIGH_VOLTAGE_ADAPTER_jfieldId;
-			static IntPtr ERROR_INTERNAL_ERROR_jfieldId;
-			static IntPtr ERROR_INVALID_PARAMETER_jfieldId;
-			static IntPtr ERROR_NONE_jfieldId;
-			static IntPtr ERROR_NOT_MATCH_ADDRESS_jfieldId;
-			static IntPtr ERROR_NOT_SAME_MODEL_jfieldId;
-			static IntPtr ERROR_NO_ADDRESS_jfieldId;
-			static IntPtr ERROR_NO_CASSETTE_jfieldId;
-			static IntPtr ERROR_NO_SD_CARD_jfieldId;
-			static IntPtr ERROR_OS_VERSION_NOT_SUPPORTED_jfieldId;
-			static IntPtr ERROR_OUT_OF_MEMORY_jfieldId;
-			static IntPtr ERROR_OVERHEAT_jfieldId;
-			static IntPtr ERROR_PAPER_EMPTY_jfieldId;
-			static IntPtr ERROR_PAPER_JAM_jfieldId;
-			static IntPtr ERROR_PORT_NOT_SUPPORTED_jfieldId;
-			static IntPtr ERROR_PRINTER_SETTING_NOT_SUPPORTED_jfieldId;
-			static IntPtr ERROR_SET_OVER_MARGIN_jfieldId;
-			static IntPtr ERROR_SYSTEM_ERROR_jfieldId;
-			static IntPtr ERROR_TEMPLATE_FILE_NOT_MATCH_MODEL_jfieldId;
-			static IntPtr ERROR_TEMPLATE_NOT_CONTROL_MODEL_jfieldId;
-			static IntPtr ERROR_TEMPLATE_NOT_EXIST_jfieldId;
-			static IntPtr ERROR_TEMPLATE_NOT_PRINT_MODEL_jfieldId;
-			static IntPtr ERROR_TEMPLATE_NOT_TRANS_MODEL_jfieldId;
-			static IntPtr ERROR_TUBE_EMPTY_jfieldId;
-			static IntPtr ERROR_TUBE_RIBON_EMPTY_jfieldId;
-			static IntPtr ERROR_WRONG_CASSETTE_DIRECT_jfieldId;
 			static IntPtr ERROR_WRONG_CUSTOM_INFO_jfieldId;
 			static IntPtr ERROR_WRONG_LABEL_jfieldId;
 			static IntPtr ERROR_WRONG_TEMPLATE_KEY_jfieldId;

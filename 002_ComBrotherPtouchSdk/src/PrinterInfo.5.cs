@@ -4,7 +4,6 @@ using System;
 
 namespace Com.Brother.Ptouch.Sdk {
 	public partial class PrinterInfo : global::Java.Lang.Object {
-		[global::Android.Runtime.RegisterAttribute ("com/brother/ptouch/sdk/PrinterInfo$Model", DoNotGenerateAcw=true)]
 		public sealed partial class Model : global::Java.Lang.Enum {
 
 			/// <summary>

@@ -2,9 +2,7 @@ using System;
 using Android.Runtime;
 
 namespace Com.Brother.Ptouch.Sdk {
-    [Android.Runtime.Register ("com/brother/ptouch/sdk/PrinterInfo", DoNotGenerateAcw=true)]
     public partial class PrinterInfo : global::Java.Lang.Object {
-        [Register ("com/brother/ptouch/sdk/PrinterInfo$PaperSize", DoNotGenerateAcw=true)]
         public sealed partial class PaperSizeEnum : global::Java.Lang.Enum {
             
             #pragma warning disable 0169

@@ -5,7 +5,6 @@ namespace Com.Brother.Ptouch.Sdk {
 	public partial class PrinterInfo {
 
 		// Metadata.xml XPath enum reference: path="/api/package[@name='com.brother.ptouch.sdk']/class[@name='PrinterInfo.PrinterSettingItem']"
-		[Register ("com/brother/ptouch/sdk/PrinterInfo$PrinterSettingItem", DoNotGenerateAcw=true)]
 		public sealed partial class PrinterSettingItem : global::Java.Lang.Enum {
 
 
