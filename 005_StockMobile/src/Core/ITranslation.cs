@@ -293,6 +293,7 @@ namespace StockMobile.Core
         string PonowneSkanowanie { get; }
         string TenPrzedmiotZostalJuzZeskanowanyWczesniej { get; }
         string DodajNadwyzke { get; }
+        string DrukujEtykiete { get; }
 
         string ZespolSpisowy { get; }
         string BrakInwentaryzacjiCzyChceszPobrac { get; }

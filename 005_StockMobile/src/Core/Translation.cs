@@ -304,6 +304,7 @@ namespace StockMobile.Core
 		public string PonowneSkanowanie   { get { return     "Rescanning"; } }
 		public string TenPrzedmiotZostalJuzZeskanowanyWczesniej   { get { return     "This item has been scanned before. Do you want to overwrite the previous data?"; } }
 		public string DodajNadwyzke   { get { return     "Add surplus"; } }
+		public string DrukujEtykiete   { get { return     "Print label"; } }
 		public string ZespolSpisowy   { get { return     "Inventory team"; } }
 		public string BrakInwentaryzacjiCzyChceszPobrac   { get { return     "No stocktaking, do you want to download the data now?"; } }
 		public string BrakInwentaryzacji      { get { return     "Stocktaking missing"; } }

@@ -1986,6 +1986,14 @@ namespace StockMobile.Core
 			}
 		}
 
+		public string DrukujEtykiete
+		{
+			get
+			{
+				return "Drukuj etykietę";
+			}
+		}
+
 		public string ZespolSpisowy
 		{
 			get

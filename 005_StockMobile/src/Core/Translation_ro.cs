@@ -1221,6 +1221,11 @@ namespace StockMobile.Core
             get { return "Adaugă Surplusul"; }
         }
 
+        public string DrukujEtykiete
+        {
+            get { return "Tipărește eticheta"; }
+        }
+
         public string ZespolSpisowy
         {
             get { return "Echipa de Inventariere"; }

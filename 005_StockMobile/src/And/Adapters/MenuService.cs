@@ -24,6 +24,8 @@ namespace StockMobile.And.Adapters
                 {
                     root = Group("STOCK Mobile",
                         Screen(Translation.OperacjeMagazynowe, typeof(MagazineOperationsScreen), "magazine"),
+                        Screen(Translation.Inwentaryzacja, typeof(StockScanScreen), null),
+                        Screen(Translation.InwentaryzacjaMagazynowa, typeof(StockMagazineInspectScreen), "magazine"),
                         Screen(Translation.Konfiguracja, typeof(ConfigurationScreen), null));
                     root.Id = Guid.Empty;
                 }

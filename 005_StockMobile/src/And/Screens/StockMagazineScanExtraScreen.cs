@@ -101,7 +101,7 @@ namespace StockMobile.And.Screens
             btnScanSecondBarcode.Click += async (object sender, EventArgs e) =>
             {
                 MobileBarcodeScanner barcodeScanner = new MobileBarcodeScanner(this);
-                Result result = await barcodeScanner.Scan();
+                ZXing.Result result = await barcodeScanner.Scan();
 
                 if (result != null)
                 {
@@ -124,7 +124,7 @@ namespace StockMobile.And.Screens
 
             if (lstMetricUnit != null)
             {
-                ArrayAdapter arrayAdapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleListItem1, metricUnits);
+                ArrayAdapter arrayAdapter = new ArrayAdapter(this, Android.Resource.Layout.SimpleListItem1, this.metricUnits);
                 lstMetricUnit.Adapter = arrayAdapter;
             }
 
@@ -149,7 +149,7 @@ namespace StockMobile.And.Screens
 
                 // The unit is stored by name rather than id, so selection is found by comparing
                 // names; on no match the blank entry stays selected.
-                for (int i = 0; i < metricUnits.Length; i++)
+                for (int i = 0; i < this.metricUnits.Length; i++)
                 {
                     if (metricUnits[i].Name == checkMagazineIndex.Unit)
                     {

@@ -86,5 +86,10 @@ namespace StockMobile.Core.BL
         {
             get { return DataManager.Find<CheckMagazineData>("Check_id=? AND Local_scanned=1", Check_id); }
         }
+
+        public override string ToString()
+        {
+            return Description;
+        }
     }
 }
