@@ -19,7 +19,7 @@ namespace StockMobile.And.Screens
 	[Activity(Label = "Przegląd", Icon = "@drawable/ic_icon")]
 	public class StockInspectScreen : StockActivity, SearchCheckDialog.SearchCheckDialogListener, PaginationView.PaginationListener
 	{
-		const int Count = 20;
+		const int PageSize = 20;
 		int checkId;
 		Checking.Inspection inspection;
 		SearchCheckObject search = new SearchCheckObject();
@@ -44,13 +44,13 @@ namespace StockMobile.And.Screens
 		{
 			txtSearch.Text = search.ToString();
 			int count = DataManager.GetCheckingObjectsCount(checkId, inspection, search);
-			pagination.SetPages(Math.Max(1, (count + Count - 1) / Count));
+			pagination.SetPages(Math.Max(1, (count + PageSize - 1) / PageSize));
 			OnPageChange(0);
 		}
 
 		public void OnPageChange(int page)
 		{
-			lstScanned.Adapter = new ScannedItemAdapter(this, DataManager.GetCheckingObjects(checkId, inspection, search, page * Count, Count), inspection);
+			lstScanned.Adapter = new ScannedItemAdapter(this, DataManager.GetCheckingObjects(checkId, inspection, search, page * PageSize, PageSize), inspection);
 		}
 
 		public override bool OnCreateOptionsMenu(IMenu menu)
