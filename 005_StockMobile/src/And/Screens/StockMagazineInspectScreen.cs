@@ -61,7 +61,7 @@ namespace StockMobile.And.Screens
 		protected override void OnCreate(Bundle bundle)
 		{
 			base.OnCreate(bundle);
-			SetTitle(Resource.String.InwentaryzacjaMagazynowa);
+			Title = Translation.InwentaryzacjaMagazynowa;
 			checking = DataManager.GetItem<Checking>(Intent.GetIntExtra("Check_id", 0));
 			if (Intent.GetIntExtra("Inspection", -1) >= 0)
 			{

@@ -48,7 +48,7 @@ namespace StockMobile.And.Screens
 		{
 			base.OnCreate(bundle);
 			SetContentView(Resource.Layout.ScreenStockScan);
-			SetTitle(Resource.String.Inwentaryzacja);
+			Title = Translation.Inwentaryzacja;
 
 			lstChecking = FindViewById<ListItem>(Resource.Id.lstChecking);
 			lstChecking.SetTitle(Translation.WybranaInwentaryzacja);

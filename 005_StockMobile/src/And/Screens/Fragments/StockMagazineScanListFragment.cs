@@ -34,7 +34,7 @@ namespace StockMobile.And.Screens.Fragments
             scannedPanel = view.FindViewById<LinearLayout>(Resource.Id.scannedPanel);
 
             txtScannedCount = view.FindViewById<TextView>(Resource.Id.txtScannedCount);
-            txtScannedCount.Text = Translation.ListaZeskanowanych + " (" + Session.ScannedCount + ")";
+            txtScannedCount.Text = Translation.ListaZeskanowanych + " (" + Session.MagazineScannedCount + ")";
 
             
             lstRFID = view.FindViewById<ListItem>(Resource.Id.lstRFID);
@@ -159,7 +159,7 @@ namespace StockMobile.And.Screens.Fragments
                 }
             }
 
-            txtScannedCount.Text = Translation.ListaZeskanowanych + " (" + Session.ScannedCount + ")";
+            txtScannedCount.Text = Translation.ListaZeskanowanych + " (" + Session.MagazineScannedCount + ")";
         }
 
         /// <summary>
