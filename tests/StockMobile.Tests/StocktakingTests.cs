@@ -4,6 +4,7 @@ using System.Linq;
 using AndroidHost;
 using StockMobile.Core.BL;
 using StockMobile.Core.BL.Interfaces;
+using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
 using StockMobile.Core.SAL.Interfaces;
@@ -143,6 +144,15 @@ namespace StockMobile.Tests
 			Assert.Equal (5, item.Quantity_inw);
 			Assert.True (item.Extra);
 			Assert.Equal (2, Session.GetQueue ().Count);
+		}
+
+		[Fact]
+		public void ChangedItemUserIsFoundByTheResultsSearch ()
+		{
+			SL.ScanService.ChangeItemUser (Counted ("A101"), new Seller { Seller_id = 77 });
+			var search = new SearchCheckObject { External_Item_user_id = 77 };
+			Assert.Equal (1, DataManager.GetCheckingObjectsCount (501, Checking.Inspection.Deficits, search));
+			Assert.True (Counted ("A101").Changed);
 		}
 
 		[Fact]

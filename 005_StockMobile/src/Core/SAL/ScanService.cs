@@ -25,7 +25,7 @@ namespace StockMobile.Core.SAL
 
         public void ChangeItemUser(CheckItem checkItem, DictionaryTree newItemUser)
         {
-            checkItem.Item_user = newItemUser.ToString();
+            checkItem.Item_user = (newItemUser is Seller ? "seller_" : "owner_") + newItemUser.GetId();
             Changed(checkItem);
         }
 
