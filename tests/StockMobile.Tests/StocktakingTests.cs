@@ -105,7 +105,7 @@ namespace StockMobile.Tests
 		public void ScannedCodesAreCountedOnceWithPlaceAndQuantity ()
 		{
 			OpenFixedAsset ();
-			Send ("scan P510", "scan A101");
+			Send ("type txtScannedBarcode P510\\n", "scan A101");
 			var item = Counted ("A101");
 			Assert.Equal (3, item.Checked);
 			Assert.Equal (510, item.Scann_place_id);

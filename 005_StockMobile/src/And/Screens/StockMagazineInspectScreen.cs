@@ -4,6 +4,7 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Views;
+using Android.Views.InputMethods;
 using Android.Widget;
 using StockMobile.And.Adapters;
 using StockMobile.And.Screens.Dialogs;
@@ -87,6 +88,15 @@ namespace StockMobile.And.Screens
 			lstMagazineLocation.SetTitle(Translation.Lokalizacja);
 			lstMagazineLocation.Click += (sender, e) => Choose(typeof(MagazineLocation));
 			txtQuantityScan = FindViewById<EditText>(Resource.Id.txtQuantityScan);
+			var txtScannedBarcode = FindViewById<TextBox>(Resource.Id.txtScannedBarcode);
+			txtScannedBarcode.EditorAction += (sender, e) =>
+			{
+				if (e.ActionId == ImeAction.Done && txtScannedBarcode.Text != "")
+				{
+					Scan(txtScannedBarcode.Text);
+					txtScannedBarcode.Text = "";
+				}
+			};
 			scanList = new StockMagazineScanListFragment();
 			FragmentManager.BeginTransaction().Replace(Resource.Id.stockMagazineScanListFragment, scanList).Commit();
 			Scanned += (sender, code) => Scan(code);

@@ -4,6 +4,7 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Views;
+using Android.Views.InputMethods;
 using Android.Widget;
 using StockMobile.And.Adapters;
 using StockMobile.And.Screens.Dialogs;
@@ -59,6 +60,15 @@ namespace StockMobile.And.Screens
 			txtScanPlace = FindViewById<TextView>(Resource.Id.txtScanPlace);
 			txtScanOwner = FindViewById<TextView>(Resource.Id.txtScanOwner);
 			txtQuantityScan = FindViewById<EditText>(Resource.Id.txtQuantityScan);
+			var txtScannedBarcode = FindViewById<TextBox>(Resource.Id.txtScannedBarcode);
+			txtScannedBarcode.EditorAction += (sender, e) =>
+			{
+				if (e.ActionId == ImeAction.Done && txtScannedBarcode.Text != "")
+				{
+					Scan(txtScannedBarcode.Text);
+					txtScannedBarcode.Text = "";
+				}
+			};
 
 			scanList = new StockScanListFragment();
 			FragmentManager.BeginTransaction().Replace(Resource.Id.stockScanListFragment, scanList).Commit();
