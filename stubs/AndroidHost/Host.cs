@@ -57,6 +57,7 @@ namespace AndroidHost
 			var launcher = types.FirstOrDefault (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true)
 				?? throw new InvalidOperationException ("No activity with MainLauncher = true in " + app.GetName ().Name);
 			Device.Setup (resource, resources ?? Path.Combine (AppContext.BaseDirectory, "Resources"));
+			Device.CountOthersBusy ();
 			Device.StartUiThread ();
 			Device.Call (() => {
 				Device.Reset ();

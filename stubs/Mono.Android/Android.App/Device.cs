@@ -128,6 +128,8 @@ namespace Android.App
 		static Thread ui;
 		static volatile bool running;
 		static int asyncOperations;
+		// Pool threads that were busy before the app started (a test runner's own), not the app's.
+		static int othersBusy;
 
 		internal static readonly SynchronizationContext UiSynchronizationContext = new UiContext ();
 		internal static bool OnUiThread => Thread.CurrentThread == ui;
@@ -189,16 +191,22 @@ namespace Android.App
 
 		// Idle: no queued UI work; with background, also no running async method started on
 		// the UI thread and no thread-pool work.
+		static int Busy ()
+		{
+			ThreadPool.GetMaxThreads (out int max, out _);
+			ThreadPool.GetAvailableThreads (out int free, out _);
+			return max - free - (Thread.CurrentThread.IsThreadPoolThread ? 1 : 0);
+		}
+
+		internal static void CountOthersBusy () => othersBusy = Busy ();
+
 		static bool Idle (bool background)
 		{
 			if (queue.Count > 0 || running)
 				return false;
 			if (!background)
 				return true;
-			ThreadPool.GetMaxThreads (out int max, out _);
-			ThreadPool.GetAvailableThreads (out int free, out _);
-			int busy = max - free - (Thread.CurrentThread.IsThreadPoolThread ? 1 : 0);
-			return asyncOperations == 0 && ThreadPool.PendingWorkItemCount == 0 && busy <= 0;
+			return asyncOperations == 0 && ThreadPool.PendingWorkItemCount == 0 && Busy () <= othersBusy;
 		}
 
 		internal static bool Wait (bool background, int milliseconds)
