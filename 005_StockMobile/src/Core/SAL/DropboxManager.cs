@@ -402,10 +402,10 @@ namespace StockMobile.Core.SAL
                     var fileType = name.Substring(name.LastIndexOf('.'));
                     if (fileType == ".xlsx" && sendFile.File != null)
                     {
-                        // FlexCel saves to a local scratch file and its bytes are then streamed to
-                        // Dropbox.
-                        sendFile.File.Save(System.IO.Path.Combine(DataManager.MainFolder, "temp.xlsx"));
-                        var bytes = File.ReadAllBytes(System.IO.Path.Combine(DataManager.MainFolder, "temp.xlsx"));
+                        // FlexCel saves to a local scratch file of its own (the other managers run at
+                        // the same time at login) and its bytes are then streamed to Dropbox.
+                        sendFile.File.Save(System.IO.Path.Combine(DataManager.MainFolder, "temp_dropbox.xlsx"));
+                        var bytes = File.ReadAllBytes(System.IO.Path.Combine(DataManager.MainFolder, "temp_dropbox.xlsx"));
                         file.WriteStream.Write(bytes, 0, bytes.Length);
                     }
                     else

@@ -600,10 +600,9 @@ namespace StockMobile.Core.SAL
                     // and continues with the next one.
                     if (name.Substring(name.LastIndexOf('.')) == ".xlsx" && f.File != null)
                     {
-                        // FlexCel saves to a fixed temp file first; concurrent uploads would share
-                        // that path.
-                        f.File.Save(System.IO.Path.Combine(DataManager.MainFolder, "temp.xlsx"));
-                        CreateFile(pathId, name, System.IO.File.ReadAllBytes(System.IO.Path.Combine(DataManager.MainFolder, "temp.xlsx")));
+                        // FlexCel saves to a scratch file of this manager's own first.
+                        f.File.Save(System.IO.Path.Combine(DataManager.MainFolder, "temp_gdrive.xlsx"));
+                        CreateFile(pathId, name, System.IO.File.ReadAllBytes(System.IO.Path.Combine(DataManager.MainFolder, "temp_gdrive.xlsx")));
                     }
                     else
                     {
