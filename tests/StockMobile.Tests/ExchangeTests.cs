@@ -163,9 +163,10 @@ namespace StockMobile.Tests
 			Assert.True (service.SendCheckings (dialog, new List<Checking> { checking }));
 			service.SendReports (checking, "<h1>{0}</h1><p>{1}</p><table>{2}</table>", "Report {0}");
 
+			int xf = 0;
 			var export = new XlsFile (Directory.GetFiles (Path.Combine (storage, "STOCK Mobile", "Export"), "Shop 1 - Export *.xlsx").Single ());
-			Assert.Equal (SL.Translation.Roznica, export.GetCellValueIndexed (1, 11, ref export_xf));
-			Assert.Equal (-2.0, export.GetCellValueIndexed (2, 11, ref export_xf));
+			Assert.Equal (SL.Translation.Roznica, export.GetCellValueIndexed (1, 11, ref xf));
+			Assert.Equal (-2.0, export.GetCellValueIndexed (2, 11, ref xf));
 			var reports = Directory.GetFiles (Path.Combine (storage, "STOCK Mobile", "Reports"), "*.html");
 			Assert.Equal (3, reports.Length);
 			Assert.Contains (reports, r => File.ReadAllText (r).Contains ("<h1>" + SL.Translation.WykazNiedoborow + "</h1>") && File.ReadAllText (r).Contains ("A10"));
@@ -174,8 +175,6 @@ namespace StockMobile.Tests
 			Assert.Equal (3, mail.Split ("Content-Disposition: attachment").Length - 1);
 			Assert.Empty (dialog.Shown);
 		}
-
-		int export_xf;
 
 		[Fact]
 		public void SendAllWritesTheArchiveOfRequestFiles ()
