@@ -18,7 +18,7 @@ namespace StockMobile.Tests
 	/// put in the database, counted by scanning from the menu.
 	/// </summary>
 	[Collection ("Data")]
-	public class StocktakingTests
+	public class StocktakingTests : IDisposable
 	{
 		/// <summary>
 		/// The test device has no RFID reader (the scan lists ask the service for its state).
@@ -71,11 +71,13 @@ namespace StockMobile.Tests
 			Session.ClearQueue ();
 			Session.ClearMagazineQueue ();
 
-			var storage = Environment.GetEnvironmentVariable ("STOCKMOBILE_STORAGE");
-			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", DataDevice.Folder);
-			Host.Start (typeof (StockMobile.And.Adapters.StockMobileApp).Assembly);
-			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", storage);
+			HostDevice.Start ();
 			SL.RFIDService = SL.RFIDService ?? new NoReader ();
+		}
+
+		public void Dispose ()
+		{
+			SL.AccessService.SetModules (null);
 		}
 
 		static CheckItem Position (int itemId, string barcode, bool multiple, float quantity)
