@@ -729,6 +729,8 @@ namespace StockMobile.And.Screens
                 if (!string.IsNullOrEmpty(LoggedUser.LastError))
                     txtHostSummary.Text += " (" + LoggedUser.LastError + ")";
                 cnfLicence.Enabled = false;
+                if (WebService.RejectedCertHash != null)
+                    new CertDialog(WebService.RejectedCertHash).Show(FragmentManager, "cert");
             }
             //close
             newFragment.Close();

@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Text;
 using StockMobile.Core.BL;
+using StockMobile.Core.DAL;
 
 namespace StockMobile.Core.SAL
 {
@@ -20,6 +22,27 @@ namespace StockMobile.Core.SAL
         public static StockWebClient ClientPhoto = new StockWebClient { Timeout = 60000 };
 
         private static bool checking;
+
+        /// <summary>
+        /// The hash of the last server certificate that failed the check and that the user has not
+        /// trusted; the configuration offers to trust it.
+        /// </summary>
+        public static string RejectedCertHash { get; private set; }
+
+        static WebService()
+        {
+            // Process-wide, so the photo downloads trust the same certificates.
+            ServicePointManager.ServerCertificateValidationCallback = (sender, cert, chain, errors) =>
+            {
+                if (errors == SslPolicyErrors.None)
+                    return true;
+                string hash = cert.GetCertHashString();
+                if (DataManager.FirstOrDefault<TrustedCert>("CertHash = ?", hash) != null)
+                    return true;
+                RejectedCertHash = hash;
+                return false;
+            };
+        }
 
         public static List<T> InvokeService<T>(string method, object[] args = null)
         {
@@ -46,6 +69,7 @@ namespace StockMobile.Core.SAL
                 return ConnectionState.InProgress;
             checking = true;
             LoggedUser.LastError = "";
+            RejectedCertHash = null;
             try
             {
                 if (string.IsNullOrEmpty(url))
