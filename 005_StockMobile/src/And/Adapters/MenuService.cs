@@ -25,6 +25,8 @@ namespace StockMobile.And.Adapters
                     root = Group("STOCK Mobile",
                         Screen(Translation.StanyMagazynowe, typeof(MagazineScreen), "magazine"),
                         Screen(Translation.OperacjeMagazynowe, typeof(MagazineOperationsScreen), "magazine"),
+                        Screen(Translation.Inwentaryzacja, typeof(StockScanScreen), null),
+                        Screen(Translation.InwentaryzacjaMagazynowa, typeof(StockMagazineInspectScreen), "magazine"),
                         Screen(Translation.Konfiguracja, typeof(ConfigurationScreen), null));
                     root.Id = Guid.Empty;
                 }
