@@ -37,6 +37,11 @@ namespace StockMobile.And.Adapters
 			SL.EmailService = new EmailSender();
 			SL.MenuService = new MenuService();
 			SL.ScanService = new ScanService();
+			SL.BluetoothService = new BluetoothManager();
+			SL.PrinterService = new ZebraPrinter();
+			SL.ReportService = new MivaVioReport();
+			SL.ImageService = new ImageManager();
+			SL.RFIDService = StockMobile.Core.SAL.RFID.RFIDReader.Create();
 			SelectConnectionService(this);
 			// The device is named once, in every licence check and exchange file after that.
 			if (Config.HardwareId.Value == "")

@@ -25,7 +25,11 @@ namespace StockMobile.And.Screens
             Spinner rfidReader = FindViewById<Spinner>(Resource.Id.rfidReader);
             rfidReader.Adapter = new ArrayAdapter<string>(this, Android.Resource.Layout.SimpleSpinnerItem, readers);
             rfidReader.SetSelection(Math.Max(0, Array.IndexOf(readers, Config.RfidReader.Value)));
-            rfidReader.ItemSelected += (sender, e) => Config.Save(Config.Setting.RfidReader, readers[e.Position]);
+            rfidReader.ItemSelected += (sender, e) =>
+            {
+                Config.Save(Config.Setting.RfidReader, readers[e.Position]);
+                RFIDService = StockMobile.Core.SAL.RFID.RFIDReader.Create();
+            };
 
             Button btnRfidClientCode = FindViewById<Button>(Resource.Id.btnRfidClientCode);
             btnRfidClientCode.Text = Translation.kod + ": " + Config.ClientCode.Value;

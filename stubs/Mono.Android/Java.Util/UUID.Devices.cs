@@ -1,0 +1,17 @@
+// Stand-in of the Android host (Mono.Android): java.util.UUID.
+namespace Java.Util
+{
+	public sealed partial class UUID : Java.Lang.Object
+	{
+		readonly System.Guid value;
+
+		UUID (System.Guid value)
+		{
+			this.value = value;
+		}
+
+		public static UUID FromString (string name) => new UUID (System.Guid.Parse (name));
+
+		public override string ToString () => value.ToString ();
+	}
+}
