@@ -162,11 +162,8 @@ namespace StockMobile.Core.SAL.RFID
 
         public void ClearBuffer()
         {
-            Queue(() =>
-            {
-                lock (buffer)
-                    buffer.Clear();
-            });
+            lock (buffer)
+                buffer.Clear();
         }
 
         public void GetBatteryState()

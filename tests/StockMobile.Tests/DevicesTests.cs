@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Android.Bluetooth;
+using StockMobile.And.Adapters;
+using StockMobile.Core.BL;
+using StockMobile.Core.BL.Interfaces;
+using StockMobile.Core.DAL;
+using StockMobile.Core.SAL;
+using StockMobile.Core.SAL.Interfaces;
+using StockMobile.Core.SAL.RFID;
+using Xunit;
+
+namespace StockMobile.Tests
+{
+	/// <summary>
+	/// The readers, printers and photos on the stand-in device.
+	/// </summary>
+	[Collection ("Data")]
+	public class DevicesTests : IDisposable
+	{
+		/// <summary>
+		/// A screen listening to the reader: what it heard, in order.
+		/// </summary>
+		class Screen : IRFID
+		{
+			readonly List<string> heard = new List<string> ();
+			void Add (string s) { lock (heard) heard.Add (s); }
+			public List<string> Heard { get { lock (heard) return heard.ToList (); } }
+			public bool WaitFor (string s)
+			{
+				for (int i = 0; i < 500 && !Heard.Contains (s); i++)
+					Thread.Sleep (10);
+				return Heard.Contains (s);
+			}
+			public void Connected () => Add ("Connected");
+			public void Disconnected () => Add ("Disconnected");
+			public void ReceiveEpc (string epc) => Add ("epc " + epc);
+			public void ReceiveBatteryState (int batteryState) { }
+			public void ReceiveFirmware (string firmware) { }
+			public void ReceiveScanPower (int scanPower) { }
+			public void ReceiveVoltage (string voltage) { }
+			public void ReceiveTemperature (string sensorTemp, string rfidTemp) { }
+			public void ScanStateChange () => Add ("ScanStateChange");
+			public void ReceiveTagLocation (short distance) { }
+		}
+
+		public DevicesTests ()
+		{
+			DataDevice.Start ();
+			SL.ScanService = new ScanService ();
+			SL.BluetoothService = new BluetoothManager ();
+		}
+
+		public void Dispose ()
+		{
+			Config.Save (Config.Setting.RfidReader, "Neo");
+			Config.Save (Config.Setting.ClientCode, "");
+			Environment.SetEnvironmentVariable ("STOCKMOBILE_BLUETOOTH", null);
+		}
+
+		[Fact]
+		public void KeyboardReaderHandsTheActivitysCodesToItsScreensAsEpcs ()
+		{
+			var reader = RFIDReader.Create ();
+			var screen = new Screen ();
+			var activity = new StockActivity ();
+			reader.AddHandler (screen);
+			reader.SetSource (activity);
+			reader.ConnectAsync (false);
+			Assert.True (screen.WaitFor ("Connected"));
+			reader.StartScanning ();
+			for (int i = 0; i < 500 && reader.GetStatus () != StatusState.StatusBussy; i++)
+				Thread.Sleep (10);
+			Assert.Equal (StatusState.StatusBussy, reader.GetStatus ());
+
+			activity.SetScanned ("e28011606000");
+			Assert.Equal ("epc E28011606000", screen.Heard.Last ());
+
+			reader.RemoveHandler (screen);
+			reader.DisconnectAsync ();
+			activity.SetScanned ("E28011606001");
+			Assert.DoesNotContain ("epc E28011606001", screen.Heard);
+		}
+
+		[Fact]
+		public void OnlyWholeHexCodesOfTheClientAreEpcsAndEachOnceUntilTheBufferIsCleared ()
+		{
+			var reader = RFIDReader.Create ();
+			var screen = new Screen ();
+			var activity = new StockActivity ();
+			reader.AddHandler (screen);
+			reader.SetSource (activity);
+			foreach (var code in new[] { "A10", "5901234123457", "AB-CD", "ABCD", "abcd" })
+				activity.SetScanned (code);
+			Assert.Equal (new[] { "epc ABCD" }, screen.Heard);
+			reader.ClearBuffer ();
+			activity.SetScanned ("ABCD");
+			Assert.Equal (2, screen.Heard.Count);
+
+			// With a client code only its tags ("SM#" + code, in hex) count.
+			Config.Save (Config.Setting.ClientCode, "12");
+			activity.SetScanned ("534D2331323334");
+			activity.SetScanned ("534D2339393334");
+			Assert.Equal ("epc 534D2331323334", screen.Heard.Last ());
+			Assert.Equal (3, screen.Heard.Count);
+		}
+
+		[Fact]
+		public void ReaderWhoseSdkHasNoJavaSideStaysDisconnected ()
+		{
+			Config.Save (Config.Setting.RfidReader, "AT911");
+			var reader = RFIDReader.Create ();
+			Assert.IsType<AT911Reader> (reader);
+			var screen = new Screen ();
+			reader.AddHandler (screen);
+			reader.ConnectAsync (true);
+			Assert.True (screen.WaitFor ("Disconnected"));
+			Assert.Equal (StatusState.StatusDisconnected, reader.GetStatus ());
+			reader.StartScanning ();
+			Assert.Equal (StatusState.StatusDisconnected, reader.GetStatus ());
+		}
+
+		[Fact]
+		public void ChoosingAReaderInTheAdvancedConfigurationChangesTheService ()
+		{
+			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", DataDevice.Folder);
+			AndroidHost.Host.Start (typeof (StockMobileApp).Assembly);
+			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", Path.Combine (DataDevice.Folder, "sdcard"));
+			Assert.IsType<RFIDReader> (SL.RFIDService);
+			AndroidHost.Host.Send ("menu 0");
+			AndroidHost.Host.Send ("menu 0");
+			Assert.Contains ("rfidReader Spinner [3/6] \"TalvaVel1862\"", AndroidHost.Host.Send ("select rfidReader 3"));
+			Assert.IsType<TalvaVelReader> (SL.RFIDService);
+		}
+
+		Label SaveLabel (params LabelPart[] parts)
+		{
+			var label = new Label { Label_id = DataManager.GetNextNegativeId<Label> (), Name = "Index", Width = 50, Height = 30 };
+			DataManager.Update (label, true);
+			foreach (var part in parts) {
+				part.Label_id = label.Label_id;
+				part.Label_part_id = DataManager.GetNextNegativeId<LabelPart> ();
+				DataManager.Update (part, true);
+			}
+			return label;
+		}
+
+		[Fact]
+		public void LabelOfAWarehouseIndexIsSentAsZplToThePairedZebra ()
+		{
+			Environment.SetEnvironmentVariable ("STOCKMOBILE_BLUETOOTH", "PJ-763 1=00:11:22:33:44:55;Zebra ZQ520=AC:3F:A4:00:00:01");
+			string file = BluetoothSocket.FileOf ("AC:3F:A4:00:00:01");
+			if (File.Exists (file))
+				File.Delete (file);
+			var label = SaveLabel (
+				new LabelPart { Type = LabelPartTypes.Multiline, X = 0, Y = 20, Width = 50, Height = 10, Font_size = 10, Align = "L", Column = "description" },
+				new LabelPart { Type = LabelPartTypes.Ean, X = 5, Y = 0, Width = 40, Height = 10, Font_size = 5, Align = "C", Column = "barcode" },
+				new LabelPart { Type = LabelPartTypes.DataMatrix, X = 30, Y = 12, Width = 10, Height = 8, Align = "L", Column = "Symbol" },
+				new LabelPart { Type = LabelPartTypes.Label, X = 0, Y = 12, Width = 30, Height = 5, Font_size = 8, Align = "R", Value = "Żółw" },
+				new LabelPart { Type = LabelPartTypes.Label, X = 0, Y = 17, Width = 30, Height = 5, Font_size = 8, Align = "R", Column = "unit" });
+			var index = new CheckMagazineIndex { Symbol = "S-1", Name = "Śruba", Description = "Stal ó", Barcode = "5901234123457" };
+
+			new ZebraPrinter ().Print (label, index, index.Barcode);
+
+			Assert.Equal ("^XA~TA000~JSN^LT0^MNW^MTT^PON^PMN^LH0,0^JMA^PR2,2~SD10^JUS^LRN^CI0^XZ"
+				+ "^XA^RS8^RFW,A^FD590123412345^FS"
+				// Ean: 320 dots over (13 + 3) * 11 modules: 1 dot a module, 144 dots left, 72 a side
+				+ "^FO112,0^BY1^BCN,65,N,N,Y^FH\\^FD>:5901234123457^FS^FT40,88^A0N,15,20^FB320,1,0,C^FH\\^FD5901234123457^FS"
+				+ "^FT0,120^A0N,24,32^FB240,1,0,R^FH\\^FDZ\\A2lw^FS"
+				// DataMatrix: 3 characters, 10 rows in 64 dots: 6 dots a module, (80 - 60) / 2 aside
+				+ "^FO250,96^BXN,6,200,,,,^FH\\^FDS-1^FS"
+				// Multiline: two 30-dot rows fit in 80 dots; the origin is the last row's baseline
+				+ "^FT0,220^A0N,30,40^FB400,2,0,L^FH\\^FDStal \\A2^FS"
+				+ "^XZ", File.ReadAllText (file));
+		}
+	}
+}
