@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using Android.Bluetooth;
 using StockMobile.And.Adapters;
@@ -175,6 +177,40 @@ namespace StockMobile.Tests
 				// Multiline: two 30-dot rows fit in 80 dots; the origin is the last row's baseline
 				+ "^FT0,220^A0N,30,40^FB400,2,0,L^FH\\^FDStal \\A2^FS"
 				+ "^XZ", File.ReadAllText (file));
+		}
+	
+		[Fact]
+		public void PhotoComesFromTheServerOnceAndThenFromThePhotoFolder ()
+		{
+			var probe = new TcpListener (IPAddress.Loopback, 0);
+			probe.Start ();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop ();
+			string data = Path.Combine (DataDevice.Folder, "photos-" + Guid.NewGuid ().ToString ("N") + ".json");
+			File.WriteAllText (data, "{\"Tables\":{}}");
+			Directory.CreateDirectory (data + ".photos");
+			// A PNG header of 1600 x 1200
+			File.WriteAllBytes (Path.Combine (data + ".photos", "p1.jpg"), new byte[] { 0x89, 0x50, 0x4E, 0x47, 13, 10, 26, 10, 0, 0, 0, 13, 0x49, 0x48, 0x44, 0x52, 0, 0, 6, 0x40, 0, 0, 4, 0xB0, 8, 2, 0, 0, 0, 0, 0, 0, 0 });
+			var server = StockServer.Program.Start (port, data);
+			try {
+				Config.Save (Config.Setting.StockHost, "127.0.0.1:" + port);
+				var photo = new ItemPhoto { Item_id = 1, Server_path = "/photos/p1.jpg" };
+				DataManager.Update (photo, true);
+				var images = new ImageManager ();
+
+				Assert.Null (images.LoadImage (photo, 400, false));
+				var bitmap = images.LoadImage (photo, 400, true);
+				Assert.Equal ((400, 300), (bitmap.Width, bitmap.Height));
+				Assert.StartsWith (DataManager.PhotoFilePath, photo.Local_path);
+				Assert.Equal (photo.Local_path, DataManager.GetItem<ItemPhoto> (photo.ID).Local_path);
+
+				server.Stop ();
+				bitmap = images.LoadImage (photo, 200, true);
+				Assert.Equal ((200, 150), (bitmap.Width, bitmap.Height));
+			} finally {
+				server.Close ();
+				Config.Save (Config.Setting.StockHost, "localhost");
+			}
 		}
 	}
 }
