@@ -125,12 +125,20 @@ namespace StockMobile.Tests
 			Assert.Equal (StatusState.StatusDisconnected, reader.GetStatus ());
 		}
 
-		[Fact]
-		public void ChoosingAReaderInTheAdvancedConfigurationChangesTheService ()
+		/// <summary>
+		/// The app on the stand-in device, on the tests' database.
+		/// </summary>
+		static void StartApp ()
 		{
 			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", DataDevice.Folder);
 			AndroidHost.Host.Start (typeof (StockMobileApp).Assembly);
 			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", Path.Combine (DataDevice.Folder, "sdcard"));
+		}
+
+		[Fact]
+		public void ChoosingAReaderInTheAdvancedConfigurationChangesTheService ()
+		{
+			StartApp ();
 			Assert.IsType<RFIDReader> (SL.RFIDService);
 			AndroidHost.Host.Send ("menu 0");
 			AndroidHost.Host.Send ("menu 0");
@@ -211,6 +219,26 @@ namespace StockMobile.Tests
 				server.Close ();
 				Config.Save (Config.Setting.StockHost, "localhost");
 			}
+		}
+	
+		[Fact]
+		public void InventorySheetIsPreviewedAndItsPrintEndsInTheBrotherBindingsFailure ()
+		{
+			var checking = new Checking { Check_id = DataManager.GetNextNegativeId<Checking> (), Description = "Magazyn A", Datetime_begin = "2026-12-01" };
+			DataManager.Update (checking, true);
+			DataManager.Update (new CheckItem { Check_id = checking.Check_id, Item_id = 7, Item_number = "N-7", Name_long = "Drabina", Value = 2, Quantity_ks = 3, Quantity_inw = 1 }, true);
+			StartApp ();
+			var start = new Android.Content.Intent (Android.App.Application.Context, typeof (StockMobile.And.Screens.ReportPreviewScreen)).PutExtra ("CheckingId", checking.Check_id);
+			Android.App.Application.Context.StartActivity (start);
+			Assert.Contains ("wvPreview WebView", AndroidHost.Host.Send ("show"));
+
+			string screen = AndroidHost.Host.Send ("menu " + SL.Translation.DrukowanieArkusza);
+			for (int i = 0; i < 20 && !screen.Contains (SL.Translation.WystapilBladPodczasDrukowania); i++)
+				screen = AndroidHost.Host.Send ("show");
+			Assert.Contains (SL.Translation.WystapilBladPodczasDrukowania, screen);
+			string sheet = File.ReadAllText (Path.Combine (DataManager.PublicMainFolder, "Reports", SL.Translation.ArkuszSpisuZNatury + ".html"));
+			Assert.Contains ("<td>1</td><td>N-7</td><td>Drabina</td><td>3</td><td>1</td>", sheet);
+			Assert.Contains ("Magazyn A", sheet);
 		}
 	}
 }

@@ -69,7 +69,7 @@ namespace Android.Views
 				((Activity)Context).FragmentManager.AddFromLayout (holder, (Fragment)Activator.CreateInstance (type), attrs.Android ("tag"));
 				return holder;
 			}
-			var t = name.Contains ('.') ? Device.FindType (name) : typeof (View).Assembly.GetType ("Android.Widget." + name) ?? typeof (View).Assembly.GetType ("Android.Views." + name);
+			var t = name.Contains ('.') ? Device.FindType (name) : typeof (View).Assembly.GetType ("Android.Widget." + name) ?? typeof (View).Assembly.GetType ("Android.Webkit." + name) ?? typeof (View).Assembly.GetType ("Android.Views." + name);
 			if (t == null)
 				throw new InflateException ("Binary XML file: Error inflating class " + name);
 			try {

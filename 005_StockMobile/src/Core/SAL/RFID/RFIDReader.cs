@@ -109,7 +109,14 @@ namespace StockMobile.Core.SAL.RFID
                 {
                     lock (buffer)
                         buffer.Clear();
-                    if (!Open())
+                    bool opened;
+                    try { opened = Open(); }
+                    catch (Exception ex)
+                    {
+                        LogEntry.LogError("RFID: " + ex.Message);
+                        opened = false;
+                    }
+                    if (!opened)
                     {
                         Raise(h => h.Disconnected());
                         Raise(h => h.ScanStateChange());
