@@ -66,7 +66,7 @@ namespace StockMobile.Tests
 		[Fact]
 		public void KeyboardReaderHandsTheActivitysCodesToItsScreensAsEpcs ()
 		{
-			var reader = RFIDReader.Create ();
+			var reader = KeyboardReader.Create ();
 			var screen = new Screen ();
 			var activity = new StockActivity ();
 			reader.AddHandler (screen);
@@ -90,7 +90,7 @@ namespace StockMobile.Tests
 		[Fact]
 		public void OnlyWholeHexCodesOfTheClientAreEpcsAndEachOnceUntilTheBufferIsCleared ()
 		{
-			var reader = RFIDReader.Create ();
+			var reader = KeyboardReader.Create ();
 			var screen = new Screen ();
 			var activity = new StockActivity ();
 			reader.AddHandler (screen);
@@ -114,7 +114,7 @@ namespace StockMobile.Tests
 		public void ReaderWhoseSdkHasNoJavaSideStaysDisconnected ()
 		{
 			Config.Save (Config.Setting.RfidReader, "AT911");
-			var reader = RFIDReader.Create ();
+			var reader = KeyboardReader.Create ();
 			Assert.IsType<AT911Reader> (reader);
 			var screen = new Screen ();
 			reader.AddHandler (screen);
@@ -139,7 +139,7 @@ namespace StockMobile.Tests
 		public void ChoosingAReaderInTheAdvancedConfigurationChangesTheService ()
 		{
 			StartApp ();
-			Assert.IsType<RFIDReader> (SL.RFIDService);
+			Assert.IsType<KeyboardReader> (SL.RFIDService);
 			AndroidHost.Host.Send ("menu 0");
 			AndroidHost.Host.Send ("menu 0");
 			Assert.Contains ("rfidReader Spinner [3/6] \"TalvaVel1862\"", AndroidHost.Host.Send ("select rfidReader 3"));

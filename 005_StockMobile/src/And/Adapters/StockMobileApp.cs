@@ -41,7 +41,7 @@ namespace StockMobile.And.Adapters
 			SL.PrinterService = new ZebraPrinter();
 			SL.ReportService = new MivaVioReport();
 			SL.ImageService = new ImageManager();
-			SL.RFIDService = StockMobile.Core.SAL.RFID.RFIDReader.Create();
+			SL.RFIDService = StockMobile.Core.SAL.RFID.KeyboardReader.Create();
 			SelectConnectionService(this);
 			// The device is named once, in every licence check and exchange file after that.
 			if (Config.HardwareId.Value == "")

@@ -28,7 +28,7 @@ namespace StockMobile.And.Screens
             rfidReader.ItemSelected += (sender, e) =>
             {
                 Config.Save(Config.Setting.RfidReader, readers[e.Position]);
-                RFIDService = StockMobile.Core.SAL.RFID.RFIDReader.Create();
+                RFIDService = StockMobile.Core.SAL.RFID.KeyboardReader.Create();
             };
 
             Button btnRfidClientCode = FindViewById<Button>(Resource.Id.btnRfidClientCode);

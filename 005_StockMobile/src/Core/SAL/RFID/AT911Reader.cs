@@ -12,7 +12,7 @@ namespace StockMobile.Core.SAL.RFID
     /// its reader and takes its listener on the Java side, which the binding does not cover: both
     /// go through JNI. Without that Java side the reader does not connect.
     /// </summary>
-    public class AT911Reader : RFIDReader
+    public class AT911Reader : KeyboardReader
     {
         private const string ReaderClass = "com/draderio/lib/dev/ATRfidReader";
         private ATRfidReader reader;

@@ -11,7 +11,7 @@ namespace StockMobile.Core.SAL.RFID
     /// configurator sets it up. The reader reads while its trigger is held and sends each tag to
     /// the listener.
     /// </summary>
-    public class TalvaVelReader : RFIDReader
+    public class TalvaVelReader : KeyboardReader
     {
         private BluetoothSocketConnector connector;
         private Configurator configurator;

@@ -15,7 +15,7 @@ namespace StockMobile.Core.SAL.RFID
     /// Config.BluetoothMAC, else the first paired device named MTRF; while scanning, the tags of
     /// the inventory are fetched every 100 ms.
     /// </summary>
-    public class BTReaderService : RFIDReader
+    public class MTRF800BTReader : KeyboardReader
     {
         private BTReader reader;
 
@@ -42,7 +42,7 @@ namespace StockMobile.Core.SAL.RFID
             reader.BeginInventory();
             Task.Run(() =>
             {
-                while (GetStatus() != StatusState.StatusReady && GetStatus() != StatusState.StatusDisconnected)
+                while (GetStatus() == StatusState.StatusBussy)
                 {
                     foreach (var tag in reader.Inventory() ?? new Java.Lang.Byte[0][])
                         Read(string.Concat(tag.Select(b => ((byte)b.ByteValue()).ToString("X2"))));

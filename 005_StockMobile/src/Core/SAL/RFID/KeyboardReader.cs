@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using StockMobile.Core.BL;
@@ -15,7 +14,7 @@ namespace StockMobile.Core.SAL.RFID
     /// the status and the EPCs already reported; connects, disconnects and the other orders run one
     /// at a time, in call order, away from the caller's thread.
     /// </summary>
-    public class RFIDReader : IRFIDService
+    public class KeyboardReader : IRFIDService
     {
         private readonly List<IRFID> handlers = new List<IRFID>();
         private readonly HashSet<string> buffer = new HashSet<string>();
@@ -36,8 +35,8 @@ namespace StockMobile.Core.SAL.RFID
             {
                 case RfidReaderType.AT911: return new AT911Reader();
                 case RfidReaderType.TalvaVel1862: return new TalvaVelReader();
-                case RfidReaderType.MTRF800BT: return new BTReaderService();
-                default: return new RFIDReader();
+                case RfidReaderType.MTRF800BT: return new MTRF800BTReader();
+                default: return new KeyboardReader();
             }
         }
 
@@ -127,8 +126,8 @@ namespace StockMobile.Core.SAL.RFID
                 Raise(h => h.Connected());
                 if (isScanning && status == StatusState.StatusReady)
                 {
-                    Start();
                     status = StatusState.StatusBussy;
+                    Start();
                 }
                 Raise(h => h.ScanStateChange());
             });
@@ -150,8 +149,8 @@ namespace StockMobile.Core.SAL.RFID
             Queue(() =>
             {
                 if (status != StatusState.StatusReady) return;
-                Start();
                 status = StatusState.StatusBussy;
+                Start();
                 Raise(h => h.ScanStateChange());
             });
         }
