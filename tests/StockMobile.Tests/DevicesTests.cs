@@ -125,24 +125,12 @@ namespace StockMobile.Tests
 			Assert.Equal (StatusState.StatusDisconnected, reader.GetStatus ());
 		}
 
-		/// <summary>
-		/// The app on the stand-in device, on the tests' database.
-		/// </summary>
-		static void StartApp ()
-		{
-			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", DataDevice.Folder);
-			AndroidHost.Host.Start (typeof (StockMobileApp).Assembly);
-			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", Path.Combine (DataDevice.Folder, "sdcard"));
-		}
-
 		[Fact]
 		public void ChoosingAReaderInTheAdvancedConfigurationChangesTheService ()
 		{
-			StartApp ();
+			HostDevice.Start ();
 			Assert.IsType<KeyboardReader> (SL.RFIDService);
-			AndroidHost.Host.Send ("menu 0");
-			AndroidHost.Host.Send ("menu 0");
-			Assert.Contains ("rfidReader Spinner [3/6] \"TalvaVel1862\"", AndroidHost.Host.Send ("select rfidReader 3"));
+			Assert.Contains ("rfidReader Spinner [3/6] \"TalvaVel1862\"", HostDevice.Do ("menu 0", "menu 0", "select rfidReader 3"));
 			Assert.IsType<TalvaVelReader> (SL.RFIDService);
 		}
 
@@ -227,15 +215,12 @@ namespace StockMobile.Tests
 			var checking = new Checking { Check_id = DataManager.GetNextNegativeId<Checking> (), Description = "Magazyn A", Datetime_begin = "2026-12-01" };
 			DataManager.Update (checking, true);
 			DataManager.Update (new CheckItem { Check_id = checking.Check_id, Item_id = 7, Item_number = "N-7", Name_long = "Drabina", Value = 2, Quantity_ks = 3, Quantity_inw = 1 }, true);
-			StartApp ();
+			HostDevice.Start ();
 			var start = new Android.Content.Intent (Android.App.Application.Context, typeof (StockMobile.And.Screens.ReportPreviewScreen)).PutExtra ("CheckingId", checking.Check_id);
 			Android.App.Application.Context.StartActivity (start);
-			Assert.Contains ("wvPreview WebView", AndroidHost.Host.Send ("show"));
+			Assert.Contains ("wvPreview WebView", HostDevice.Do ("show"));
 
-			string screen = AndroidHost.Host.Send ("menu " + SL.Translation.DrukowanieArkusza);
-			for (int i = 0; i < 20 && !screen.Contains (SL.Translation.WystapilBladPodczasDrukowania); i++)
-				screen = AndroidHost.Host.Send ("show");
-			Assert.Contains (SL.Translation.WystapilBladPodczasDrukowania, screen);
+			Assert.Contains (SL.Translation.WystapilBladPodczasDrukowania, HostDevice.Do ("menu " + SL.Translation.DrukowanieArkusza));
 			string sheet = File.ReadAllText (Path.Combine (DataManager.PublicMainFolder, "Reports", SL.Translation.ArkuszSpisuZNatury + ".html"));
 			Assert.Contains ("<td>1</td><td>N-7</td><td>Drabina</td><td>3</td><td>1</td>", sheet);
 			Assert.Contains ("Magazyn A", sheet);
