@@ -174,7 +174,7 @@ namespace StockMobile.Tests
 				+ "^FT0,220^A0N,30,40^FB400,2,0,L^FH\\^FDStal \\A2^FS"
 				+ "^XZ", File.ReadAllText (file));
 		}
-	
+
 		[Fact]
 		public void PhotoComesFromTheServerOnceAndThenFromThePhotoFolder ()
 		{
@@ -208,7 +208,7 @@ namespace StockMobile.Tests
 				Config.Save (Config.Setting.StockHost, "localhost");
 			}
 		}
-	
+
 		[Fact]
 		public void InventorySheetIsPreviewedAndItsPrintEndsInTheBrotherBindingsFailure ()
 		{
