@@ -68,12 +68,10 @@ namespace StockMobile.Tests
 			var service = new Licensed ();
 			Assert.True (service.LoadUsers (null) && service.LoadDictionaries (new Dialog ()) && service.LoadItems (new Dialog ()));
 
-			string home = Environment.GetEnvironmentVariable ("HOME"), storage = Environment.GetEnvironmentVariable ("STOCKMOBILE_STORAGE");
-			Host.Start (typeof (MagazineScreen).Assembly);
-			Environment.SetEnvironmentVariable ("HOME", home);
-			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", storage);
+			HostDevice.Start ();
+			Session.Clear ();
 			SL.ConnectionService = service;
-			Run ("type txtLogin admin", "type txtPass admin", "click btnLogIn", "wait", "click Warehouse balances", "wait");
+			HostDevice.Do ("type txtLogin admin", "type txtPass admin", "click btnLogIn", "click Warehouse balances");
 		}
 
 		public void Dispose ()
@@ -86,17 +84,9 @@ namespace StockMobile.Tests
 			Config.Save (Config.Setting.StockHost, "localhost");
 		}
 
-		static string Run (params string[] commands)
+		JToken Operations ()
 		{
-			string screen = null;
-			foreach (var command in commands)
-				{ var t0 = DateTime.Now; screen = Host.Send (command); File.AppendAllText ("/tmp/whtry/dbg.txt", "> " + command + " " + (DateTime.Now - t0).TotalSeconds + "\n" + screen + "\n"); }
-			return screen;
-		}
-
-		JObject Sent ()
-		{
-			return (JObject)JObject.Parse (File.ReadAllText (data)) ["Tables"] ["MagazineOperation"].Single ();
+			return JObject.Parse (File.ReadAllText (data)) ["Tables"] ["MagazineOperation"];
 		}
 
 		static float Amount (int index, int location)
@@ -109,7 +99,7 @@ namespace StockMobile.Tests
 		/// </summary>
 		static string Choose (string entry)
 		{
-			return Run ("menu Search", "select lstPlaces 1", "select lstMagazineLocations 1", "click btnSearch", "wait",
+			return HostDevice.Do ("menu Search", "select lstPlaces 1", "select lstMagazineLocations 1", "click btnSearch",
 				"check lstItems/0/select on", "check lstItems/1/select on", "menu " + entry);
 		}
 
@@ -118,26 +108,26 @@ namespace StockMobile.Tests
 		{
 			Assert.Contains ("[0] PAP-A4 | Papier A4 | 50 |", Host.Render ());
 			Assert.Contains ("[1] TON-01 | Toner | 15 |", Host.Render ());
-			var screen = Run ("scan M0000002");
+			var screen = HostDevice.Do ("scan M0000002");
 			Assert.Contains ("MagazineInfoScreen", screen);
 			Assert.Contains ("txtSymbol TextView \"TON-01\"", screen);
 			Assert.Contains ("txtPlace TextView \"Regał B\"\n      txtQuantity TextView \"5\"", screen);
-			Assert.Contains ("(1 rows)", Run ("back"));
+			Assert.Contains ("(1 rows)", HostDevice.Do ("back"));
 		}
 
 		[Fact]
 		public void AReceiptIsBuiltFromTheAmountsTypedAndReachesTheServer ()
 		{
 			Choose ("Adopt");
-			var screen = Run ("type 0 4", "type 0 2,5", "click btnSave", "wait");
+			var screen = HostDevice.Do ("type 0 4", "type 0 2,5", "click btnSave");
 			Assert.Contains ("MagazineScreen", screen);
-			var sent = Sent ();
+			var sent = Operations ().Single ();
 			Assert.Equal (new object[] { "pz", 1, 1 }, new object[] { (string)sent ["Type"], (int)sent ["Op_from"], (int)sent ["Op_to"] });
 			Assert.Equal (new[] { "1:1:4", "2:1:2.5" }, sent ["MagazineOperationPositions"].Select (p => p ["Magazine_index_id"] + ":" + p ["Magazine_location_id"] + ":" + p ["Amount"]));
 			Assert.Equal (54, Amount (1, 1));
 			Assert.Equal (12.5, Amount (2, 1));
 
-			var list = Run ("back", "click Warehouse operation", "wait");
+			var list = HostDevice.Do ("back", "click Warehouse operation");
 			Assert.Contains ("External adoption", list);
 			Assert.Contains ("Supplier: | Hurtownia Biurowa", list);
 		}
@@ -146,10 +136,11 @@ namespace StockMobile.Tests
 		public void AShiftMovesTheAmountsTypedAndZeroOrEmptyGiveNoPosition ()
 		{
 			Choose ("Transfer");
-			var screen = Run ("select lstMagazineLocation 2", "type 0 3", "type 0 ", "click btnSave", "wait");
+			var screen = HostDevice.Do ("select lstMagazineLocation 2", "type 0 3", "type 0 ", "click btnSave");
 			Assert.Contains ("MagazineScreen", screen);
-			var position = Sent () ["MagazineOperationPositions"].Single ();
-			Assert.Equal ("mm", (string)Sent () ["Type"]);
+			var sent = Operations ().Single ();
+			var position = sent ["MagazineOperationPositions"].Single ();
+			Assert.Equal ("mm", (string)sent ["Type"]);
 			Assert.Equal ("1:1:2:3", position ["Magazine_index_id"] + ":" + position ["Magazine_location_id"] + ":" + position ["Dst_magazine_location_id"] + ":" + position ["Amount"]);
 			Assert.Equal (47, Amount (1, 1));
 			Assert.Equal (3, Amount (1, 2));
@@ -161,10 +152,10 @@ namespace StockMobile.Tests
 		{
 			SL.ConnectionService = new ServiceManager ();
 			Choose ("Adopt");
-			var screen = Run ("type 0 4", "click btnSave", "wait");
+			var screen = HostDevice.Do ("type 0 4", "click btnSave");
 			Assert.Contains ("txtContent TextView \"No licence\"", screen);
 			Assert.Equal (50, Amount (1, 1));
-			Assert.Null (JObject.Parse (File.ReadAllText (data)) ["Tables"] ["MagazineOperation"]);
+			Assert.Empty (Operations ());
 		}
 	}
 }
