@@ -120,7 +120,7 @@ namespace StockMobile.Tests
 		{
 			Choose ("Adopt");
 			var screen = HostDevice.Do ("type 0 4", "type 0 2,5", "click btnSave");
-			Assert.Contains ("MagazineScreen", screen);
+			Assert.Contains ("== MagazineScreen:", screen);
 			var sent = Operations ().Single ();
 			Assert.Equal (new object[] { "pz", 1, 1 }, new object[] { (string)sent ["Type"], (int)sent ["Op_from"], (int)sent ["Op_to"] });
 			Assert.Equal (new[] { "1:1:4", "2:1:2.5" }, sent ["MagazineOperationPositions"].Select (p => p ["Magazine_index_id"] + ":" + p ["Magazine_location_id"] + ":" + p ["Amount"]));
@@ -137,7 +137,7 @@ namespace StockMobile.Tests
 		{
 			Choose ("Transfer");
 			var screen = HostDevice.Do ("select lstMagazineLocation 2", "type 0 3", "type 0 ", "click btnSave");
-			Assert.Contains ("MagazineScreen", screen);
+			Assert.Contains ("== MagazineScreen:", screen);
 			var sent = Operations ().Single ();
 			var position = sent ["MagazineOperationPositions"].Single ();
 			Assert.Equal ("mm", (string)sent ["Type"]);
