@@ -23,6 +23,7 @@ namespace StockMobile.And.Adapters
                 if (root == null)
                 {
                     root = Group("STOCK Mobile",
+                        Group(Translation.Kartoteki, Screen(Translation.Przedmioty, typeof(ItemScreen), "base")),
                         Screen(Translation.OperacjeMagazynowe, typeof(MagazineOperationsScreen), "magazine"),
                         Screen(Translation.Konfiguracja, typeof(ConfigurationScreen), null));
                     root.Id = Guid.Empty;

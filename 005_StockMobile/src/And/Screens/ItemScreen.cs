@@ -75,7 +75,8 @@ namespace StockMobile.And.Screens
             pagination = FindViewById<PaginationView>(Resource.Id.pagination);
             txtSearch = FindViewById<TextView>(Resource.Id.txtSearch);
             ReturnItem = (ReturnType)Intent.GetIntExtra("ReturnItem", 0);
-            SearchType = Intent.GetIntExtra("SearchType", 0);
+            // The menu puts its options as strings.
+            int.TryParse(Intent.GetStringExtra("SearchType"), out SearchType);
 
             // Saved instance state comes first, then the Session copy written in OnPause, and a
             // fresh search only if neither exists. The type is then always overwritten from the
@@ -492,7 +493,7 @@ namespace StockMobile.And.Screens
         /// </summary>
         void ItemScreen_RfidPairingStarted(int itemPosition)
         {
-            if(RFIDService.GetStatus() == RFID.StatusState.StatusDisconnected)
+            if(RFIDService.GetStatus() == StockMobile.Core.SAL.RFID.StatusState.StatusDisconnected)
             {
                 ShowDialog();
                 (lstItems.Adapter as ItemAdapter)?.HideLoader();
@@ -566,7 +567,7 @@ namespace StockMobile.And.Screens
                 return;
             }
             Intent i = new Intent(this, typeof(ItemScreen));
-            i.PutExtra("ReturnItem", true);
+            i.PutExtra("ReturnItem", (int)ReturnType.Object);
             StartActivityForResult(i, 0);
         }
 

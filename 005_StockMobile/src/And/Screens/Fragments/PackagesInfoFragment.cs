@@ -6,6 +6,7 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using StockMobile.And.Adapters;
+using StockMobile.And.Screens.Activites;
 using StockMobile.And.Screens.Dialogs;
 using StockMobile.And.Screens.Views;
 using StockMobile.Core.BL;
