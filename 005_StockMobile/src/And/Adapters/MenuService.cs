@@ -25,6 +25,8 @@ namespace StockMobile.And.Adapters
                     root = Group("STOCK Mobile",
                         Group(Translation.Kartoteki, Screen(Translation.Przedmioty, typeof(ItemScreen), "base")),
                         Screen(Translation.OperacjeMagazynowe, typeof(MagazineOperationsScreen), "magazine"),
+                        Group(Translation.Wypozyczalnia, Screen(Translation.KompletacjaZapotrzebowan, typeof(RentalScreen), "loans", "RentalType", ((int)RentalType.Completion).ToString()), Screen(Translation.OdbiorZapotrzebowan, typeof(RentalScreen), "loans", "RentalType", ((int)RentalType.Reception).ToString())),
+                        Screen(Translation.SynchronizacjaDanych, typeof(GetDataScreen), "base"),
                         Screen(Translation.Konfiguracja, typeof(ConfigurationScreen), null));
                     root.Id = Guid.Empty;
                 }
