@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using AndroidHost;
+using StockMobile.And.Adapters;
+using StockMobile.Core.BL;
+using StockMobile.Core.DAL;
+using StockMobile.Core.SAL;
+using Xunit;
+
+namespace StockMobile.Tests
+{
+	/// <summary>
+	/// The rental screens on the stand-in device, on rentals put in the database, behind the licence
+	/// check (the "loans" module stored) with a logged user.
+	/// </summary>
+	[Collection ("Data")]
+	public class RentalTests : IDisposable
+	{
+		public RentalTests ()
+		{
+			DataDevice.Start ();
+			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", DataDevice.Folder);
+			new AccessManager ().SetModules (new List<string> { "base", "users", "loans" });
+			foreach (var table in new[] { typeof (Rental), typeof (RentalPosition), typeof (RentalPositionItem), typeof (Item), typeof (ItemBarcode), typeof (Group) })
+				typeof (DataManager).GetMethod ("Truncate").MakeGenericMethod (table).Invoke (null, null);
+			DataManager.Update (new Group { Group_id = 1, Name = "Komputery" });
+			DataManager.Update (new Item { Item_id = 1, Name_long = "Laptop Dell", Item_number = "ST/1", Group_id = 1 });
+			DataManager.Update (new Item { Item_id = 2, Name_long = "Monitor", Item_number = "ST/2", Group_id = 1 });
+			DataManager.Update (new ItemBarcode { Item_id = 1, Barcode = "I0001" });
+			DataManager.Update (new ItemBarcode { Item_id = 2, Barcode = "I0002" });
+			DataManager.Update (new Rental { Rental_id = 1, Number = "WYP/1/2026", Status = RentalType.Completion });
+			DataManager.Update (new Rental { Rental_id = 3, Number = "WYP/3/2026", Status = RentalType.Completion });
+			DataManager.Update (new RentalPosition { Rental_position_id = 1, Rental_id = 1, Group_id = 1, Quantity = 1 });
+			DataManager.Update (new Rental { Rental_id = 2, Number = "WYP/2/2026", Status = RentalType.Reception });
+			DataManager.Update (new RentalPosition { Rental_position_id = 2, Rental_id = 2, Group_id = 1, Quantity = 1 });
+			DataManager.Update (new RentalPositionItem { Rental_position_item_id = 1, Rental_position_id = 2, Item_id = 1, Name = "Laptop Dell" });
+			DataManager.Update (new User { User_id = 1, Login = "admin", Password = MD5Encoder.Encode ("admin") });
+			Assert.True (LoggedUser.LogIn ("admin", "admin"));
+			Host.Start (typeof (StockMobileApp).Assembly);
+		}
+
+		public void Dispose ()
+		{
+			LoggedUser.LogOut (true);
+			SL.AccessService.SetModules (null);
+		}
+
+		static string Do (params string[] commands)
+		{
+			string screen = null;
+			foreach (var command in commands)
+				screen = Host.Send (command);
+			return screen;
+		}
+
+		[Fact]
+		public void ARentalIsFoundAndCompletedByScanningItsItems ()
+		{
+			var screen = Do ("click Rental", "click configPanel/1", "menu 0", "type txtNumber 1/", "click btnSearch");
+			Assert.Contains ("(1 rows)", screen);
+			screen = Do ("row lstRental 0", "scan I0001");
+			Assert.Contains ("1/1 - Komputery", screen);
+			Assert.Contains ("Laptop Dell", screen);
+			Assert.Equal (1, DataManager.Find<RentalPositionItem> ("Rental_position_id = 1 AND Item_id = 1").Count);
+			Assert.True (DataManager.GetItem<Rental> (1).Local_scanned);
+			Assert.Contains (SL.Translation.ZGrupySaWszystkie, Do ("scan I0002"));
+		}
+
+		[Fact]
+		public void AReturnIsReceivedWithItsDetails ()
+		{
+			Assert.Contains ("[0] All", Do ("click Rental", "click configPanel/2"));
+			Assert.Contains ("[1] ST/1 | Laptop Dell", Do ("row lstRental 1", "scan I0001"));
+			Assert.Contains ("\"Laptop Dell\"", Do ("row lstProducts 1"));
+			Do ("type reception_details_txtComment Porysowany", "check reception_details_chkIsFailer on", "back");
+			var item = DataManager.GetItem<RentalPositionItem> (1);
+			Assert.Equal (1, item.Checked);
+			Assert.Equal (1, item.Is_failer);
+			Assert.Equal ("Porysowany", item.Comments);
+		}
+	}
+}
