@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using AndroidHost;
 using StockMobile.And.Adapters;
 using StockMobile.Core.BL;
@@ -10,6 +11,44 @@ using Xunit;
 namespace StockMobile.Tests
 {
 	/// <summary>
+	/// The stand-in device on a fresh database (the other tests' one is set aside), with a logged
+	/// user and, behind the licence check, the modules a passed check leaves stored.
+	/// </summary>
+	public static class HostDevice
+	{
+		public static void Start (Action seed)
+		{
+			DataDevice.Start ();
+			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", DataDevice.Folder);
+			DataManager.Close ();
+			File.Move (DataManager.DatabaseFilePath, DataManager.DatabaseFilePath + ".aside");
+			DataManager.Open ();
+			new AccessManager ().SetModules (new List<string> { "base", "users", "loans" });
+			DataManager.Update (new User { User_id = 1, Login = "admin", Password = MD5Encoder.Encode ("admin") });
+			seed ();
+			Assert.True (LoggedUser.LogIn ("admin", "admin"));
+			Host.Start (typeof (StockMobileApp).Assembly);
+		}
+
+		public static void Stop ()
+		{
+			LoggedUser.LogOut (true);
+			DataManager.Close ();
+			File.Move (DataManager.DatabaseFilePath + ".aside", DataManager.DatabaseFilePath, true);
+			DataManager.Open ();
+			SL.AccessService = new AccessManager ();
+		}
+
+		public static string Do (params string[] commands)
+		{
+			string screen = null;
+			foreach (var command in commands)
+				screen = Host.Send (command);
+			return screen;
+		}
+	}
+
+	/// <summary>
 	/// The rental screens on the stand-in device, on rentals put in the database, behind the licence
 	/// check (the "loans" module stored) with a logged user.
 	/// </summary>
@@ -18,11 +57,7 @@ namespace StockMobile.Tests
 	{
 		public RentalTests ()
 		{
-			DataDevice.Start ();
-			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", DataDevice.Folder);
-			new AccessManager ().SetModules (new List<string> { "base", "users", "loans" });
-			foreach (var table in new[] { typeof (Rental), typeof (RentalPosition), typeof (RentalPositionItem), typeof (Item), typeof (ItemBarcode), typeof (Group) })
-				typeof (DataManager).GetMethod ("Truncate").MakeGenericMethod (table).Invoke (null, null);
+			HostDevice.Start (() => {
 			DataManager.Update (new Group { Group_id = 1, Name = "Komputery" });
 			DataManager.Update (new Item { Item_id = 1, Name_long = "Laptop Dell", Item_number = "ST/1", Group_id = 1 });
 			DataManager.Update (new Item { Item_id = 2, Name_long = "Monitor", Item_number = "ST/2", Group_id = 1 });
@@ -34,45 +69,34 @@ namespace StockMobile.Tests
 			DataManager.Update (new Rental { Rental_id = 2, Number = "WYP/2/2026", Status = RentalType.Reception });
 			DataManager.Update (new RentalPosition { Rental_position_id = 2, Rental_id = 2, Group_id = 1, Quantity = 1 });
 			DataManager.Update (new RentalPositionItem { Rental_position_item_id = 1, Rental_position_id = 2, Item_id = 1, Name = "Laptop Dell" });
-			DataManager.Update (new User { User_id = 1, Login = "admin", Password = MD5Encoder.Encode ("admin") });
-			Assert.True (LoggedUser.LogIn ("admin", "admin"));
-			Host.Start (typeof (StockMobileApp).Assembly);
+			});
 		}
 
 		public void Dispose ()
 		{
-			LoggedUser.LogOut (true);
-			SL.AccessService.SetModules (null);
-		}
-
-		static string Do (params string[] commands)
-		{
-			string screen = null;
-			foreach (var command in commands)
-				screen = Host.Send (command);
-			return screen;
+			HostDevice.Stop ();
 		}
 
 		[Fact]
 		public void ARentalIsFoundAndCompletedByScanningItsItems ()
 		{
-			var screen = Do ("click Rental", "click configPanel/1", "menu 0", "type txtNumber 1/", "click btnSearch");
+			var screen = HostDevice.Do ("click Rental", "click configPanel/1", "menu 0", "type txtNumber 1/", "click btnSearch");
 			Assert.Contains ("(1 rows)", screen);
-			screen = Do ("row lstRental 0", "scan I0001");
+			screen = HostDevice.Do ("row lstRental 0", "scan I0001");
 			Assert.Contains ("1/1 - Komputery", screen);
 			Assert.Contains ("Laptop Dell", screen);
 			Assert.Equal (1, DataManager.Find<RentalPositionItem> ("Rental_position_id = 1 AND Item_id = 1").Count);
 			Assert.True (DataManager.GetItem<Rental> (1).Local_scanned);
-			Assert.Contains (SL.Translation.ZGrupySaWszystkie, Do ("scan I0002"));
+			Assert.Contains (SL.Translation.ZGrupySaWszystkie, HostDevice.Do ("scan I0002"));
 		}
 
 		[Fact]
 		public void AReturnIsReceivedWithItsDetails ()
 		{
-			Assert.Contains ("[0] All", Do ("click Rental", "click configPanel/2"));
-			Assert.Contains ("[1] ST/1 | Laptop Dell", Do ("row lstRental 1", "scan I0001"));
-			Assert.Contains ("\"Laptop Dell\"", Do ("row lstProducts 1"));
-			Do ("type reception_details_txtComment Porysowany", "check reception_details_chkIsFailer on", "back");
+			Assert.Contains ("[0] All", HostDevice.Do ("click Rental", "click configPanel/2"));
+			Assert.Contains ("[1] ST/1 | Laptop Dell", HostDevice.Do ("row lstRental 1", "scan I0001"));
+			Assert.Contains ("\"Laptop Dell\"", HostDevice.Do ("row lstProducts 1"));
+			HostDevice.Do ("type reception_details_txtComment Porysowany", "check reception_details_chkIsFailer on", "back");
 			var item = DataManager.GetItem<RentalPositionItem> (1);
 			Assert.Equal (1, item.Checked);
 			Assert.Equal (1, item.Is_failer);

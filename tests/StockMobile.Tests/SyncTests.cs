@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using AndroidHost;
+using StockMobile.And.Adapters;
+using StockMobile.Core.BL;
+using StockMobile.Core.BL.Interfaces;
+using StockMobile.Core.DAL;
+using StockMobile.Core.SAL;
+using Xunit;
+
+namespace StockMobile.Tests
+{
+	/// <summary>
+	/// The synchronisation screen on the stand-in device against the server replacement, started
+	/// in-process on a free port from a copy of its sample records, with a logged user.
+	/// </summary>
+	[Collection ("Data")]
+	public class SyncTests : IDisposable
+	{
+		/// <summary>
+		/// Behind the licence check (the server's always refuses): the state a passed check leaves.
+		/// </summary>
+		class Licensed : ServiceManager
+		{
+			public override bool CheckVersion (IDialog dialog)
+			{
+				LicenceManager.CurrentLicence.Active = true;
+				return true;
+			}
+		}
+
+		readonly HttpListener server;
+
+		public SyncTests ()
+		{
+			string data = Path.Combine (DataDevice.Folder, "sync-" + Guid.NewGuid ().ToString ("N") + ".json");
+			File.Copy (Path.Combine (AppContext.BaseDirectory, "sample-data.json"), data);
+			var probe = new TcpListener (IPAddress.Loopback, 0);
+			probe.Start ();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop ();
+			server = StockServer.Program.Start (port, data);
+			HostDevice.Start (() => Config.Save (Config.Setting.StockHost, "127.0.0.1:" + port));
+		}
+
+		public void Dispose ()
+		{
+			server.Close ();
+			HostDevice.Stop ();
+		}
+
+		/// <summary>
+		/// The screen once it shows text (the thread pool of the test run never looks idle to `wait`).
+		/// </summary>
+		static string Until (string text)
+		{
+			string screen = Host.Send ("show");
+			for (int i = 0; i < 200 && !screen.Contains (text); i++) {
+				System.Threading.Thread.Sleep (100);
+				screen = Host.Send ("show");
+			}
+			return screen;
+		}
+
+		[Fact]
+		public void EachDownloadAndSendStopsAtTheLicenceRefusal ()
+		{
+			HostDevice.Do ("click Data synchronization");
+			foreach (var row in new[] { "lstGetChecking", "lstSendChecking", "lstGetElements", "lstGetRentals", "lstSendRentals", "lstGetDictionaries" }) {
+				HostDevice.Do ("click " + row);
+				Assert.Contains ("txtContent TextView \"" + SL.Translation.BrakLicencji + "\"", Until (SL.Translation.BrakLicencji));
+				HostDevice.Do ("dialog Close");
+			}
+			Assert.Contains ("Last update: -", Host.Send ("show"));
+		}
+
+		[Fact]
+		public void DictionariesAndChosenCheckingsArriveBehindTheLicence ()
+		{
+			SL.ConnectionService = new Licensed ();
+			HostDevice.Do ("click Data synchronization", "click lstGetDictionaries");
+			Assert.DoesNotContain ("Dictionaries - Last update: -", Until (SL.Translation.ZakonczonoPobieranieSlownikow));
+			Assert.Equal ("Komputery", DataManager.GetItem<Group> (1).Name);
+			HostDevice.Do ("dialog Close", "click lstGetChecking");
+			Until ("Inwentaryzacja magazynu 2026");
+			HostDevice.Do ("click Inwentaryzacja 2026", "dialog positive");
+			Assert.Contains ("Loaded items: 3", Until (SL.Translation.PobieranieInwentaryzacjiZakonczone));
+			Assert.Equal ("Inwentaryzacja 2026", DataManager.GetItem<Checking> (1).Description);
+			Assert.Null (DataManager.GetItem<Checking> (2));
+		}
+	}
+}
