@@ -33,6 +33,7 @@ namespace StockMobile.Tests
 		public static void Stop ()
 		{
 			LoggedUser.LogOut (true);
+			Session.Clear ();
 			DataManager.Close ();
 			File.Move (DataManager.DatabaseFilePath + ".aside", DataManager.DatabaseFilePath, true);
 			DataManager.Open ();
@@ -91,11 +92,14 @@ namespace StockMobile.Tests
 		}
 
 		[Fact]
-		public void AReturnIsReceivedWithItsDetails ()
+		public void AReturnIsReceivedWithASurplusAndItsDetails ()
 		{
 			Assert.Contains ("[0] All", HostDevice.Do ("click Rental", "click configPanel/2"));
 			Assert.Contains ("[1] ST/1 | Laptop Dell", HostDevice.Do ("row lstRental 1", "scan I0001"));
-			Assert.Contains ("\"Laptop Dell\"", HostDevice.Do ("row lstProducts 1"));
+			Assert.Contains (SL.Translation.SkadnikNieWZapotrzebowaniuCzyDodac, HostDevice.Do ("scan I0002"));
+			Assert.Contains ("[1] ST/2 | Monitor", HostDevice.Do ("click btnPositive"));
+			Assert.Equal (1, DataManager.Find<RentalPositionItem> ("Item_id = 2 AND Extra = 1 AND Checked = 1").Count);
+			Assert.Contains ("\"Laptop Dell\"", HostDevice.Do ("row lstProducts 2"));
 			HostDevice.Do ("type reception_details_txtComment Porysowany", "check reception_details_chkIsFailer on", "back");
 			var item = DataManager.GetItem<RentalPositionItem> (1);
 			Assert.Equal (1, item.Checked);
