@@ -11,15 +11,14 @@ using Xunit;
 namespace StockMobile.Tests
 {
 	/// <summary>
-	/// The stand-in device on a fresh database (the other tests' one is set aside), with a logged
-	/// user and, behind the licence check, the modules a passed check leaves stored.
+	/// The app on the stand-in device with a fresh database (the other tests' one is set aside), a
+	/// logged user and, behind the licence check, the modules a passed check leaves stored.
 	/// </summary>
-	public static class HostDevice
+	public static class FreshDevice
 	{
 		public static void Start (Action seed)
 		{
 			DataDevice.Start ();
-			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", DataDevice.Folder);
 			DataManager.Close ();
 			File.Move (DataManager.DatabaseFilePath, DataManager.DatabaseFilePath + ".aside");
 			DataManager.Open ();
@@ -27,7 +26,7 @@ namespace StockMobile.Tests
 			DataManager.Update (new User { User_id = 1, Login = "admin", Password = MD5Encoder.Encode ("admin") });
 			seed ();
 			Assert.True (LoggedUser.LogIn ("admin", "admin"));
-			Host.Start (typeof (StockMobileApp).Assembly);
+			HostDevice.Start ();
 		}
 
 		public static void Stop ()
@@ -38,14 +37,6 @@ namespace StockMobile.Tests
 			File.Move (DataManager.DatabaseFilePath + ".aside", DataManager.DatabaseFilePath, true);
 			DataManager.Open ();
 			SL.AccessService = new AccessManager ();
-		}
-
-		public static string Do (params string[] commands)
-		{
-			string screen = null;
-			foreach (var command in commands)
-				screen = Host.Send (command);
-			return screen;
 		}
 	}
 
@@ -58,7 +49,7 @@ namespace StockMobile.Tests
 	{
 		public RentalTests ()
 		{
-			HostDevice.Start (() => {
+			FreshDevice.Start (() => {
 			DataManager.Update (new Group { Group_id = 1, Name = "Komputery" });
 			DataManager.Update (new Item { Item_id = 1, Name_long = "Laptop Dell", Item_number = "ST/1", Group_id = 1 });
 			DataManager.Update (new Item { Item_id = 2, Name_long = "Monitor", Item_number = "ST/2", Group_id = 1 });
@@ -75,7 +66,7 @@ namespace StockMobile.Tests
 
 		public void Dispose ()
 		{
-			HostDevice.Stop ();
+			FreshDevice.Stop ();
 		}
 
 		[Fact]

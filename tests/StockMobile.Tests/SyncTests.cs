@@ -43,13 +43,19 @@ namespace StockMobile.Tests
 			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
 			probe.Stop ();
 			server = StockServer.Program.Start (port, data);
-			HostDevice.Start (() => Config.Save (Config.Setting.StockHost, "127.0.0.1:" + port));
+			FreshDevice.Start (() => Config.Save (Config.Setting.StockHost, "127.0.0.1:" + port));
 		}
 
 		public void Dispose ()
 		{
 			server.Close ();
-			HostDevice.Stop ();
+			FreshDevice.Stop ();
+		}
+
+		static void Send (params string[] commands)
+		{
+			foreach (var command in commands)
+				Host.Send (command);
 		}
 
 		/// <summary>
@@ -68,11 +74,11 @@ namespace StockMobile.Tests
 		[Fact]
 		public void EachDownloadAndSendStopsAtTheLicenceRefusal ()
 		{
-			HostDevice.Do ("click Data synchronization");
+			Send ("click Data synchronization");
 			foreach (var row in new[] { "lstGetChecking", "lstSendChecking", "lstGetElements", "lstGetRentals", "lstSendRentals", "lstGetDictionaries" }) {
-				HostDevice.Do ("click " + row);
+				Send ("click " + row);
 				Assert.Contains ("txtContent TextView \"" + SL.Translation.BrakLicencji + "\"", Until (SL.Translation.BrakLicencji));
-				HostDevice.Do ("dialog Close");
+				Send ("dialog Close");
 			}
 			Assert.Contains ("Last update: -", Host.Send ("show"));
 		}
@@ -81,12 +87,12 @@ namespace StockMobile.Tests
 		public void DictionariesAndChosenCheckingsArriveBehindTheLicence ()
 		{
 			SL.ConnectionService = new Licensed ();
-			HostDevice.Do ("click Data synchronization", "click lstGetDictionaries");
+			Send ("click Data synchronization", "click lstGetDictionaries");
 			Assert.DoesNotContain ("Dictionaries - Last update: -", Until (SL.Translation.ZakonczonoPobieranieSlownikow));
 			Assert.Equal ("Komputery", DataManager.GetItem<Group> (1).Name);
-			HostDevice.Do ("dialog Close", "click lstGetChecking");
+			Send ("dialog Close", "click lstGetChecking");
 			Until ("Inwentaryzacja magazynu 2026");
-			HostDevice.Do ("click Inwentaryzacja 2026", "dialog positive");
+			Send ("click Inwentaryzacja 2026", "dialog positive");
 			Assert.Contains ("Loaded items: 3", Until (SL.Translation.PobieranieInwentaryzacjiZakonczone));
 			Assert.Equal ("Inwentaryzacja 2026", DataManager.GetItem<Checking> (1).Description);
 			Assert.Null (DataManager.GetItem<Checking> (2));
