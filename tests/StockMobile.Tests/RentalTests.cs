@@ -80,6 +80,8 @@ namespace StockMobile.Tests
 			Assert.Equal (1, DataManager.Find<RentalPositionItem> ("Rental_position_id = 1 AND Item_id = 1").Count);
 			Assert.True (DataManager.GetItem<Rental> (1).Local_scanned);
 			Assert.Contains (SL.Translation.ZGrupySaWszystkie, HostDevice.Do ("scan I0002"));
+			Assert.Contains ("0/1 - Komputery", HostDevice.Do ("dialog OK", "click lstProducts/1/deleteImage"));
+			Assert.Equal (0, DataManager.Count<RentalPositionItem> ("Rental_position_id = 1"));
 		}
 
 		[Fact]

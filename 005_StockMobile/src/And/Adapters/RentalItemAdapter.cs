@@ -19,6 +19,7 @@ namespace StockMobile.And.Adapters
 		private Activity context;
 		private int focusedId;
 		private bool canDeleteUnscanned;
+		private Dictionary<ImageView, int> deleteIds = new Dictionary<ImageView, int>();
 
 		public RentalItemAdapter(Activity context, List<RentalPositionItem> items, int focusedId, bool canDeleteUnscanned) : base()
 		{
@@ -97,14 +98,13 @@ namespace StockMobile.And.Adapters
 			// hidden.
 			deleteImg.Visibility= ViewStates.Visible;
 			deleteImg.Clickable = true;
-			// The id is captured here, but the handler is attached only on first inflation, so a
-			// recycled row keeps raising the id of the item it was first bound to.
-			int delId = item.Rental_position_item_id;
+			// The id of the item the row now shows, so that a recycled row deletes that item.
+			deleteIds[deleteImg] = item.Rental_position_item_id;
 			// Attaching only once keeps a recycled row from stacking several delete handlers.
 			if (first) {
 				deleteImg.Click += new EventHandler((s, e) => {
 					if(Deleted != null){
-						Deleted(delId);
+						Deleted(deleteIds[deleteImg]);
 					}
 				});
 
