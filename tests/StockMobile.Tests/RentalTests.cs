@@ -36,6 +36,10 @@ namespace StockMobile.Tests
 			DataManager.Close ();
 			File.Move (DataManager.DatabaseFilePath + ".aside", DataManager.DatabaseFilePath, true);
 			DataManager.Open ();
+			// The settings are cached once: back to the values of the database set aside.
+			foreach (Config.Setting setting in Enum.GetValues (typeof (Config.Setting)))
+				if (DataManager.GetItem<ConfSetting> ((int)setting + 1) is ConfSetting stored)
+					Config.Save (setting, stored.Value);
 			SL.AccessService = new AccessManager ();
 		}
 	}
