@@ -36,7 +36,8 @@ namespace StockMobile.And.Screens.Fragments
             MagazineIndex index = DataManager.GetItem<MagazineIndex>(Activity.Intent.GetIntExtra("Id", 0));
 
             view.Visibility = index == null ? ViewStates.Invisible : ViewStates.Visible;
-            if(index == null) {
+            if (index == null)
+            {
                 return;
             }
 
@@ -53,8 +54,10 @@ namespace StockMobile.And.Screens.Fragments
             //stany w magazynach i lokalizacjach
             LinearLayout amountsPanel = view.FindViewById<LinearLayout>(Resource.Id.magazineAmountsPanel);
             amountsPanel.RemoveAllViews();
-            foreach(MagazineAmount amount in index.MagazineAmounts) {
-                if(amount.Deleted) {
+            foreach (MagazineAmount amount in index.MagazineAmounts)
+            {
+                if (amount.Deleted)
+                {
                     continue;
                 }
 
