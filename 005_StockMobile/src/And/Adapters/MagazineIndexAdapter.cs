@@ -18,6 +18,7 @@ namespace StockMobile.And.Adapters
 		private Dictionary<int, bool> selected;
 		private StockMobile.And.Screens.MagazineScreen screen;
 		private Activity context;
+		private Dictionary<CheckBox, int> checkIds = new Dictionary<CheckBox, int>();
 
 		public MagazineIndexAdapter(Activity context, List<MagazineIndex> items, StockMobile.And.Screens.MagazineScreen screen, Dictionary<int, bool> selected) : base()
 		{
@@ -52,6 +53,7 @@ namespace StockMobile.And.Adapters
 		{
 			MagazineIndex item = items [position];
 			var view = convertView;
+			bool first = view == null;
 
 			if (view == null) {
 				view = context.LayoutInflater.Inflate(Resource.Layout.MagazineIndexRow, null);
@@ -60,14 +62,16 @@ namespace StockMobile.And.Adapters
 			view.FindViewById<TextView>(Resource.Id.indQuantity).Text = item.Quantity.ToString();
 			view.FindViewById<TextView>(Resource.Id.number).Text = item.Symbol;
 			CheckBox selectCheck = view.FindViewById<CheckBox>(Resource.Id.select);
+			// The index the row now shows, so that a recycled checkbox sets that index.
+			checkIds[selectCheck] = item.ID;
 			// An index missing from the map shows unchecked.
 			selectCheck.Checked = selected.ContainsKey(item.Magazine_index_id) ? (bool) selected[item.Magazine_index_id] : false;
-			// A handler is added on every bind, so a recycled checkbox collects handlers for
-			// earlier items; it is attached after Checked is set, so setting the state does not
-			// call SetChecked for this item.
-			selectCheck.CheckedChange += new EventHandler<Android.Widget.CompoundButton.CheckedChangeEventArgs>((s, e) => {
-				screen.SetChecked(item.ID, e.IsChecked);
-			});
+			// The handler is attached once per checkbox, so a recycled row does not stack handlers.
+			if (first) {
+				selectCheck.CheckedChange += new EventHandler<Android.Widget.CompoundButton.CheckedChangeEventArgs>((s, e) => {
+					screen.SetChecked(checkIds[selectCheck], e.IsChecked);
+				});
+			}
 			// A focusable checkbox would take clicks away from the list row.
 			selectCheck.Focusable = false;
 			selectCheck.FocusableInTouchMode = false;
