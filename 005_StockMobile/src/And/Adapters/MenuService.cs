@@ -23,9 +23,13 @@ namespace StockMobile.And.Adapters
                 if (root == null)
                 {
                     root = Group("STOCK Mobile",
+                        Group(Translation.Kartoteki, Screen(Translation.Przedmioty, typeof(ItemScreen), "base")),
+                        Screen(Translation.StanyMagazynowe, typeof(MagazineScreen), "magazine"),
                         Screen(Translation.OperacjeMagazynowe, typeof(MagazineOperationsScreen), "magazine"),
                         Screen(Translation.Inwentaryzacja, typeof(StockScanScreen), null),
                         Screen(Translation.InwentaryzacjaMagazynowa, typeof(StockMagazineInspectScreen), "magazine"),
+                        Group(Translation.Wypozyczalnia, Screen(Translation.KompletacjaZapotrzebowan, typeof(RentalScreen), "loans", "RentalType", ((int)RentalType.Completion).ToString()), Screen(Translation.OdbiorZapotrzebowan, typeof(RentalScreen), "loans", "RentalType", ((int)RentalType.Reception).ToString())),
+                        Screen(Translation.SynchronizacjaDanych, typeof(GetDataScreen), "base"),
                         Screen(Translation.Konfiguracja, typeof(ConfigurationScreen), null));
                     root.Id = Guid.Empty;
                 }
