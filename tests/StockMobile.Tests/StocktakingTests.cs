@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using AndroidHost;
 using StockMobile.Core.BL;
-using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using StockMobile.Core.SAL.Interfaces;
-using StockMobile.Core.SAL.RFID;
 using Xunit;
 
 namespace StockMobile.Tests
@@ -20,32 +17,6 @@ namespace StockMobile.Tests
 	[Collection ("Data")]
 	public class StocktakingTests : IDisposable
 	{
-		/// <summary>
-		/// The test device has no RFID reader (the scan lists ask the service for its state).
-		/// </summary>
-		class NoReader : IRFIDService
-		{
-			public void ConnectAsync (bool isScanning) { }
-			public void DisconnectAsync () { }
-			public void StartScanning () { }
-			public void StopScanning () { }
-			public void ClearBuffer () { }
-			public void GetBatteryState () { }
-			public void GetFirmware () { }
-			public void GetVoltage () { }
-			public void GetTemperature () { }
-			public void GetScanPower () { }
-			public void SetScanningPower (int power) { }
-			public void SetNewEpc (string _oldEpc, string _newEpc) { }
-			public void SetNewEpc (string _oldEpc, string _newEpc, string _password) { }
-			public StatusState GetStatus () => StatusState.StatusDisconnected;
-			public void SetSource (IRFIDSource source) { }
-			public void GetTagLocation (string epc) { }
-			public void StopLocatingTag () { }
-			public void AddHandler (IRFID handler) { }
-			public void RemoveHandler (IRFID handler) { }
-		}
-
 		public StocktakingTests ()
 		{
 			DataDevice.Start ();
@@ -72,7 +43,6 @@ namespace StockMobile.Tests
 			Session.ClearMagazineQueue ();
 
 			HostDevice.Start ();
-			SL.RFIDService = SL.RFIDService ?? new NoReader ();
 		}
 
 		public void Dispose ()
