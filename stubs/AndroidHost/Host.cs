@@ -190,7 +190,7 @@ namespace AndroidHost
 				return null;
 			}
 			case "camera": {
-				var t = AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType ("ZXing.Mobile.MobileBarcodeScanner")).FirstOrDefault (x => x != null)
+				var t = Type.GetType ("ZXing.Mobile.MobileBarcodeScanner, ZXing.Mobile")
 					?? throw new CommandException ("no ZXing.Mobile.MobileBarcodeScanner is loaded");
 				var p = t.GetProperty ("PendingCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
 				if (p != null)
