@@ -29,7 +29,7 @@ namespace StockMobile.And.Adapters
                         Screen(Translation.Inwentaryzacja, typeof(StockScanScreen), null),
                         Screen(Translation.InwentaryzacjaMagazynowa, typeof(StockMagazineInspectScreen), "magazine"),
                         Group(Translation.Wypozyczalnia, Screen(Translation.KompletacjaZapotrzebowan, typeof(RentalScreen), "loans", "RentalType", ((int)RentalType.Completion).ToString()), Screen(Translation.OdbiorZapotrzebowan, typeof(RentalScreen), "loans", "RentalType", ((int)RentalType.Reception).ToString())),
-                        Screen(Translation.SynchronizacjaDanych, typeof(GetDataScreen), "base"),
+                        Screen(Translation.SynchronizacjaDanych, typeof(GetDataScreen), null),
                         Screen(Translation.Konfiguracja, typeof(ConfigurationScreen), null));
                     root.Id = Guid.Empty;
                 }
