@@ -1,0 +1,196 @@
+using System.Collections.Generic;
+using System.Linq;
+using AndroidHost;
+using StockMobile.Core.BL;
+using StockMobile.Core.BL.Interfaces;
+using StockMobile.Core.BL.Models.Views;
+using StockMobile.Core.DAL;
+using StockMobile.Core.SAL;
+using StockMobile.Core.SAL.Interfaces;
+using StockMobile.Core.SAL.RFID;
+using Xunit;
+
+namespace StockMobile.Tests
+{
+	/// <summary>
+	/// The item catalogue on the stand-in device: a user, 101 projectors (1 and 2 in a place, with
+	/// an owner and a required bar_code user field), a package, a barcode pool.
+	/// </summary>
+	[Collection ("Data")]
+	public class ItemsTests
+	{
+		// The reader of issue 10 is not there yet: a switched-off one for the search dialog.
+		class OffReader : IRFIDService
+		{
+			public void ConnectAsync (bool isScanning) { }
+			public void DisconnectAsync () { }
+			public void StartScanning () { }
+			public void StopScanning () { }
+			public void ClearBuffer () { }
+			public void GetBatteryState () { }
+			public void GetFirmware () { }
+			public void GetVoltage () { }
+			public void GetTemperature () { }
+			public void GetScanPower () { }
+			public void SetScanningPower (int power) { }
+			public void SetNewEpc (string oldEpc, string newEpc) { }
+			public void SetNewEpc (string oldEpc, string newEpc, string password) { }
+			public StatusState GetStatus () => StatusState.StatusDisconnected;
+			public void SetSource (IRFIDSource source) { }
+			public void GetTagLocation (string epc) { }
+			public void StopLocatingTag () { }
+			public void AddHandler (IRFID handler) { }
+			public void RemoveHandler (IRFID handler) { }
+		}
+
+		public ItemsTests ()
+		{
+			DataDevice.Start ();
+			if (DataManager.GetItem<Item> (9501) != null)
+				return;
+			DataManager.Update (new User { User_id = 95, Login = "items", Password = MD5Encoder.Encode ("pw"), Name = "Items" });
+			DataManager.Update (new Place { Place_id = 9500, Name_long = "Magazyn B" });
+			DataManager.Update (new Owner { Owner_id = 9500, Name = "Ewa Lis" });
+			DataManager.Update (new UserField { User_field_id = 3, Name = "Kod", Type = "bar_code", Active = 1, Required = 1 });
+			for (int i = 1; i <= 101; i++) {
+				DataManager.Update (new Item { Item_id = 9500 + i, Name_long = "Projektor " + i.ToString ("000"), Item_number = "P/" + i, Place_id = i < 3 ? 9500 : 0, Owner_id = i < 3 ? 9500 : 0, Uf_3 = "UFP" + i }, false);
+				DataManager.Update (new ItemBarcode { Item_id = 9500 + i, Barcode = "PRJ" + i.ToString ("000"), Active = 1 }, false);
+			}
+			DataManager.Update (new Package { Package_id = 95, Name = "Sala 1" }, false);
+			DataManager.Update (new PackageItem { Package_id = 95, Item_id = 9501 }, false);
+			new AccessManager ().SetModules (new List<string> { "base", "kits", "addEditItems", "packages" });
+		}
+
+		// Host.Wait never sees the test runner's thread pool idle: a step waits for the text it expects.
+		static string Step (string command, string expect = null)
+		{
+			string screen = Host.Send (command);
+			for (int i = 0; expect != null && !screen.Contains (expect) && i < 100; i++) {
+				System.Threading.Thread.Sleep (100);
+				screen = Host.Render ();
+			}
+			return screen;
+		}
+
+		static void Open ()
+		{
+			Host.Start (typeof (StockMobile.And.Screens.ItemScreen).Assembly);
+			// The host makes the storage its home; the other tests keep the device's home.
+			System.Environment.SetEnvironmentVariable ("HOME", DataDevice.Folder);
+			SL.RFIDService = new OffReader ();
+			Step ("type txtLogin items");
+			Step ("type txtPass pw");
+			Step ("click btnLogIn", "txtLoggedAs");
+			Step ("click File");
+			Step ("click Items", "rows)");
+		}
+
+		[Fact]
+		public void SearchByNameAndBarcodePagesThroughResults ()
+		{
+			Open ();
+			Step ("menu Search", "searchName");
+			Step ("type searchName Projektor");
+			string screen = Step ("click btnSearch", "Projektor, by");
+			screen = Step ("show", "(100 rows)");
+			Assert.Contains ("Button \"2\"", screen);
+			Assert.Contains ("(1 rows)", Step ("click 2", "(1 rows)"));
+			screen = Step ("scan prj007", "code: prj007");
+			Assert.Contains ("[0] Projektor 007", Step ("show", "[0] Projektor 007"));
+		}
+
+		[Fact]
+		public void DetailsShowTheItemAndItsPackage ()
+		{
+			Open ();
+			Step ("scan PRJ001", "[0] Projektor 001");
+			string screen = Step ("row lstItems 0", "Sala 1");
+			Assert.Contains ("\"Name: Projektor 001\"", screen);
+			Assert.Contains ("Place of use: Magazyn B", screen);
+			Assert.Contains ("Responsible person: Ewa Lis", screen);
+			Assert.Contains ("\"Kod: UFP1\"", screen);
+		}
+
+		[Fact]
+		public void AddRefusesAnEmptyNameThenStoresTheItemWithAPoolBarcode ()
+		{
+			DataManager.Update (new BarcodePool { Value = "pool95", Type = "items" });
+			Open ();
+			Step ("menu Add item", "btnSave");
+			Step ("type userFieldLayout/1 UFNEW");
+			Assert.Contains ("txtNameError TextView \"Field is required\"\n", Step ("click btnSave"));
+			Step ("type txtItemName Ekran 95");
+			Step ("type lstPlace Magazyn B");
+			Step ("click btnSave", "ItemScreen");
+			var item = DataManager.Find<Item> ("Name_long = ?", "Ekran 95").Single ();
+			Assert.True (item.Item_id < 0 && item.Local_scanned);
+			Assert.Equal (9500, item.Place_id);
+			Assert.Equal ("UFNEW", item.Uf_3);
+			Assert.Equal ("POOL95", item.Barcode);
+		}
+
+		[Fact]
+		public void EditStoresTheChangeMarkedToSend ()
+		{
+			Open ();
+			Step ("scan PRJ002", "[0] Projektor 002");
+			Step ("row lstItems 0", "Projektor 002\"");
+			Step ("menu Edit", "btnSave");
+			Step ("type txtItemName Projektor dwa");
+			Assert.Contains ("\"Name: Projektor dwa\"", Step ("click btnSave", "Name: Projektor dwa"));
+			var item = DataManager.GetItem<Item> (9502);
+			Assert.Equal ("Projektor dwa", item.Name_long);
+			Assert.True (item.Local_scanned);
+		}
+
+		[Fact]
+		public void PackageTakesAnItemByBarcodeAndDropsTheTickedOnes ()
+		{
+			Open ();
+			Step ("scan PRJ001", "[0] Projektor 001");
+			Step ("row lstItems 0", "Sala 1");
+			Step ("row lstPackages 0", "txtScannedBarcode");
+			Step ("type txtScannedBarcode prj003\\n", "Projektor 003");
+			Assert.Equal (new[] { 9501, 9503 }, DataManager.GetItem<Package> (95).Items.Select (i => i.Item_id).OrderBy (i => i));
+			Step ("check lstItems/1/checkRow on");
+			Step ("menu Remove items", "dialog");
+			Step ("click btnPositive", "(1 rows)");
+			Assert.Equal (new[] { 9501 }, DataManager.GetItem<Package> (95).Items.Select (i => i.Item_id));
+		}
+
+		[Fact]
+		public void SearchMatchesShortNamesAndBarcodesInAnyCaseAndLeavesOutRemovedItems ()
+		{
+			DataManager.Update (new Item { Item_id = 9490, Name_long = "Tablica", Name_short = "TBL-S", Status = "Zdjęty z ewidencji" });
+			DataManager.Update (new Item { Item_id = 9491, Name_long = "Tablica", Name_short = "TBL-S" });
+			DataManager.Update (new ItemBarcode { Item_id = 9491, Barcode = "TBL491", Active = 1 });
+			var search = new SearchObject { Type = "Item", Name = "tbl-s" };
+			Assert.Equal (9491, DataManager.FindBySearch<Item> (search, 0, 10).Single ().Item_id);
+			search = new SearchObject { Type = "Item", Barcode = "tbl491" };
+			Assert.Equal (9491, DataManager.FindBySearch<Item> (search, 0, 10).Single ().Item_id);
+		}
+
+		[Fact]
+		public void PoolHandsOutEachBarcodeOnceByType ()
+		{
+			DataManager.Truncate<BarcodePool> ();
+			var pool = new BarcodeManager ();
+			DataManager.Update (new BarcodePool { Value = "k1", Type = "kits" });
+			Assert.False (pool.CheckItemBarcode ());
+			Assert.Null (pool.GetItemBarcode ());
+			Assert.True (pool.CheckKitBarcode ());
+			Assert.Equal ("K1", pool.GetKitBarcode ());
+			Assert.False (pool.CheckKitBarcode ());
+		}
+
+		[Fact]
+		public void UserFieldBarcodeFindsTheItemOnlyThroughBarcodeFields ()
+		{
+			DataManager.Update (new UserField { User_field_id = 4, Name = "Opis", Type = "str", Active = 1 });
+			DataManager.Update (new Item { Item_id = 9492, Name_long = "Kamera", Uf_3 = "UF-CAM", Uf_4 = "UF-TXT" });
+			var barcodes = new BarcodeManager ();
+			Assert.Equal (9492, barcodes.FindItemByUFBarcode ("UF-CAM").Item_id);
+			Assert.Null (barcodes.FindItemByUFBarcode ("UF-TXT"));
+		}
+	}
+}
