@@ -57,6 +57,7 @@ namespace AndroidHost
 			var launcher = types.FirstOrDefault (t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true)
 				?? throw new InvalidOperationException ("No activity with MainLauncher = true in " + app.GetName ().Name);
 			Device.Setup (resource, resources ?? Path.Combine (AppContext.BaseDirectory, "Resources"));
+			Device.CountOthersBusy ();
 			Device.StartUiThread ();
 			Device.Call (() => {
 				Device.Reset ();
@@ -189,7 +190,7 @@ namespace AndroidHost
 				return null;
 			}
 			case "camera": {
-				var t = AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType ("ZXing.Mobile.MobileBarcodeScanner")).FirstOrDefault (x => x != null)
+				var t = Type.GetType ("ZXing.Mobile.MobileBarcodeScanner, ZXing.Mobile")
 					?? throw new CommandException ("no ZXing.Mobile.MobileBarcodeScanner is loaded");
 				var p = t.GetProperty ("PendingCode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static);
 				if (p != null)
