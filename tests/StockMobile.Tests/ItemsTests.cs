@@ -2,12 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using AndroidHost;
 using StockMobile.Core.BL;
-using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using StockMobile.Core.SAL.Interfaces;
-using StockMobile.Core.SAL.RFID;
 using Xunit;
 
 namespace StockMobile.Tests
@@ -19,30 +16,6 @@ namespace StockMobile.Tests
 	[Collection ("Data")]
 	public class ItemsTests
 	{
-		// The reader of issue 10 is not there yet: a switched-off one for the search dialog.
-		class OffReader : IRFIDService
-		{
-			public void ConnectAsync (bool isScanning) { }
-			public void DisconnectAsync () { }
-			public void StartScanning () { }
-			public void StopScanning () { }
-			public void ClearBuffer () { }
-			public void GetBatteryState () { }
-			public void GetFirmware () { }
-			public void GetVoltage () { }
-			public void GetTemperature () { }
-			public void GetScanPower () { }
-			public void SetScanningPower (int power) { }
-			public void SetNewEpc (string oldEpc, string newEpc) { }
-			public void SetNewEpc (string oldEpc, string newEpc, string password) { }
-			public StatusState GetStatus () => StatusState.StatusDisconnected;
-			public void SetSource (IRFIDSource source) { }
-			public void GetTagLocation (string epc) { }
-			public void StopLocatingTag () { }
-			public void AddHandler (IRFID handler) { }
-			public void RemoveHandler (IRFID handler) { }
-		}
-
 		public ItemsTests ()
 		{
 			DataDevice.Start ();
@@ -77,7 +50,6 @@ namespace StockMobile.Tests
 			Host.Start (typeof (StockMobile.And.Screens.ItemScreen).Assembly);
 			// The host makes the storage its home; the other tests keep the device's home.
 			System.Environment.SetEnvironmentVariable ("HOME", DataDevice.Folder);
-			SL.RFIDService = new OffReader ();
 			Step ("type txtLogin items");
 			Step ("type txtPass pw");
 			Step ("click btnLogIn", "txtLoggedAs");
