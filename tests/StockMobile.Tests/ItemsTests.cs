@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using AndroidHost;
@@ -14,14 +15,14 @@ namespace StockMobile.Tests
 	/// an owner and a required bar_code user field), a package, a barcode pool.
 	/// </summary>
 	[Collection ("Data")]
-	public class ItemsTests
+	public class ItemsTests : IDisposable
 	{
 		public ItemsTests ()
 		{
 			DataDevice.Start ();
+			DataManager.Update (new User { User_id = 95, Login = "items", Password = MD5Encoder.Encode ("pw"), Name = "Items" });
 			if (DataManager.GetItem<Item> (9501) != null)
 				return;
-			DataManager.Update (new User { User_id = 95, Login = "items", Password = MD5Encoder.Encode ("pw"), Name = "Items" });
 			DataManager.Update (new Place { Place_id = 9500, Name_long = "Magazyn B" });
 			DataManager.Update (new Owner { Owner_id = 9500, Name = "Ewa Lis" });
 			DataManager.Update (new UserField { User_field_id = 3, Name = "Kod", Type = "bar_code", Active = 1, Required = 1 });
@@ -34,66 +35,47 @@ namespace StockMobile.Tests
 			new AccessManager ().SetModules (new List<string> { "base", "kits", "addEditItems", "packages" });
 		}
 
-		// Host.Wait never sees the test runner's thread pool idle: a step waits for the text it expects.
-		static string Step (string command, string expect = null)
+		public void Dispose ()
 		{
-			string screen = Host.Send (command);
-			for (int i = 0; expect != null && !screen.Contains (expect) && i < 100; i++) {
-				System.Threading.Thread.Sleep (100);
-				screen = Host.Render ();
-			}
-			return screen;
+			LoggedUser.LogOut (true);
 		}
 
-		static void Open ()
+		static string Open (params string[] commands)
 		{
-			Host.Start (typeof (StockMobile.And.Screens.ItemScreen).Assembly);
-			// The host makes the storage its home; the other tests keep the device's home.
-			System.Environment.SetEnvironmentVariable ("HOME", DataDevice.Folder);
-			Step ("type txtLogin items");
-			Step ("type txtPass pw");
-			Step ("click btnLogIn", "txtLoggedAs");
-			Step ("click File");
-			Step ("click Items", "rows)");
+			HostDevice.Start ();
+			return HostDevice.Do (new[] { "type txtLogin items", "type txtPass pw", "click btnLogIn", "click File", "click Items" }.Concat (commands).ToArray ());
 		}
 
 		[Fact]
 		public void SearchByNameAndBarcodePagesThroughResults ()
 		{
-			Open ();
-			Step ("menu Search", "searchName");
-			Step ("type searchName Projektor");
-			string screen = Step ("click btnSearch", "Projektor, by");
-			screen = Step ("show", "(100 rows)");
+			string screen = Open ("menu Search", "type searchName Projektor", "click btnSearch");
+			Assert.Contains ("lstItems ListView (100 rows)", screen);
 			Assert.Contains ("Button \"2\"", screen);
-			Assert.Contains ("(1 rows)", Step ("click 2", "(1 rows)"));
-			screen = Step ("scan prj007", "code: prj007");
-			Assert.Contains ("[0] Projektor 007", Step ("show", "[0] Projektor 007"));
+			Assert.Contains ("lstItems ListView (1 rows)", HostDevice.Do ("click 2"));
+			screen = HostDevice.Do ("scan prj007");
+			Assert.Contains ("[0] Projektor 007", screen);
+			Assert.Contains ("lstItems ListView (1 rows)", screen);
 		}
 
 		[Fact]
 		public void DetailsShowTheItemAndItsPackage ()
 		{
-			Open ();
-			Step ("scan PRJ001", "[0] Projektor 001");
-			string screen = Step ("row lstItems 0", "Sala 1");
+			string screen = Open ("scan PRJ001", "row lstItems 0");
 			Assert.Contains ("\"Name: Projektor 001\"", screen);
 			Assert.Contains ("Place of use: Magazyn B", screen);
 			Assert.Contains ("Responsible person: Ewa Lis", screen);
 			Assert.Contains ("\"Kod: UFP1\"", screen);
+			Assert.Contains ("[0] Sala 1", screen);
 		}
 
 		[Fact]
 		public void AddRefusesAnEmptyNameThenStoresTheItemWithAPoolBarcode ()
 		{
 			DataManager.Update (new BarcodePool { Value = "pool95", Type = "items" });
-			Open ();
-			Step ("menu Add item", "btnSave");
-			Step ("type userFieldLayout/1 UFNEW");
-			Assert.Contains ("txtNameError TextView \"Field is required\"\n", Step ("click btnSave"));
-			Step ("type txtItemName Ekran 95");
-			Step ("type lstPlace Magazyn B");
-			Step ("click btnSave", "ItemScreen");
+			string screen = Open ("menu Add item", "type userFieldLayout/1 UFNEW", "click btnSave");
+			Assert.Contains ("txtNameError TextView \"Field is required\"\n", screen);
+			Assert.Contains ("ItemScreen", HostDevice.Do ("type txtItemName Ekran 95", "type lstPlace Magazyn B", "click btnSave"));
 			var item = DataManager.Find<Item> ("Name_long = ?", "Ekran 95").Single ();
 			Assert.True (item.Item_id < 0 && item.Local_scanned);
 			Assert.Equal (9500, item.Place_id);
@@ -104,12 +86,8 @@ namespace StockMobile.Tests
 		[Fact]
 		public void EditStoresTheChangeMarkedToSend ()
 		{
-			Open ();
-			Step ("scan PRJ002", "[0] Projektor 002");
-			Step ("row lstItems 0", "Projektor 002\"");
-			Step ("menu Edit", "btnSave");
-			Step ("type txtItemName Projektor dwa");
-			Assert.Contains ("\"Name: Projektor dwa\"", Step ("click btnSave", "Name: Projektor dwa"));
+			string screen = Open ("scan PRJ002", "row lstItems 0", "menu Edit", "type txtItemName Projektor dwa", "click btnSave");
+			Assert.Contains ("\"Name: Projektor dwa\"", screen);
 			var item = DataManager.GetItem<Item> (9502);
 			Assert.Equal ("Projektor dwa", item.Name_long);
 			Assert.True (item.Local_scanned);
@@ -118,15 +96,9 @@ namespace StockMobile.Tests
 		[Fact]
 		public void PackageTakesAnItemByBarcodeAndDropsTheTickedOnes ()
 		{
-			Open ();
-			Step ("scan PRJ001", "[0] Projektor 001");
-			Step ("row lstItems 0", "Sala 1");
-			Step ("row lstPackages 0", "txtScannedBarcode");
-			Step ("type txtScannedBarcode prj003\\n", "Projektor 003");
+			Open ("scan PRJ001", "row lstItems 0", "row lstPackages 0", "type txtScannedBarcode prj003\\n");
 			Assert.Equal (new[] { 9501, 9503 }, DataManager.GetItem<Package> (95).Items.Select (i => i.Item_id).OrderBy (i => i));
-			Step ("check lstItems/1/checkRow on");
-			Step ("menu Remove items", "dialog");
-			Step ("click btnPositive", "(1 rows)");
+			HostDevice.Do ("check lstItems/1/checkRow on", "menu Remove items", "click btnPositive");
 			Assert.Equal (new[] { 9501 }, DataManager.GetItem<Package> (95).Items.Select (i => i.Item_id));
 		}
 
