@@ -1,6 +1,7 @@
 // Stand-in of the Dropbox Sync API binding (DropboxSync.Android): the account manager and the account.
 // Linking is a plain stand-in: StartLink links at once (no sign-in screen), and the account's info
-// (display name = the machine's user name) arrives right after; the link lasts while the process runs.
+// (display name = the machine's user name) arrives right after; the link is kept, as the SDK keeps
+// it, by a file .linked in the Dropbox folder until Unlink.
 using System;
 using Android.App;
 using Android.Content;
@@ -13,7 +14,22 @@ namespace DropboxSync.Android
 
 		public static DBAccountManager GetInstance (Context context, string appKey, string appSecret)
 		{
-			return instance ?? (instance = new DBAccountManager ());
+			if (instance == null) {
+				instance = new DBAccountManager ();
+				if (System.IO.File.Exists (LinkFile ()))
+					instance.Link ();
+			}
+			return instance;
+		}
+
+		static string LinkFile () => System.IO.Path.Combine (DBFileSystem.Folder (), ".linked");
+
+		void Link ()
+		{
+			var account = new DBAccount ();
+			LinkedAccount = account;
+			LinkedAccountChanged?.Invoke (this, new LinkedAccountChangedEventArgs (account));
+			account.SetAccountInfo (new DBAccountInfo (Environment.UserName));
 		}
 
 		public event EventHandler<LinkedAccountChangedEventArgs> LinkedAccountChanged;
@@ -26,10 +42,9 @@ namespace DropboxSync.Android
 
 		public void StartLink (Activity activity, int requestCode)
 		{
-			var account = new DBAccount ();
-			LinkedAccount = account;
-			LinkedAccountChanged?.Invoke (this, new LinkedAccountChangedEventArgs (account));
-			account.SetAccountInfo (new DBAccountInfo (Environment.UserName));
+			System.IO.Directory.CreateDirectory (DBFileSystem.Folder ());
+			System.IO.File.WriteAllText (LinkFile (), Environment.UserName);
+			Link ();
 		}
 
 		public void Unlink ()
@@ -37,6 +52,7 @@ namespace DropboxSync.Android
 			var account = LinkedAccount;
 			if (account == null)
 				return;
+			System.IO.File.Delete (LinkFile ());
 			LinkedAccount = null;
 			account.IsLinked = false;
 			LinkedAccountChanged?.Invoke (this, new LinkedAccountChangedEventArgs (account));

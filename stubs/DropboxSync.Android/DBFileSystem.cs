@@ -18,12 +18,17 @@ namespace DropboxSync.Android
 
 		public static DBFileSystem ForAccount (DBAccount account)
 		{
+			return new DBFileSystem (Folder ());
+		}
+
+		internal static string Folder ()
+		{
 			string folder = Environment.GetEnvironmentVariable ("STOCKMOBILE_DROPBOX");
 			if (string.IsNullOrEmpty (folder)) {
 				string storage = Environment.GetEnvironmentVariable ("STOCKMOBILE_STORAGE");
 				folder = Path.Combine (string.IsNullOrEmpty (storage) ? "run/storage" : storage, "dropbox");
 			}
-			return new DBFileSystem (Path.GetFullPath (folder));
+			return Path.GetFullPath (folder);
 		}
 
 		string LocalPath (DBPath path)

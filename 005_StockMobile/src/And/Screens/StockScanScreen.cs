@@ -42,7 +42,9 @@ namespace StockMobile.And.Screens
 			Camera,
 			Found,
 			Deficits,
-			Surplus
+			Surplus,
+			InventorySheet,
+			Reports
 		}
 
 		protected override void OnCreate(Bundle bundle)
@@ -215,6 +217,10 @@ namespace StockMobile.And.Screens
 			menu.Add(0, (int)Options.Found, 0, Translation.PokazZnalezione);
 			menu.Add(0, (int)Options.Deficits, 0, Translation.PokazNiedobory);
 			menu.Add(0, (int)Options.Surplus, 0, Translation.PokazNadwyzki);
+			if (AccessService.IsAvailable("printReports"))
+				menu.Add(0, (int)Options.InventorySheet, 0, Translation.ArkuszSpisuZNatury);
+			if (ConnectionService is StorageManager)
+				menu.Add(0, (int)Options.Reports, 0, Translation.UtworzRaporty);
 			return true;
 		}
 
@@ -241,8 +247,35 @@ namespace StockMobile.And.Screens
 					intent.PutExtra("Inspection", item.ItemId - (int)Options.Found);
 					StartActivity(intent);
 					return true;
+				case Options.InventorySheet:
+					StartActivity(new Intent(this, typeof(ReportPreviewScreen)).PutExtra("CheckingId", checking.Check_id));
+					return true;
+				case Options.Reports:
+					SendReports();
+					return true;
 			}
 			return base.OnOptionsItemSelected(item);
+		}
+
+		/// <summary>
+		/// The three HTML reports of the checking (sheet, shortages, surpluses) go to the storage
+		/// folders and, with e-mail on, as a message.
+		/// </summary>
+		async void SendReports()
+		{
+			var dialog = new DownloadDialog(Translation.GenerowanieRaportu, Translation.WysylanieRaportu);
+			dialog.Show(FragmentManager, "reports");
+			try
+			{
+				await System.Threading.Tasks.Task.Run(() => ConnectionService.SendReports(checking,
+					"<html><head><meta charset=\"utf-8\"/></head><body><h1>{0}</h1><h2>{1}</h2><table>{2}</table></body></html>",
+					Translation.UtworzRaporty + ": {0}"));
+				dialog.ShowCancelButton(Translation.RaportZostalWyslany);
+			}
+			catch (Exception ex)
+			{
+				dialog.ShowCancelButton(Translation.BladWyslaniuRaportu + "\n" + ex.Message);
+			}
 		}
 
 		async void CameraScan()
