@@ -59,6 +59,16 @@ namespace StockMobile.Tests
 		}
 
 		[Fact]
+		public void AnEpcReadInKeyboardModePairsATagToTheItem ()
+		{
+			new AccessManager ().SetModules (new List<string> { "base", "kits", "addEditItems", "packages", "RFID" });
+			Assert.Contains ("Found an unpaired tag", Open ("scan PRJ002", "click lstItems/0/btnRFIDTag", "scan 534D2331"));
+			HostDevice.Do ("click btnPositive");
+			new AccessManager ().SetModules (new List<string> { "base", "kits", "addEditItems", "packages" });
+			Assert.Equal (9502, DataManager.FirstOrDefault<ItemRFIDTag> ("Barcode = ?", "534D2331").Item_id);
+		}
+
+		[Fact]
 		public void DetailsShowTheItemAndItsPackage ()
 		{
 			string screen = Open ("scan PRJ001", "row lstItems 0");

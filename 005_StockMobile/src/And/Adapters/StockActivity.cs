@@ -6,6 +6,7 @@ using Android.OS;
 using Android.Views;
 using StockMobile.Core.BL;
 using StockMobile.Core.BL.Interfaces;
+using StockMobile.Core.SAL.RFID;
 using static StockMobile.Core.SAL.SL;
 
 namespace StockMobile.And.Adapters
@@ -57,13 +58,15 @@ namespace StockMobile.And.Adapters
         }
 
         /// <summary>
-        /// A code read by a scanner: the screens get it through Scanned, a reader that takes
-        /// this activity as its source through RfidScanned.
+        /// A code read by a scanner: a reader that takes this activity as its source gets it
+        /// through RfidScanned, the screens through Scanned. While the RFID reader scans, what a
+        /// reader in keyboard mode types is a tag, not a barcode.
         /// </summary>
         public void SetScanned(string code)
         {
-            Scanned?.Invoke(this, code);
             RfidScanned?.Invoke(code);
+            if (RFIDService == null || RFIDService.GetStatus() != StatusState.StatusBussy)
+                Scanned?.Invoke(this, code);
         }
 
         public override bool DispatchKeyEvent(KeyEvent e)
