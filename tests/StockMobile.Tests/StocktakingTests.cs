@@ -99,6 +99,21 @@ namespace StockMobile.Tests
 		}
 
 		[Fact]
+		public void ATagReadByTheRfidReaderCountsItsItem ()
+		{
+			// Begins behind the licence check: the RFID module a passed check stores.
+			new AccessManager ().SetModules (new List<string> { "base", "magazine", "RFID" });
+			Config.Save (Config.Setting.RFID, "true");
+			DataManager.Update (new CheckItemRFIDTag { Check_id = 501, Item_id = 50103, Barcode = "534D2333" }, false);
+			HostDevice.Start ();
+			OpenFixedAsset ();
+			Send ("click stock_scanList_rfid", "scan 534D2333");
+			Host.Wait ();
+			Config.Save (Config.Setting.RFID, "false");
+			Assert.Equal (3, Counted ("A103").Checked);
+		}
+
+		[Fact]
 		public void KitCountsItsItemsAndOverCountIsSurplusOnceInQueue ()
 		{
 			var child = Counted ("A103");
