@@ -33,6 +33,39 @@ namespace StockMobile.Tests
 		{
 			DataManager.Count<ConfSetting> ();
 		}
+
+		/// <summary>
+		/// A fresh database for one test; PutBack restores the other tests' one.
+		/// </summary>
+		public static void SetAside ()
+		{
+			DataManager.Close ();
+			File.Move (DataManager.DatabaseFilePath, DataManager.DatabaseFilePath + ".aside");
+			DataManager.Open ();
+		}
+
+		public static void PutBack ()
+		{
+			DataManager.Close ();
+			File.Move (DataManager.DatabaseFilePath + ".aside", DataManager.DatabaseFilePath, true);
+			DataManager.Open ();
+		}
+	}
+
+	/// <summary>
+	/// The progress dialog of a load or send, recording the outcomes it shows.
+	/// </summary>
+	public class RecordingDialog : StockMobile.Core.BL.Interfaces.IDialog
+	{
+		public List<string> Shown = new List<string> ();
+		public void SetContent (string content) { }
+		public void ShowCancelButton (string content) { Shown.Add (content); }
+		public void ShowOkCancelButton (string content, Action action) { Shown.Add (content); }
+		public void SetProgressCount (int downloaded, string count) { }
+		public void ResetProgressCount () { }
+		public void Close () { }
+		public void SetAction (Action action) { }
+		public System.Threading.CancellationToken CancellationToken { get; set; }
 	}
 
 	[Collection ("Data")]

@@ -21,19 +21,6 @@ namespace StockMobile.Tests
 	[Collection ("Data")]
 	public class ExchangeTests : IDisposable
 	{
-		class Dialog : IDialog
-		{
-			public List<string> Shown = new List<string> ();
-			public void SetContent (string content) { }
-			public void ShowCancelButton (string content) { Shown.Add (content); }
-			public void ShowOkCancelButton (string content, Action action) { Shown.Add (content); }
-			public void SetProgressCount (int downloaded, string count) { }
-			public void ResetProgressCount () { }
-			public void Close () { }
-			public void SetAction (Action action) { }
-			public CancellationToken CancellationToken { get; set; }
-		}
-
 		/// <summary>
 		/// The file service from behind its licence check: its own request encoding and the loads that
 		/// follow a passed check.
@@ -49,14 +36,12 @@ namespace StockMobile.Tests
 
 		readonly string storage = Path.Combine (DataDevice.Folder, "storage-" + Guid.NewGuid ().ToString ("N"));
 		readonly string oldStorage = Environment.GetEnvironmentVariable ("STOCKMOBILE_STORAGE");
-		readonly Dialog dialog = new Dialog ();
+		readonly RecordingDialog dialog = new RecordingDialog ();
 
 		public ExchangeTests ()
 		{
 			DataDevice.Start ();
-			DataManager.Close ();
-			File.Move (DataManager.DatabaseFilePath, DataManager.DatabaseFilePath + ".aside");
-			DataManager.Open ();
+			DataDevice.SetAside ();
 			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", storage);
 			SL.AccessService = new AccessManager ();
 			SL.ArchiveService = new ArchiveManager ();
@@ -66,9 +51,7 @@ namespace StockMobile.Tests
 		public void Dispose ()
 		{
 			Environment.SetEnvironmentVariable ("STOCKMOBILE_STORAGE", oldStorage);
-			DataManager.Close ();
-			File.Move (DataManager.DatabaseFilePath + ".aside", DataManager.DatabaseFilePath, true);
-			DataManager.Open ();
+			DataDevice.PutBack ();
 		}
 
 		/// <summary>

@@ -19,9 +19,7 @@ namespace StockMobile.Tests
 		public static void Start (Action seed)
 		{
 			DataDevice.Start ();
-			DataManager.Close ();
-			File.Move (DataManager.DatabaseFilePath, DataManager.DatabaseFilePath + ".aside");
-			DataManager.Open ();
+			DataDevice.SetAside ();
 			new AccessManager ().SetModules (new List<string> { "base", "users", "loans" });
 			DataManager.Update (new User { User_id = 1, Login = "admin", Password = MD5Encoder.Encode ("admin") });
 			seed ();
@@ -33,9 +31,7 @@ namespace StockMobile.Tests
 		{
 			LoggedUser.LogOut (true);
 			Session.Clear ();
-			DataManager.Close ();
-			File.Move (DataManager.DatabaseFilePath + ".aside", DataManager.DatabaseFilePath, true);
-			DataManager.Open ();
+			DataDevice.PutBack ();
 			// The settings are cached once: back to the values of the database set aside.
 			foreach (Config.Setting setting in Enum.GetValues (typeof (Config.Setting)))
 				if (DataManager.GetItem<ConfSetting> ((int)setting + 1) is ConfSetting stored)

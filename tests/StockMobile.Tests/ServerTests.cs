@@ -21,19 +21,6 @@ namespace StockMobile.Tests
 	[Collection ("Data")]
 	public class ServerTests : IDisposable
 	{
-		class Dialog : IDialog
-		{
-			public List<string> Shown = new List<string> ();
-			public void SetContent (string content) { }
-			public void ShowCancelButton (string content) { Shown.Add (content); }
-			public void ShowOkCancelButton (string content, Action action) { Shown.Add (content); }
-			public void SetProgressCount (int downloaded, string count) { }
-			public void ResetProgressCount () { }
-			public void Close () { }
-			public void SetAction (Action action) { }
-			public CancellationToken CancellationToken { get; set; }
-		}
-
 		/// <summary>
 		/// Behind the licence check (the server's always refuses): the state a passed check leaves.
 		/// </summary>
@@ -48,15 +35,13 @@ namespace StockMobile.Tests
 
 		readonly HttpListener server;
 		readonly string data;
-		readonly Dialog dialog = new Dialog ();
+		readonly RecordingDialog dialog = new RecordingDialog ();
 		readonly ServiceManager service = new Licensed ();
 
 		public ServerTests ()
 		{
 			DataDevice.Start ();
-			DataManager.Close ();
-			File.Move (DataManager.DatabaseFilePath, DataManager.DatabaseFilePath + ".aside");
-			DataManager.Open ();
+			DataDevice.SetAside ();
 			data = Path.Combine (DataDevice.Folder, "server-" + Guid.NewGuid ().ToString ("N") + ".json");
 			File.Copy (Path.Combine (AppContext.BaseDirectory, "sample-data.json"), data);
 			var probe = new TcpListener (IPAddress.Loopback, 0);
@@ -75,9 +60,7 @@ namespace StockMobile.Tests
 		{
 			server.Close ();
 			LoggedUser.LogOut (true);
-			DataManager.Close ();
-			File.Move (DataManager.DatabaseFilePath + ".aside", DataManager.DatabaseFilePath, true);
-			DataManager.Open ();
+			DataDevice.PutBack ();
 			Config.Save (Config.Setting.StockHost, "localhost");
 		}
 

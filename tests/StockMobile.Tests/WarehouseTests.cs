@@ -49,9 +49,7 @@ namespace StockMobile.Tests
 		public WarehouseTests ()
 		{
 			DataDevice.Start ();
-			DataManager.Close ();
-			File.Move (DataManager.DatabaseFilePath, DataManager.DatabaseFilePath + ".aside");
-			DataManager.Open ();
+			DataDevice.SetAside ();
 			data = Path.Combine (DataDevice.Folder, "server-" + Guid.NewGuid ().ToString ("N") + ".json");
 			var records = JObject.Parse (File.ReadAllText (Path.Combine (AppContext.BaseDirectory, "sample-data.json")));
 			((JArray)records ["Tables"] ["MagazineAmount"]).Add (new JObject { ["Id"] = 3, ["Magazine_index_id"] = 2, ["Magazine_id"] = 1, ["Magazine_location_id"] = 1, ["Amount"] = 10.0 });
@@ -78,9 +76,7 @@ namespace StockMobile.Tests
 		{
 			server.Close ();
 			LoggedUser.LogOut (true);
-			DataManager.Close ();
-			File.Move (DataManager.DatabaseFilePath + ".aside", DataManager.DatabaseFilePath, true);
-			DataManager.Open ();
+			DataDevice.PutBack ();
 			Config.Save (Config.Setting.StockHost, "localhost");
 		}
 
