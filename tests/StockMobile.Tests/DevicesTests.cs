@@ -178,10 +178,7 @@ namespace StockMobile.Tests
 		[Fact]
 		public void PhotoComesFromTheServerOnceAndThenFromThePhotoFolder ()
 		{
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop ();
+			int port = TestServer.FreePort ();
 			string data = Path.Combine (DataDevice.Folder, "photos-" + Guid.NewGuid ().ToString ("N") + ".json");
 			File.WriteAllText (data, "{\"Tables\":{}}");
 			Directory.CreateDirectory (data + ".photos");

@@ -18,25 +18,40 @@ namespace StockMobile.Tests
 	/// ServiceManager against the replacement of the central server, started in-process on a free port
 	/// from a copy of its sample records; each test on a fresh database (the other tests' one is set aside).
 	/// </summary>
+	/// <summary>
+	/// Behind the licence check (the server's always refuses): the state a passed check leaves.
+	/// </summary>
+	public class LicensedService : ServiceManager
+	{
+		public override bool CheckVersion (IDialog dialog)
+		{
+			LicenceManager.CurrentLicence.Active = true;
+			return true;
+		}
+	}
+
+	public static class TestServer
+	{
+		/// <summary>
+		/// A 127.0.0.1 port that is free now, for the server replacement run in this process.
+		/// </summary>
+		public static int FreePort ()
+		{
+			var probe = new TcpListener (IPAddress.Loopback, 0);
+			probe.Start ();
+			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop ();
+			return port;
+		}
+	}
+
 	[Collection ("Data")]
 	public class ServerTests : IDisposable
 	{
-		/// <summary>
-		/// Behind the licence check (the server's always refuses): the state a passed check leaves.
-		/// </summary>
-		class Licensed : ServiceManager
-		{
-			public override bool CheckVersion (IDialog dialog)
-			{
-				LicenceManager.CurrentLicence.Active = true;
-				return true;
-			}
-		}
-
 		readonly HttpListener server;
 		readonly string data;
 		readonly RecordingDialog dialog = new RecordingDialog ();
-		readonly ServiceManager service = new Licensed ();
+		readonly ServiceManager service = new LicensedService ();
 
 		public ServerTests ()
 		{
@@ -44,10 +59,7 @@ namespace StockMobile.Tests
 			DataDevice.SetAside ();
 			data = Path.Combine (DataDevice.Folder, "server-" + Guid.NewGuid ().ToString ("N") + ".json");
 			File.Copy (Path.Combine (AppContext.BaseDirectory, "sample-data.json"), data);
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop ();
+			int port = TestServer.FreePort ();
 			server = StockServer.Program.Start (port, data);
 			Config.Save (Config.Setting.StockHost, "127.0.0.1:" + port);
 			SL.AccessService = new AccessManager ();

@@ -20,28 +20,13 @@ namespace StockMobile.Tests
 	[Collection ("Data")]
 	public class SyncTests : IDisposable
 	{
-		/// <summary>
-		/// Behind the licence check (the server's always refuses): the state a passed check leaves.
-		/// </summary>
-		class Licensed : ServiceManager
-		{
-			public override bool CheckVersion (IDialog dialog)
-			{
-				LicenceManager.CurrentLicence.Active = true;
-				return true;
-			}
-		}
-
 		readonly HttpListener server;
 
 		public SyncTests ()
 		{
 			string data = Path.Combine (DataDevice.Folder, "sync-" + Guid.NewGuid ().ToString ("N") + ".json");
 			File.Copy (Path.Combine (AppContext.BaseDirectory, "sample-data.json"), data);
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop ();
+			int port = TestServer.FreePort ();
 			server = StockServer.Program.Start (port, data);
 			FreshDevice.Start (() => Config.Save (Config.Setting.StockHost, "127.0.0.1:" + port));
 		}
@@ -86,7 +71,7 @@ namespace StockMobile.Tests
 		[Fact]
 		public void DictionariesAndChosenCheckingsArriveBehindTheLicence ()
 		{
-			SL.ConnectionService = new Licensed ();
+			SL.ConnectionService = new LicensedService ();
 			Send ("click Data synchronization", "click lstGetDictionaries");
 			Assert.DoesNotContain ("Dictionaries - Last update: -", Until (SL.Translation.ZakonczonoPobieranieSlownikow));
 			Assert.Equal ("Komputery", DataManager.GetItem<Group> (1).Name);

@@ -22,15 +22,6 @@ namespace StockMobile.Tests
 	[Collection ("Data")]
 	public class WarehouseTests : IDisposable
 	{
-		class Licensed : ServiceManager
-		{
-			public override bool CheckVersion (IDialog dialog)
-			{
-				LicenceManager.CurrentLicence.Active = true;
-				return true;
-			}
-		}
-
 		class Dialog : IDialog
 		{
 			public void SetContent (string content) { }
@@ -54,16 +45,13 @@ namespace StockMobile.Tests
 			var records = JObject.Parse (File.ReadAllText (Path.Combine (AppContext.BaseDirectory, "sample-data.json")));
 			((JArray)records ["Tables"] ["MagazineAmount"]).Add (new JObject { ["Id"] = 3, ["Magazine_index_id"] = 2, ["Magazine_id"] = 1, ["Magazine_location_id"] = 1, ["Amount"] = 10.0 });
 			File.WriteAllText (data, records.ToString ());
-			var probe = new TcpListener (IPAddress.Loopback, 0);
-			probe.Start ();
-			int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-			probe.Stop ();
+			int port = TestServer.FreePort ();
 			server = StockServer.Program.Start (port, data);
 			Config.Save (Config.Setting.StockHost, "127.0.0.1:" + port);
 			SL.AccessService = new AccessManager ();
 			SL.AccessService.SetModules (new[] { "base", "users", "magazine" }.ToList ());
 			SL.DataPermissionService = new DataPermissionManager ();
-			var service = new Licensed ();
+			var service = new LicensedService ();
 			Assert.True (service.LoadUsers (null) && service.LoadDictionaries (new Dialog ()) && service.LoadItems (new Dialog ()));
 
 			HostDevice.Start ();
