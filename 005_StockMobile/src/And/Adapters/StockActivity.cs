@@ -4,6 +4,8 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Views;
+using Android.Views.InputMethods;
+using Android.Widget;
 using StockMobile.Core.BL;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.SAL.RFID;
@@ -67,6 +69,35 @@ namespace StockMobile.And.Adapters
             RfidScanned?.Invoke(code);
             if (RFIDService == null || RFIDService.GetStatus() != StatusState.StatusBussy)
                 Scanned?.Invoke(this, code);
+        }
+
+        /// <summary>
+        /// A code typed into the scan field and confirmed with Done goes to onCode; the field is
+        /// emptied for the next one.
+        /// </summary>
+        protected void ScanOnDone(EditText field, Action<string> onCode)
+        {
+            field.EditorAction += (sender, e) =>
+            {
+                if (e.ActionId == ImeAction.Done && field.Text != "")
+                {
+                    onCode(field.Text);
+                    field.Text = "";
+                }
+            };
+        }
+
+        /// <summary>
+        /// A code read by the camera goes to onCode; the logout waits while the camera is open.
+        /// </summary>
+        protected async void CameraScan(Action<string> onCode)
+        {
+            LoggedUser.LogoutBlocked = true;
+            var result = await new ZXing.Mobile.MobileBarcodeScanner(this).Scan();
+            LoggedUser.LogoutBlocked = false;
+            LoggedUser.LastInactive = DateTime.Now.Ticks;
+            if (result != null)
+                RunOnUiThread(() => onCode(result.Text));
         }
 
         public override bool DispatchKeyEvent(KeyEvent e)

@@ -4,7 +4,6 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Views;
-using Android.Views.InputMethods;
 using Android.Widget;
 using StockMobile.And.Adapters;
 using StockMobile.And.Screens.Dialogs;
@@ -14,7 +13,6 @@ using StockMobile.Core.BL;
 using StockMobile.Core.BL.Models.Views;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using ZXing.Mobile;
 using static StockMobile.Core.SAL.SL;
 
 namespace StockMobile.And.Screens
@@ -88,15 +86,7 @@ namespace StockMobile.And.Screens
 			lstMagazineLocation.SetTitle(Translation.Lokalizacja);
 			lstMagazineLocation.Click += (sender, e) => Choose(typeof(MagazineLocation));
 			txtQuantityScan = FindViewById<EditText>(Resource.Id.txtQuantityScan);
-			var txtScannedBarcode = FindViewById<TextBox>(Resource.Id.txtScannedBarcode);
-			txtScannedBarcode.EditorAction += (sender, e) =>
-			{
-				if (e.ActionId == ImeAction.Done && txtScannedBarcode.Text != "")
-				{
-					Scan(txtScannedBarcode.Text);
-					txtScannedBarcode.Text = "";
-				}
-			};
+			ScanOnDone(FindViewById<TextBox>(Resource.Id.txtScannedBarcode), Scan);
 			scanList = new StockMagazineScanListFragment();
 			FragmentManager.BeginTransaction().Replace(Resource.Id.stockMagazineScanListFragment, scanList).Commit();
 			Scanned += (sender, code) => Scan(code);
@@ -293,7 +283,7 @@ namespace StockMobile.And.Screens
 					AddExtra();
 					return true;
 				case Options.Camera:
-					CameraScan();
+					CameraScan(Scan);
 					return true;
 				case Options.Search:
 					new SearchCheckMagazineDialog(search, inspection.Value).Show(FragmentManager, "search");
@@ -305,16 +295,6 @@ namespace StockMobile.And.Screens
 					StartActivity(intent);
 					return true;
 			}
-		}
-
-		async void CameraScan()
-		{
-			LoggedUser.LogoutBlocked = true;
-			var result = await new MobileBarcodeScanner(this).Scan();
-			LoggedUser.LogoutBlocked = false;
-			LoggedUser.LastInactive = DateTime.Now.Ticks;
-			if (result != null)
-				RunOnUiThread(() => Scan(result.Text));
 		}
 
 		public void OnDialogPositiveChecked(object item)

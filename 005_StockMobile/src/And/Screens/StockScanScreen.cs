@@ -4,7 +4,6 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Views;
-using Android.Views.InputMethods;
 using Android.Widget;
 using StockMobile.And.Adapters;
 using StockMobile.And.Screens.Dialogs;
@@ -14,7 +13,6 @@ using StockMobile.Core.BL;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
-using ZXing.Mobile;
 using static StockMobile.Core.SAL.SL;
 
 namespace StockMobile.And.Screens
@@ -62,15 +60,7 @@ namespace StockMobile.And.Screens
 			txtScanPlace = FindViewById<TextView>(Resource.Id.txtScanPlace);
 			txtScanOwner = FindViewById<TextView>(Resource.Id.txtScanOwner);
 			txtQuantityScan = FindViewById<EditText>(Resource.Id.txtQuantityScan);
-			var txtScannedBarcode = FindViewById<TextBox>(Resource.Id.txtScannedBarcode);
-			txtScannedBarcode.EditorAction += (sender, e) =>
-			{
-				if (e.ActionId == ImeAction.Done && txtScannedBarcode.Text != "")
-				{
-					Scan(txtScannedBarcode.Text);
-					txtScannedBarcode.Text = "";
-				}
-			};
+			ScanOnDone(FindViewById<TextBox>(Resource.Id.txtScannedBarcode), Scan);
 
 			scanList = new StockScanListFragment();
 			FragmentManager.BeginTransaction().Replace(Resource.Id.stockScanListFragment, scanList).Commit();
@@ -237,7 +227,7 @@ namespace StockMobile.And.Screens
 					AddExtra("");
 					return true;
 				case Options.Camera:
-					CameraScan();
+					CameraScan(Scan);
 					return true;
 				case Options.Found:
 				case Options.Deficits:
@@ -276,16 +266,6 @@ namespace StockMobile.And.Screens
 			{
 				dialog.ShowCancelButton(Translation.BladWyslaniuRaportu + "\n" + ex.Message);
 			}
-		}
-
-		async void CameraScan()
-		{
-			LoggedUser.LogoutBlocked = true;
-			var result = await new MobileBarcodeScanner(this).Scan();
-			LoggedUser.LogoutBlocked = false;
-			LoggedUser.LastInactive = DateTime.Now.Ticks;
-			if (result != null)
-				RunOnUiThread(() => Scan(result.Text));
 		}
 
 		#region ListViewDialogListener
