@@ -1,6 +1,7 @@
 // Stand-in of Xamarin.Auth (OAuth2Authenticator, AuthenticatorCompletedEventArgs): the sign-in is a plain
-// stand-in. GetUI completes it at once with an account (no user name) holding fresh tokens, and
-// the token endpoint issues new tokens for a code or a refresh token; nothing is sent anywhere.
+// stand-in. The screen that GetUI's intent starts completes it at once with an account (no user
+// name) holding fresh tokens, and the token endpoint issues new tokens for a code or a refresh
+// token; nothing is sent anywhere.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -36,6 +37,12 @@ namespace Xamarin.Auth
 
 		public Intent GetUI (Context context)
 		{
+			WebAuthenticatorActivity.Authenticator = this;
+			return new Intent (context, typeof (WebAuthenticatorActivity));
+		}
+
+		internal void SignIn ()
+		{
 			var code = new Dictionary<string, string> {
 				{ "grant_type", "authorization_code" },
 				{ "code", Guid.NewGuid ().ToString ("N") },
@@ -43,7 +50,6 @@ namespace Xamarin.Auth
 				{ "redirect_uri", RedirectUrl.AbsoluteUri },
 			};
 			OnSucceeded (new Account (null, RequestAccessTokenAsync (code).Result));
-			return new Intent ();
 		}
 
 		protected virtual Task<IDictionary<string, string>> RequestAccessTokenAsync (IDictionary<string, string> queryValues)

@@ -93,8 +93,10 @@ namespace StockMobile.Tests
 			Sheet (Path.Combine (storage, "STOCK Mobile", "Import", "Shop 1.xlsx"), Header, new object[] { "A10", "001", "Test", 2000, 10 });
 			Sheet (Path.Combine (storage, "dropbox", "Import", "Shop 2.xlsx"), Header, new object[] { "B20", "002", "Desk", 150, 2 });
 			Sheet (Path.Combine (storage, "gdrive", "STOCK Mobile Lite", "Import", "Shop 3.xlsx"), Header, new object[] { "C30", "003", "Lamp", 40, 1 });
-			Xamarin.Auth.AccountStore.Create (null).Save (new Xamarin.Auth.Account ("tester", new Dictionary<string, string> { { "access_token", "t" } }), "GoogleDrive");
+			HostDevice.Start ();
 			var service = Storage (Config.Setting.UseLocalStorage, Config.Setting.UseDropbox, Config.Setting.UseGoogleDrive);
+			service.SetActiveManager (typeof (GoogleDriveManager));
+			service.LoginOnline (new Dictionary<string, object> { { "Activity", Android.App.Application.Context } });
 			service.SetActiveManager (typeof (DropboxManager));
 			service.LoginOnline (new Dictionary<string, object> { { "Activity", null } });
 			Assert.Equal (ConnectionState.Connected, service.CheckConnection ());
