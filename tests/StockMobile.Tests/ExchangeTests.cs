@@ -211,6 +211,9 @@ namespace StockMobile.Tests
 			Assert.False (LicenceManager.CurrentLicence.Active);
 			Assert.True (SL.AccessService.IsAvailable ("kits"));
 			Assert.Equal ("Kept", DataManager.GetItems<Item> ().Single ().Name_long);
+			File.WriteAllText (archive, "no zip");
+			Assert.False (service.LoadAll (dialog));
+			Assert.Equal (new[] { SL.Translation.BrakLicencji, SL.Translation.BrakLicencji }, dialog.Shown);
 		}
 	}
 }

@@ -3,6 +3,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
+using System.Linq;
 
 namespace Java.Util.Zip
 {
@@ -52,14 +53,20 @@ namespace Java.Util.Zip
 
 	public partial class ZipInputStream : Java.Lang.Object
 	{
+		readonly Stream stream;
 		readonly ZipArchive archive;
 		readonly IEnumerator<ZipArchiveEntry> entries;
 		Stream entry;
 
+		// As Java's: a stream that is no zip has no entries (the first NextEntry is null).
 		public ZipInputStream (Stream stream)
 		{
-			archive = new ZipArchive (stream, ZipArchiveMode.Read);
-			entries = archive.Entries.GetEnumerator ();
+			this.stream = stream;
+			try {
+				archive = new ZipArchive (stream, ZipArchiveMode.Read);
+			} catch (InvalidDataException) {
+			}
+			entries = (archive?.Entries ?? Enumerable.Empty<ZipArchiveEntry> ()).GetEnumerator ();
 		}
 
 		/// <summary>
@@ -90,7 +97,8 @@ namespace Java.Util.Zip
 		public void Close ()
 		{
 			CloseEntry ();
-			archive.Dispose ();
+			archive?.Dispose ();
+			stream.Dispose ();
 		}
 	}
 }
