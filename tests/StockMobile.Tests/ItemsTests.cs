@@ -108,8 +108,9 @@ namespace StockMobile.Tests
 		{
 			Open ("scan PRJ001", "row lstItems 0", "row lstPackages 0", "type txtScannedBarcode prj003\\n");
 			Assert.Equal (new[] { 9501, 9503 }, DataManager.GetItem<Package> (95).Items.Select (i => i.Item_id).OrderBy (i => i));
+			Assert.Contains ("Projektor 004", HostDevice.Do ("camera PRJ004", "click btnScanBarcode"));
 			HostDevice.Do ("check lstItems/1/checkRow on", "menu Remove items", "click btnPositive");
-			Assert.Equal (new[] { 9501 }, DataManager.GetItem<Package> (95).Items.Select (i => i.Item_id));
+			Assert.Equal (new[] { 9501, 9504 }, DataManager.GetItem<Package> (95).Items.Select (i => i.Item_id).OrderBy (i => i));
 		}
 
 		[Fact]
