@@ -24,6 +24,7 @@ namespace StockMobile.Tests
 			if (DataManager.GetItem<Item> (9501) != null)
 				return;
 			DataManager.Update (new Place { Place_id = 9500, Name_long = "Magazyn B" });
+			DataManager.Update (new Place { Place_id = 9499, P_place_id = 9500, Name_long = "Regał 9" });
 			DataManager.Update (new Owner { Owner_id = 9500, Name = "Ewa Lis" });
 			DataManager.Update (new UserField { User_field_id = 3, Name = "Kod", Type = "bar_code", Active = 1, Required = 1 });
 			for (int i = 1; i <= 101; i++) {
@@ -85,10 +86,10 @@ namespace StockMobile.Tests
 			DataManager.Update (new BarcodePool { Value = "pool95", Type = "items" });
 			string screen = Open ("menu Add item", "type userFieldLayout/1 UFNEW", "click btnSave");
 			Assert.Contains ("txtNameError TextView \"Field is required\"\n", screen);
-			Assert.Contains ("ItemScreen", HostDevice.Do ("type txtItemName Ekran 95", "type lstPlace Magazyn B", "click btnSave"));
+			Assert.Contains ("ItemScreen", HostDevice.Do ("type txtItemName Ekran 95", "type lstPlace Magazyn B | Regał 9", "click btnSave"));
 			var item = DataManager.Find<Item> ("Name_long = ?", "Ekran 95").Single ();
 			Assert.True (item.Item_id < 0 && item.Local_scanned);
-			Assert.Equal (9500, item.Place_id);
+			Assert.Equal (9499, item.Place_id);
 			Assert.Equal ("UFNEW", item.Uf_3);
 			Assert.Equal ("POOL95", item.Barcode);
 		}
@@ -96,10 +97,11 @@ namespace StockMobile.Tests
 		[Fact]
 		public void EditStoresTheChangeMarkedToSend ()
 		{
-			string screen = Open ("scan PRJ002", "row lstItems 0", "menu Edit", "type txtItemName Projektor dwa", "click btnSave");
+			string screen = Open ("scan PRJ002", "row lstItems 0", "menu Edit", "type txtItemName Projektor dwa", "type lstPlace Regał 9", "click btnSave");
 			Assert.Contains ("\"Name: Projektor dwa\"", screen);
 			var item = DataManager.GetItem<Item> (9502);
 			Assert.Equal ("Projektor dwa", item.Name_long);
+			Assert.Equal (9499, item.Place_id);
 			Assert.True (item.Local_scanned);
 		}
 

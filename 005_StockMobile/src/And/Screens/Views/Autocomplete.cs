@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Android.Content;
 using Android.Runtime;
 using Android.Util;
@@ -11,7 +12,8 @@ namespace StockMobile.And.Screens.Views
 {
     /// <summary>
     /// Text field that picks an element of a dictionary: the element whose full path or name
-    /// equals the typed text becomes SelectedItem and raises ItemSelected.
+    /// equals the typed text, the indent of the levels aside, becomes SelectedItem and raises
+    /// ItemSelected.
     /// </summary>
     public class Autocomplete : EditText
     {
@@ -58,11 +60,16 @@ namespace StockMobile.And.Screens.Views
             base.OnTextChanged(text, start, lengthBefore, lengthAfter);
             if (settingText || items == null)
                 return;
-            string typed = text.ToString().Trim();
-            selectedItem = items.FirstOrDefault(i => string.Equals(i.PrintFullTree(), typed, StringComparison.CurrentCultureIgnoreCase))
-                ?? items.FirstOrDefault(i => string.Equals(i.ToString(), typed, StringComparison.CurrentCultureIgnoreCase));
+            string typed = Unindented(text.ToString());
+            selectedItem = items.FirstOrDefault(i => string.Equals(Unindented(i.PrintFullTree()), typed, StringComparison.CurrentCultureIgnoreCase))
+                ?? items.FirstOrDefault(i => string.Equals(Unindented(i.ToString()), typed, StringComparison.CurrentCultureIgnoreCase));
             if (selectedItem != null)
                 ItemSelected?.Invoke(this, EventArgs.Empty);
+        }
+
+        static string Unindented(string text)
+        {
+            return Regex.Replace(text.Trim(), @"\s+", " ");
         }
     }
 }
