@@ -172,8 +172,9 @@ namespace StockMobile.Tests
 			Assert.True (data.Local_scanned);
 			Assert.Contains ("SR-6", Send ("show"));
 
-			Send ("menu " + SL.Translation.DodajNadwyzke, "type txtScanItemNumber NK-8", "type txtScanNameShort Nakrętka M8", "menu " + SL.Translation.Zapisz);
+			Send ("scan QQ-1", "click btnPositive", "type txtScanItemNumber NK-8", "type txtScanNameShort Nakrętka M8", "menu " + SL.Translation.Zapisz);
 			var index = DataManager.FirstOrDefault<CheckMagazineIndex> ("Check_id = ? AND Symbol = ?", 502, "NK-8");
+			Assert.Equal ("QQ-1", index.Barcode);
 			Assert.Equal (520, DataManager.FirstOrDefault<CheckMagazineData> ("Check_magazine_index_id = ?", index.Check_magazine_index_id).Magazine_id);
 
 			Assert.Contains ("Śruba M6", Send ("menu " + SL.Translation.PokazNiedobory));

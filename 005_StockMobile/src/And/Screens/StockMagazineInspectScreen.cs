@@ -166,7 +166,7 @@ namespace StockMobile.And.Screens
 				var magazineIndex = DataManager.FirstOrDefault<MagazineIndex>("Barcode = ?", code);
 				if (magazineIndex == null)
 				{
-					new InfoDialog(AddExtra, Translation.NieZnaleziono, code + "\n" + Translation.DodajNadwyzke + "?").Show(FragmentManager, "unknown");
+					new InfoDialog(() => AddExtra(code), Translation.NieZnaleziono, code + "\n" + Translation.DodajNadwyzke + "?").Show(FragmentManager, "unknown");
 					return;
 				}
 				index = DataManager.FirstOrDefault<CheckMagazineIndex>("Check_id = ? AND Magazine_index_id = ?", checking.Check_id, magazineIndex.Magazine_index_id);
@@ -192,7 +192,7 @@ namespace StockMobile.And.Screens
 			scanList.UpdateList();
 		}
 
-		void AddExtra()
+		void AddExtra(string code = null)
 		{
 			if (magazine == null)
 			{
@@ -204,6 +204,7 @@ namespace StockMobile.And.Screens
 			intent.PutExtra("Commission_id", checking.Commission_id);
 			intent.PutExtra("Place_id", magazine.Magazine_id);
 			intent.PutExtra("Location_id", location != null ? location.Magazine_location_id : 0);
+			intent.PutExtra("Default_barcode", code);
 			StartActivity(intent);
 		}
 

@@ -91,6 +91,7 @@ namespace StockMobile.And.Screens
             txtQuantityScan.Text = "1";
 
             txtSecondBarcode = FindViewById<TextBox>(Resource.Id.txtScanSecondBarcode);
+            txtSecondBarcode.Text = Intent.GetStringExtra("Default_barcode");
             btnScanSecondBarcode = FindViewById<ImageView>(Resource.Id.btnScanSecondBarcode);
 
             if (! AccessService.IsAvailable("camera"))
