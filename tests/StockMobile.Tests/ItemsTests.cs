@@ -65,6 +65,9 @@ namespace StockMobile.Tests
 			new AccessManager ().SetModules (new List<string> { "base", "kits", "addEditItems", "packages", "RFID" });
 			Assert.Contains ("Found an unpaired tag", Open ("scan PRJ002", "click lstItems/0/btnRFIDTag", "scan 534D2331"));
 			HostDevice.Do ("click btnPositive");
+			Config.Save (Config.Setting.RFID, "true");
+			Assert.Contains ("searchEpc EditText \"534D2331\"", HostDevice.Do ("menu Search", "click btn_scan_epc", "scan 534D2331"));
+			Config.Save (Config.Setting.RFID, "false");
 			new AccessManager ().SetModules (new List<string> { "base", "kits", "addEditItems", "packages" });
 			Assert.Equal (9502, DataManager.FirstOrDefault<ItemRFIDTag> ("Barcode = ?", "534D2331").Item_id);
 		}

@@ -74,8 +74,17 @@ namespace Android.App
 			Dismiss ();
 		});
 
+		// The key listener (KeyPress, handled unless it says otherwise) sees a key first.
+		public event EventHandler<DialogKeyEventArgs> KeyPress;
+
 		public virtual bool DispatchKeyEvent (KeyEvent e)
 		{
+			if (KeyPress != null) {
+				var args = new DialogKeyEventArgs (true, e.KeyCode, e);
+				KeyPress (this, args);
+				if (args.Handled)
+					return true;
+			}
 			var f = Window.Focus;
 			bool down = e.Action == KeyEventActions.Down;
 			if (f != null && (down ? f.OnKeyDown (e.KeyCode, e) : f.OnKeyUp (e.KeyCode, e)))

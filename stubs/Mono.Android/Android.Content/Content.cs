@@ -29,6 +29,20 @@ namespace Android.Content
 
 		public int Which { get; }
 	}
+
+	public partial class DialogKeyEventArgs : EventArgs
+	{
+		public DialogKeyEventArgs (bool handled, Android.Views.Keycode keyCode, Android.Views.KeyEvent e)
+		{
+			Handled = handled;
+			KeyCode = keyCode;
+			Event = e;
+		}
+
+		public bool Handled { get; set; }
+		public Android.Views.Keycode KeyCode { get; }
+		public Android.Views.KeyEvent Event { get; }
+	}
 }
 
 namespace Android.Content.PM

@@ -318,7 +318,11 @@ namespace StockMobile.And.Screens.Dialogs
                 lstSort.SetSelection(search.Sort);
             }
 
-            return builder.Create();
+            // While the EPC scan runs, what a reader in keyboard mode types goes to the activity,
+            // where the reader listens, as the app's TextBox hands it on.
+            var dialog = builder.Create();
+            dialog.KeyPress += (sender, e) => e.Handled = searchingEpc && SL.ScanService.IsScanner(e.Event.Device?.Name) && Activity.DispatchKeyEvent(e.Event);
+            return dialog;
         }
 
         private void BtnScanEpc_Click(object sender, EventArgs e)
