@@ -98,6 +98,8 @@ namespace StockMobile.Tests
 			Assert.Equal (1, item.Checked);
 			Assert.Equal (1, item.Is_failer);
 			Assert.Equal ("Porysowany", item.Comments);
+			HostDevice.Do ("row lstProducts 2", "menu Delete");
+			Assert.Equal (0, DataManager.GetItem<RentalPositionItem> (1).Checked);
 		}
 	}
 }

@@ -139,6 +139,8 @@ namespace StockMobile.And.Screens
 
                         // Finishes only when the row was found; if it no longer exists the screen
                         // stays open, and the item is still reported as handled.
+                        // OnPause must not save the stale item back over the change.
+                        CurrentItem = null;
                         Finish();
                     }
 
