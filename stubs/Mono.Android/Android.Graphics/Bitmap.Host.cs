@@ -1,4 +1,5 @@
-// Stand-in of the Android host (Mono.Android): android.graphics.Bitmap, its size only.
+// Stand-in of the Android host (Mono.Android): android.graphics.Bitmap, its size and where it was
+// decoded from (a file's name, or the byte count of an array), no pixels.
 using System;
 using Android.Runtime;
 
@@ -9,10 +10,11 @@ namespace Android.Graphics
 		public int Width { get; private set; }
 		public int Height { get; private set; }
 		public bool IsRecycled { get; private set; }
+		internal string Source { get; private set; }
 
-		internal static Bitmap Of (int width, int height) => new Bitmap (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Width = width, Height = height };
+		internal static Bitmap Of (int width, int height, string source) => new Bitmap (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Width = width, Height = height, Source = source };
 
-		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter) => Of (dstWidth, dstHeight);
+		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter) => Of (dstWidth, dstHeight, src.Source);
 
 		public void Recycle ()
 		{

@@ -1,5 +1,5 @@
 // Stand-in of the Android host (Mono.Android): android.graphics (colours, points, typefaces and
-// bitmap decoding: a bitmap here knows only its size, read from the PNG or JPEG header).
+// bitmap decoding: a bitmap here knows only its size, read from the PNG or JPEG header, and its source).
 using System;
 using System.IO;
 using Android.Runtime;
@@ -45,9 +45,11 @@ namespace Android.Graphics
 			public bool InInputShareable;
 		}
 
-		public static Bitmap DecodeFile (string pathName, Options opts) => File.Exists (pathName) ? DecodeByteArray (File.ReadAllBytes (pathName), 0, (int)new FileInfo (pathName).Length, opts) : null;
+		public static Bitmap DecodeFile (string pathName, Options opts) => File.Exists (pathName) ? Decode (File.ReadAllBytes (pathName), 0, (int)new FileInfo (pathName).Length, Path.GetFileName (pathName)) : null;
 
-		public static Bitmap DecodeByteArray (byte[] data, int offset, int length, Options opts)
+		public static Bitmap DecodeByteArray (byte[] data, int offset, int length, Options opts) => Decode (data, offset, length, length + " bytes");
+
+		static Bitmap Decode (byte[] data, int offset, int length, string source)
 		{
 			var b = new ReadOnlySpan<byte> (data, offset, length);
 			int w = 0, h = 0;
@@ -64,7 +66,7 @@ namespace Android.Graphics
 					}
 				}
 			}
-			return w > 0 && h > 0 ? Bitmap.Of (w, h) : null;
+			return w > 0 && h > 0 ? Bitmap.Of (w, h, source) : null;
 		}
 
 		static int Big (ReadOnlySpan<byte> b, int at, int n)

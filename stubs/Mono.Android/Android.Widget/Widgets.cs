@@ -231,6 +231,7 @@ namespace Android.Widget
 	public partial class ImageView : View
 	{
 		internal int Image;
+		internal Bitmap Bitmap;
 
 		public ImageView (Context context) : base (context)
 		{
@@ -243,8 +244,8 @@ namespace Android.Widget
 				Image = Device.Ref (src);
 		}
 
-		public void SetImageResource (int resId) => Image = resId;
-		public void SetImageBitmap (Bitmap bm) => Image = 0;
+		public void SetImageResource (int resId) => (Image, Bitmap) = (resId, null);
+		public void SetImageBitmap (Bitmap bm) => (Image, Bitmap) = (0, bm);
 		public void SetMaxHeight (int maxHeight) { }
 	}
 
