@@ -52,6 +52,11 @@ namespace StockMobile.And.Screens.Views
         public SlideButton(Context context)
             :base(context)
         {
+            Init();
+        }
+
+        private void Init()
+        {
             // Height capped at 20 pixels.
             SetMaxHeight(20);
             SetImageResource(Resource.Drawable.expand_down_2);
@@ -68,9 +73,14 @@ namespace StockMobile.And.Screens.Views
             animTime = animationTime;
         }
 
+        /// <summary>
+        /// The layout's attributes reach the base, so the button keeps its id.
+        /// </summary>
         public SlideButton(Context context, IAttributeSet attrs)
-            : this(context)
+            : base(context, attrs)
         {
+            Init();
+
             TypedArray styles = context.ObtainStyledAttributes(attrs,
                 Resource.Styleable.SlideButton, 0, 0);
 
