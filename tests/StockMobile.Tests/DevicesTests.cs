@@ -187,7 +187,8 @@ namespace StockMobile.Tests
 			var server = StockServer.Program.Start (port, data);
 			try {
 				Config.Save (Config.Setting.StockHost, "127.0.0.1:" + port);
-				var photo = new ItemPhoto { Item_id = 1, Server_path = "/photos/p1.jpg" };
+				DataManager.Update (new Item { Item_id = 9701, Name_long = "Aparat" }, true);
+				var photo = new ItemPhoto { Item_id = 9701, Server_path = "/photos/p1.jpg" };
 				DataManager.Update (photo, true);
 				var images = new ImageManager ();
 
@@ -200,6 +201,10 @@ namespace StockMobile.Tests
 				server.Stop ();
 				bitmap = images.LoadImage (photo, 200, true);
 				Assert.Equal ((200, 150), (bitmap.Width, bitmap.Height));
+				// The item's details show it through the app's image service, at the display's width
+				HostDevice.Start ();
+				Android.App.Application.Context.StartActivity (new Android.Content.Intent (Android.App.Application.Context, typeof (StockMobile.And.Screens.ItemInfoScreen)).PutExtra ("Type", "Item").PutExtra ("Id", 9701));
+				Assert.Contains ("ImageView bitmap " + Path.GetFileName (photo.Local_path) + " 720x540", HostDevice.Do ("click btnSlidePhotoLayout"));
 			} finally {
 				server.Close ();
 				Config.Save (Config.Setting.StockHost, "localhost");

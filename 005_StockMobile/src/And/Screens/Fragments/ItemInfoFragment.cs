@@ -74,7 +74,7 @@ namespace StockMobile.And.Screens.Fragments
 
             var lines = new List<KeyValuePair<int, string>>();
             var components = new List<IBarcode>();
-            var photos = new List<string>();
+            var photos = new List<ItemPhoto>();
             packages = new List<Package>();
             Show(Resource.Id.txtName, Translation.Nazwa, record.Name);
             Show(Resource.Id.txtItemNumber, Translation.NrInw, record.Item_number);
@@ -129,7 +129,7 @@ namespace StockMobile.And.Screens.Fragments
                     userFieldLayout.AddView(text);
                 }
                 components = item.ChildrenBarcode;
-                photos = item.Photos.Select(p => p.Local_path ?? p.Document_path).ToList();
+                photos = item.Photos;
                 if (AccessService.IsAvailable("packages"))
                     packages = DataManager.Find<PackageItem>("Item_id = ?", item.Item_id).Select(p => p.Package).Where(p => p != null).ToList();
             }
@@ -137,12 +137,8 @@ namespace StockMobile.And.Screens.Fragments
             view.FindViewById<ListView>(Resource.Id.lstTree).Adapter = new ArrayAdapter<string>(Activity, Android.Resource.Layout.SimpleListItem1, components.Select(c => c.Name + " (" + c.Barcode + ")").ToList());
             var photoLayout = view.FindViewById<LinearLayout>(Resource.Id.slidingPhotoLayout);
             photoLayout.RemoveAllViews();
-            foreach (var photo in photos)
-            {
-                var text = new TextView(Activity);
-                text.Text = photo;
-                photoLayout.AddView(text);
-            }
+            foreach (var photo in photos.DefaultIfEmpty())
+                AddPhoto(photoLayout, photo);
             view.FindViewById<ListView>(Resource.Id.lstPackages).Adapter = new ArrayAdapter<Package>(Activity, Android.Resource.Layout.SimpleListItem1, packages);
         }
 

@@ -48,8 +48,9 @@ namespace StockMobile.And.Screens.Fragments
             view.FindViewById<TextView>(Resource.Id.txtUnit).Text = index.MetricUnit == null ? Translation.brak : index.MetricUnit.ToString();
             view.FindViewById<TextView>(Resource.Id.txtMagazineGroup).Text = index.MagazineGroup == null ? Translation.brak : index.MagazineGroup.Name;
 
-            MagazineIndexPhoto photo = index.MagazineIndexPhoto;
-            view.FindViewById<TextView>(Resource.Id.txtPhoto).Text = photo.Exists() ? (string.IsNullOrEmpty(photo.Server_path) ? photo.Local_path : photo.Server_path) : Translation.brak;
+            FrameLayout imageFlipper = view.FindViewById<FrameLayout>(Resource.Id.imageFlipper);
+            imageFlipper.RemoveAllViews();
+            AddPhoto(imageFlipper, index.MagazineIndexPhoto);
 
             //stany w magazynach i lokalizacjach
             LinearLayout amountsPanel = view.FindViewById<LinearLayout>(Resource.Id.magazineAmountsPanel);
