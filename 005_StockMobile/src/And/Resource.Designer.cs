@@ -1374,8 +1374,6 @@ namespace StockMobile.And {
 			
 			public const int txtPassAuth = 2131361819;
 			
-			public const int txtPhoto = 2131362624;
-			
 			public const int txtPlace = 2131361878;
 			
 			public const int txtPrefix = 2131361982;
