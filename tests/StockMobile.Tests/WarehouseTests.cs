@@ -96,6 +96,7 @@ namespace StockMobile.Tests
 			Assert.Contains ("MagazineInfoScreen", screen);
 			Assert.Contains ("txtSymbol TextView \"TON-01\"", screen);
 			Assert.Contains ("txtPlace TextView \"Regał B\"\n      txtQuantity TextView \"5\"", screen);
+			Assert.Matches ("imageFlipper FrameLayout\n +- ImageView @nophoto", screen);
 			Assert.Contains ("(1 rows)", HostDevice.Do ("back"));
 		}
 
