@@ -71,6 +71,8 @@ namespace Android.Content.Res
 		public Orientation Orientation = Orientation.Portrait;
 	}
 
+	public partial class ColorStateList : Java.Lang.Object { }
+
 	public partial class Resources : Java.Lang.Object
 	{
 		internal static readonly Resources Instance = new Resources ();

@@ -14,9 +14,10 @@ namespace StockMobile.And.Adapters
 		private List<DictionaryTree> items;
 		private Activity context;
 		private int viewId;
+		private Android.Content.Res.ColorStateList defaultTextColors;
 
 
-		public DictionaryTreeListAdapter(Activity context, int viewId, List<DictionaryTree> items): base(context, viewId, Android.Resource.Id.Text1)
+		public DictionaryTreeListAdapter(Activity context, int viewId, List<DictionaryTree> items): base(context, viewId, Android.Resource.Id.Text1, items)
 		{
 			this.context = context;
 			this.items = items;
@@ -45,11 +46,14 @@ namespace StockMobile.And.Adapters
 			if (view == null) 
 			{
 				view = context.LayoutInflater.Inflate(Android.Resource.Layout.SimpleSpinnerItem, null);
+				defaultTextColors = view.FindViewById<TextView>(Android.Resource.Id.Text1).TextColors;
 			}
 			view.FindViewById<TextView>(Android.Resource.Id.Text1).Text = item.ToString();
-			// The grey colour is never reset, so a recycled view keeps it for an active node.
+			// Inactive nodes are greyed out; active nodes get the layout's default colour.
 			if (!item.GetActive()) {
 				view.FindViewById<TextView> (Android.Resource.Id.Text1).SetTextColor (Android.Graphics.Color.LightGray);
+			} else {
+				view.FindViewById<TextView> (Android.Resource.Id.Text1).SetTextColor (defaultTextColors);
 			}
 			view.FindViewById<TextView>(Android.Resource.Id.Text1).SetPadding(10, 20, 0, 20);
 			
