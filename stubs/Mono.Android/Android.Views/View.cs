@@ -65,6 +65,7 @@ namespace Android.Views
 		public Context Context { get; }
 		public Resources Resources => Context.Resources;
 		public int Id { get; set; }
+		public Java.Lang.Object Tag { get; set; }
 		public ViewStates Visibility { get; set; }
 		public virtual bool Enabled { get; set; } = true;
 		public bool Clickable { get; set; }

@@ -21,5 +21,13 @@ namespace Java.Lang
 
 	public sealed partial class Integer : Object
 	{
+		readonly int value;
+
+		public Integer (int value)
+		{
+			this.value = value;
+		}
+
+		public int IntValue () => value;
 	}
 }

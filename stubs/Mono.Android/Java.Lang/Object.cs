@@ -48,6 +48,9 @@ namespace Java.Lang
 			return GetObject<T> (handle, transfer);
 		}
 
+		public static implicit operator Object (int value) => new Integer (value);
+		public static explicit operator int (Object value) => ((Integer)value).IntValue ();
+
 		public void Dispose ()
 		{
 			Dispose (true);

@@ -51,6 +51,15 @@ namespace StockMobile.And.Adapters
 			}
 		}
 
+		public override int ViewTypeCount {
+			get { return 2; }
+		}
+
+		public override int GetItemViewType (int position)
+		{
+			return items [position] is Item ? 0 : 1;
+		}
+
 		public delegate void MultipleListClickedHandler(Object sender);
 		public event MultipleListClickedHandler Clicked;
 
@@ -60,20 +69,19 @@ namespace StockMobile.And.Adapters
 			var item = items [position];
 			var view = convertView;
 
-			// Item rows and other rows use different layouts, but there is one view type, so a
-			// recycled view of the other layout can come back here.
+			// Item rows and other rows use different layouts, each with its own view type.
 			if (item is Item) {
 				if (view == null) {
 					view = context.LayoutInflater.Inflate (Resource.Layout.MultipleItemRow, null);
-					// Handlers are attached only on inflation and capture that first item and
-					// position, so a recycled row reports the item and index it was created for.
+					// Handlers are attached only on inflation and read the current position
+					// from the row's tag.
 					view.FindViewById<LinearLayout> (Resource.Id.itemDetailsLy).Click += new EventHandler ((s,e) => {
 						if (Clicked != null) {
-							Clicked(item);
+							Clicked(items [(int)view.Tag]);
 						}
 					});
 					view.FindViewById<CheckBox> (Resource.Id.checkRow).CheckedChange += new EventHandler<Android.Widget.CompoundButton.CheckedChangeEventArgs> ((s,e) => {
-						checks[position] = (s as CheckBox).Checked;
+						checks[(int)view.Tag] = (s as CheckBox).Checked;
 					});
 				}
 				view.FindViewById<TextView> (Resource.Id.name).Text = (item as Item).Name;
@@ -83,18 +91,19 @@ namespace StockMobile.And.Adapters
 					view = context.LayoutInflater.Inflate (Resource.Layout.MultipleSerialRow, null);
 					view.FindViewById<TextView> (Resource.Id.itemDetailsLy).Click += new EventHandler ((s,e) => {
 						if (Clicked != null) {
-							Clicked (item);
+							Clicked (items [(int)view.Tag]);
 						}
 					});
 
 					view.FindViewById<CheckBox> (Resource.Id.checkRow).CheckedChange += new EventHandler<Android.Widget.CompoundButton.CheckedChangeEventArgs> ((s,e) => {
-						checks [position] = (s as CheckBox).Checked;
+						checks [(int)view.Tag] = (s as CheckBox).Checked;
 					});
 				}
 				// Other objects are shown through their ToString text.
 				view.FindViewById<TextView> (Resource.Id.itemDetailsLy).Text = item.ToString ();
 			}
 
+			view.Tag = position;
 			return view;
 		}
 
