@@ -505,8 +505,9 @@ namespace StockMobile.And.Screens
             newFragment.Show(FragmentManager, "download");
 
             string path = DataManager.PublicDatabaseFilePath;
+            string copyError = null;
             // File I/O runs off the UI thread. Only Java IOException is caught and logged. The
-            // completion message is shown in every case, even after a logged failure.
+            // completion message is shown only when no failure was logged.
             await Task.Run(() =>
             {
                 try
@@ -529,24 +530,34 @@ namespace StockMobile.And.Screens
                     if (System.IO.File.Exists(System.IO.Path.Combine(DataManager.PublicMainFolder, "StockDB.db3")))
                     {
                         DataManager.Close();
-                        fis = new Java.IO.FileInputStream(System.IO.Path.Combine(DataManager.PublicMainFolder, "StockDB.db3"));
-                        // false opens the file for overwriting, not appending, so the private
-                        // database is fully replaced.
-                        fos = new Java.IO.FileOutputStream(DataManager.DatabaseFilePath, false);
-                        buf = new byte[1024];
-                        while ((len = fis.Read(buf)) > 0)
-                            fos.Write(buf, 0, len);
-                        fis.Close();
-                        fos.Close();
-                        DataManager.Open();
+                        try
+                        {
+                            fis = new Java.IO.FileInputStream(System.IO.Path.Combine(DataManager.PublicMainFolder, "StockDB.db3"));
+                            // false opens the file for overwriting, not appending, so the private
+                            // database is fully replaced.
+                            fos = new Java.IO.FileOutputStream(DataManager.DatabaseFilePath, false);
+                            buf = new byte[1024];
+                            while ((len = fis.Read(buf)) > 0)
+                                fos.Write(buf, 0, len);
+                            fis.Close();
+                            fos.Close();
+                        }
+                        finally
+                        {
+                            DataManager.Open();
+                        }
                     }
                 }
                 catch (Java.IO.IOException e)
                 {
                     LogEntry.LogError("Błąd kopiowania bazy danych: " + e.Message);
+                    copyError = e.Message;
                 }
             });
-            newFragment.ShowCancelButton(SL.Translation.KopiowanieBazyZakonczone + "\n" + SL.Translation.BazaZnajdujeSie + "\n" + path);
+            if (copyError != null)
+                newFragment.ShowCancelButton("Błąd kopiowania bazy danych: " + copyError);
+            else
+                newFragment.ShowCancelButton(SL.Translation.KopiowanieBazyZakonczone + "\n" + SL.Translation.BazaZnajdujeSie + "\n" + path);
         }
 
         void cnfLicence_Click(object sender, EventArgs e)
