@@ -73,6 +73,11 @@ namespace StockMobile.And.Screens.Dialogs
         private string[] hiddenStatus = { "", Translation.Tak, Translation.Nie, Translation.WycofaneZUzytkowania, Translation.Wszystkie };
         private string[] orders = { Translation.nazwaRosnaco, Translation.nazwaMalejaco, Translation.kodRosnaco, Translation.kodMalejaco, Translation.nrInwRosnaco, Translation.nrInwMalejaco };
 
+        public SearchDialog()
+        {
+            this.rfidHandler = new SearchRfidHandler(this);
+        }
+
         public SearchDialog(SearchObject search, int searchType)
         {
             this.search = search;
@@ -120,6 +125,9 @@ namespace StockMobile.And.Screens.Dialogs
             // selects it by position 0.
             tmpTypeD.Insert(0, new TypeDescription() { Short_name = "", Name = Translation.wszystkie });
             typeDescriptions = tmpTypeD;
+
+            if (savedInstanceState != null)
+                searchType = savedInstanceState.GetInt("searchType", searchType);
 
             // A searchType of 0 means no restriction and is widened to all three flags (0x7).
             if (searchType == 0)
@@ -605,6 +613,12 @@ namespace StockMobile.And.Screens.Dialogs
         public override void OnDismiss(IDialogInterface dialog)
         {
             base.OnDismiss(dialog);
+        }
+
+        public override void OnSaveInstanceState(Bundle outState)
+        {
+            base.OnSaveInstanceState(outState);
+            outState.PutInt("searchType", searchType);
         }
         
         /// <summary>
