@@ -84,6 +84,8 @@ namespace StockMobile.And.Screens.Fragments
         {
             base.OnStart();
 
+            RFIDService.AddHandler(this);
+
             if (AccessService.IsAvailable("RFID"))
             {
                 ConnectToDevice();
@@ -126,7 +128,6 @@ namespace StockMobile.And.Screens.Fragments
         {
             base.OnActivityCreated(savedInstanceState);
 
-            RFIDService.AddHandler(this);
             RFIDService.SetSource(Activity as StockActivity);
 
             UpdateList();
@@ -175,6 +176,10 @@ namespace StockMobile.And.Screens.Fragments
 
             ListItem lst = new ListItem(Activity, item.CheckMagazineIndex.Symbol + " (" + (item.Magazine != null ? item.Magazine.Name : Translation.brak) + ")");
             lst.SetDescription(item.CheckMagazineIndex.Name);
+            lst.Click += delegate
+            {
+                ((ListViewDialogListener)Activity).OnDialogPositiveChecked(item);
+            };
             scannedPanel.AddView(lst, 0);
 
             if (scannedPanel.ChildCount > 200)
