@@ -60,6 +60,10 @@ namespace StockMobile.And.Screens
                 }
             }
 
+            itemExtraFragment = bundle == null ? null : FragmentManager.FindFragmentById(Resource.Id.itemExtra_fragmentContainer) as ItemExtraFragment;
+            if (itemExtraFragment != null)
+                return;
+
             itemExtraFragment = new ItemExtraFragment();
 
             // The fragment reads the same keys as the intent, with missing ids passed on as 0.
