@@ -534,6 +534,10 @@ namespace StockMobile.And.Screens
             {
                 newFragment.ShowCancelButton(Translation.BrakPolaczeniaZUrzadzeniem);
             }
+            else
+            {
+                newFragment.DismissAllowingStateLoss();
+            }
         }
 
         void OpenSearchDialog()
