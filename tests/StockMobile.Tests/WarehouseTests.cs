@@ -112,6 +112,12 @@ namespace StockMobile.Tests
 			Assert.Equal (54, Amount (1, 1));
 			Assert.Equal (12.5, Amount (2, 1));
 
+			// A warehouse without locations takes the receipt at no location
+			DataManager.Delete<MagazineLocation> (1);
+			DataManager.Delete<MagazineLocation> (2);
+			Assert.Contains ("== MagazineScreen:", HostDevice.Do ("menu Adopt", "type 0 1", "click btnSave"));
+			Assert.Equal ("1:0:1", Operations ().Last () ["MagazineOperationPositions"].Select (p => p ["Magazine_index_id"] + ":" + p ["Magazine_location_id"] + ":" + p ["Amount"]).Single ());
+
 			var list = HostDevice.Do ("back", "click Warehouse operation");
 			Assert.Contains ("External adoption", list);
 			Assert.Contains ("Supplier: | Hurtownia Biurowa", list);

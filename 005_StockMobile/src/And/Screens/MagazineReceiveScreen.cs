@@ -100,14 +100,14 @@ namespace StockMobile.And.Screens {
 
                 // The spinner position is checked against the list size because the adapter shown
                 // may not match this list, or nothing may be selected.
-                if(owners.Count > lstRecipent.SelectedItemPosition && owners[lstRecipent.SelectedItemPosition] != null) {
+                if(lstRecipent.SelectedItemPosition >= 0 && owners.Count > lstRecipent.SelectedItemPosition && owners[lstRecipent.SelectedItemPosition] != null) {
                     operation.Op_from = owners[lstRecipent.SelectedItemPosition].ID;
                 }
             } else {
                 //przyjęcie towaru
                 operation.Type = "pz";
 
-                if(sellers.Count > lstRecipent.SelectedItemPosition && sellers[lstRecipent.SelectedItemPosition] != null) {
+                if(lstRecipent.SelectedItemPosition >= 0 && sellers.Count > lstRecipent.SelectedItemPosition && sellers[lstRecipent.SelectedItemPosition] != null) {
                     operation.Op_from = sellers[lstRecipent.SelectedItemPosition].ID;
                 }
             }
@@ -125,7 +125,7 @@ namespace StockMobile.And.Screens {
             int selectedMagazineLocationId = 0;
             // Without a valid spinner selection the location stays 0, so the amount lookup and new
             // positions use location 0.
-            if(magazineLocations.Count > lstMagazineLocation.SelectedItemPosition && magazineLocations[lstMagazineLocation.SelectedItemPosition] != null) {
+            if(lstMagazineLocation.SelectedItemPosition >= 0 && magazineLocations.Count > lstMagazineLocation.SelectedItemPosition && magazineLocations[lstMagazineLocation.SelectedItemPosition] != null) {
                 selectedMagazineLocationId = magazineLocations[lstMagazineLocation.SelectedItemPosition].Magazine_location_id;
             }
 
