@@ -96,6 +96,18 @@ namespace StockMobile.Tests
 			var screen = Send ("show");
 			Assert.Contains (SL.Translation.ListaZeskanowanych + " (2)", screen);
 			Assert.Contains ("NR/A102", screen);
+
+			// A scanner that sends each code between the configured prefix and suffix
+			Config.Save (Config.Setting.UsePrefix, "true");
+			Config.Save (Config.Setting.ScanPrefix, "*");
+			Config.Save (Config.Setting.ScanSuffix, "##");
+			try {
+				Send ("type txtScannedBarcode *A103##");
+			} finally {
+				Config.Save (Config.Setting.UsePrefix, "false");
+				Config.Save (Config.Setting.ScanPrefix, "##");
+			}
+			Assert.Equal (3, Counted ("A103").Checked);
 		}
 
 		[Fact]

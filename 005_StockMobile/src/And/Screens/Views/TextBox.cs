@@ -66,9 +66,8 @@ namespace StockMobile.And.Screens.Views
 
         protected override void OnTextChanged(ICharSequence text, int start, int before, int after)
         {
-            // Prefix and suffix go into the pattern as raw regex text, so special characters in
-            // them act as regex syntax.
-            Regex r = new Regex(Config.ScanPrefix.Value + "(.+)" + Config.ScanSuffix.Value);
+            // Prefix and suffix go into the pattern as escaped literal text.
+            Regex r = new Regex(Regex.Escape(Config.ScanPrefix.Value) + "(.+)" + Regex.Escape(Config.ScanSuffix.Value));
             //Zapisz, jeżeli przybył znak - prefix.
             if (after > before && Config.UsePrefix.Value == "true")
             {
