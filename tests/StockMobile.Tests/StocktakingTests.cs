@@ -88,6 +88,10 @@ namespace StockMobile.Tests
 			Send ("click btnPositive");
 			Assert.Equal (1, Counted ("A101").Quantity_inw);
 
+			// A count of none leaves the chairs uncounted.
+			Send ("scan A102", "click btnRemove", "click btnClose");
+			Assert.Equal (0, Counted ("A102").Quantity_inw);
+
 			// Three of four chairs: partly found.
 			Send ("scan A102", "click btnAdd", "click btnAdd", "click btnClose");
 			item = Counted ("A102");

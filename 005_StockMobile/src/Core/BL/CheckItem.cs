@@ -499,17 +499,18 @@ namespace StockMobile.Core.BL
                     Extra = true;
                 }
                 // A count at or below zero undoes the scan entirely; UnsetScanned resets
-                // Quantity_inw to 0, and the check below then raises it back to 1.
+                // Quantity_inw to 0, saves the position and updates the parents.
                 if (Quantity_inw <= 0)
                 {
                     UnsetScanned(true);
+                    return;
                 }
             }
             else
             {
                 Quantity_inw = Quantity_ks;
             }
-            // Quantity_inw is never left at 0 after this method; with an expected quantity of 0
+            // Quantity_inw is never left at 0 after a scan that is kept; with an expected quantity of 0
             // and a non-multiple item it becomes 1.
             if (Quantity_inw == 0)
             {
