@@ -175,7 +175,7 @@ namespace StockMobile.Core.BL
 		{
 			if (user != null)
 			{
-				LogIn(user.Login, user.Password);
+				user = DataManager.FindUser(user.Login, user.Password);
 			}
 		}
     }
