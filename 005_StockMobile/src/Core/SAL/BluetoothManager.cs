@@ -26,7 +26,7 @@ namespace StockMobile.Core.SAL
 
 				foreach (var device in boundDevices)
 				{
-					if (device.Name.StartsWith(DeviceName))
+					if (device.Name != null && device.Name.StartsWith(DeviceName))
 					{
 						return device.Address;
 					}
