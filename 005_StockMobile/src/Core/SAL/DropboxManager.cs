@@ -98,6 +98,8 @@ namespace StockMobile.Core.SAL
         /// </summary>
         private async void SendSampleChecking()
         {
+            try
+            {
             await Task.Run(() =>
             {
                 int currentId = 1;
@@ -119,6 +121,11 @@ namespace StockMobile.Core.SAL
                     SendReport("Import", new List<StringFile>() { new StringFile() { Name = "Sample.xlsx", File = file } });
                 }
             });
+            }
+            catch (Exception e)
+            {
+                LogEntry.LogError(e.ToString());
+            }
         }
 
         /// <summary>
