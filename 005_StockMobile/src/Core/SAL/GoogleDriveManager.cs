@@ -281,6 +281,8 @@ namespace StockMobile.Core.SAL
 
         private async void SendSampleChecking()
         {
+            try
+            {
             await Task.Run(() =>
             {
                 int tmp = 1;
@@ -305,6 +307,11 @@ namespace StockMobile.Core.SAL
                     SendReport("Import", new List<StringFile>() { new StringFile() { Name = "Sample.xlsx", File = file } });
                 }
             });
+            }
+            catch (Exception ex)
+            {
+                Log.Error("STOCK Mobile E", ex.ToString());
+            }
         }
 
         public void LoginOnline(Dictionary<string, object> Parameters)
