@@ -201,6 +201,8 @@ namespace StockMobile.Tests
 				server.Stop ();
 				bitmap = images.LoadImage (photo, 200, true);
 				Assert.Equal ((200, 150), (bitmap.Width, bitmap.Height));
+				// At the photo's own width the photo is the bitmap shown, so it stays usable
+				Assert.False (images.LoadImage (photo, 1600, true).IsRecycled);
 				// The item's details show it through the app's image service, at the display's width
 				HostDevice.Start ();
 				Android.App.Application.Context.StartActivity (new Android.Content.Intent (Android.App.Application.Context, typeof (StockMobile.And.Screens.ItemInfoScreen)).PutExtra ("Type", "Item").PutExtra ("Id", 9701));

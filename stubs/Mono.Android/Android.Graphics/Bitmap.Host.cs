@@ -14,7 +14,8 @@ namespace Android.Graphics
 
 		internal static Bitmap Of (int width, int height, string source) => new Bitmap (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) { Width = width, Height = height, Source = source };
 
-		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter) => Of (dstWidth, dstHeight, src.Source);
+		// As on Android, a scale to the bitmap's own size gives back the bitmap itself.
+		public static Bitmap CreateScaledBitmap (Bitmap src, int dstWidth, int dstHeight, bool filter) => src.Width == dstWidth && src.Height == dstHeight ? src : Of (dstWidth, dstHeight, src.Source);
 
 		public void Recycle ()
 		{

@@ -47,7 +47,10 @@ namespace StockMobile.Core.SAL
                             // 1600x1200 image at width 400 gives 400x300.
                             scale = (float)width / tmp1.Width;
                             imageBitmap = Bitmap.CreateScaledBitmap(tmp1, (int)(tmp1.Width * scale), (int)(tmp1.Height * scale), true);
-                            tmp1.Recycle();
+                            if(imageBitmap != tmp1)
+                            {
+                                tmp1.Recycle();
+                            }
                             tmp1 = null;
                         }
                     }
@@ -74,7 +77,10 @@ namespace StockMobile.Core.SAL
                     var tmp1 = BitmapFactory.DecodeFile(path, options);
                     scale = (float)width / tmp1.Width;
                     scaledBitmap = Bitmap.CreateScaledBitmap(tmp1, (int)(tmp1.Width * scale), (int)(tmp1.Height * scale), true);
-                    tmp1.Recycle();
+                    if(scaledBitmap != tmp1)
+                    {
+                        tmp1.Recycle();
+                    }
                     tmp1 = null;
                 }
                 catch(Exception ex)
