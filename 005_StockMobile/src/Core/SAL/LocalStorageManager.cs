@@ -41,6 +41,8 @@ namespace StockMobile.Core.SAL
         /// </summary>
         private async void SendSampleChecking()
         {
+            try
+            {
             await Task.Run(() =>
             {
                 int currentId = 1;
@@ -64,6 +66,12 @@ namespace StockMobile.Core.SAL
                     SendReport("Import", new List<StringFile>() { new StringFile() { Name = "Sample.xlsx", File = file } });
                 }
             });
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine(e.Message);
+                LogEntry.LogError(e.Message);
+            }
         }
 
         public void LoginOnline(Dictionary<string, object> Parameters)
