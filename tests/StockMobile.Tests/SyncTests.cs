@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using AndroidHost;
@@ -9,6 +10,7 @@ using StockMobile.Core.BL;
 using StockMobile.Core.BL.Interfaces;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace StockMobile.Tests
@@ -25,7 +27,10 @@ namespace StockMobile.Tests
 		public SyncTests ()
 		{
 			string data = Path.Combine (DataDevice.Folder, "sync-" + Guid.NewGuid ().ToString ("N") + ".json");
-			File.Copy (Path.Combine (AppContext.BaseDirectory, "sample-data.json"), data);
+			var records = JObject.Parse (File.ReadAllText (Path.Combine (AppContext.BaseDirectory, "sample-data.json")));
+			// More RFID tags of the checking than one page of the download (500)
+			records["Tables"]["CheckItemRFIDTag"] = new JArray (Enumerable.Range (1, 501).Select (i => new JObject { ["Check_item_rfid_tag_id"] = i, ["Check_id"] = 1, ["Item_id"] = 1, ["Barcode"] = i.ToString ("X24") }));
+			File.WriteAllText (data, records.ToString ());
 			int port = TestServer.FreePort ();
 			server = StockServer.Program.Start (port, data);
 			FreshDevice.Start (() => Config.Save (Config.Setting.StockHost, "127.0.0.1:" + port));
@@ -80,6 +85,7 @@ namespace StockMobile.Tests
 			Send ("click Inwentaryzacja 2026", "dialog positive");
 			Assert.Contains ("Loaded items: 3", Until (SL.Translation.PobieranieInwentaryzacjiZakonczone));
 			Assert.Equal ("Inwentaryzacja 2026", DataManager.GetItem<Checking> (1).Description);
+			Assert.Equal (501, DataManager.Find<CheckItemRFIDTag> ("Check_id = ?", 1).Count);
 			Assert.Null (DataManager.GetItem<Checking> (2));
 		}
 	}

@@ -1212,7 +1212,10 @@ namespace StockMobile.Core.SAL
                 int currentID = 0;
                 do
                 {
-                    DataManager.UpdateList<CheckItemRFIDTag>(WebService.InvokeService<CheckItemRFIDTag>("checking__get_item_rfid_tags", new object[] { checkedCheckings[c].Check_id, 500, currentID }), false);
+                    List<CheckItemRFIDTag> tags = WebService.InvokeService<CheckItemRFIDTag>("checking__get_item_rfid_tags", new object[] { checkedCheckings[c].Check_id, 500, currentID });
+                    count = tags.Count;
+                    currentID = currentID + count;
+                    DataManager.UpdateList<CheckItemRFIDTag>(tags, false);
                 } while (count >= 500);
             }
         }
