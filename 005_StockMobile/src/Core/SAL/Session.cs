@@ -181,8 +181,7 @@ namespace StockMobile.Core.SAL
             {
                 me.ScannedMagazineQueue.RemoveAt(0);
             }
-            // MagazineScannedCount rises with every add, re-scans included, because removal never
-            // lowers it.
+            // MagazineScannedCount rises with every add, and removal of an existing copy lowers it.
             MagazineScannedCount++;
             me.ScannedMagazineQueue.Add(item);
         }
@@ -196,8 +195,9 @@ namespace StockMobile.Core.SAL
             {
                 if (me.ScannedMagazineQueue[i].ID == item.ID)
                 {
-                    // Unlike RemoveFromQueue, this leaves MagazineScannedCount unchanged.
+                    // Each removed match lowers MagazineScannedCount by one.
                     me.ScannedMagazineQueue.RemoveAt(i);
+                    MagazineScannedCount--;
                 }
             }
         }
