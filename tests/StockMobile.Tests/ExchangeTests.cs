@@ -144,6 +144,9 @@ namespace StockMobile.Tests
 			var counted = checking.CheckItems.Single (i => i.Barcode == "A10");
 			counted.Quantity_inw = 8;
 			DataManager.Update (counted, true);
+			var surplus = checking.CheckItems.Single (i => i.Barcode == "A11");
+			surplus.Quantity_inw = 2;
+			DataManager.Update (surplus, true);
 
 			Assert.True (service.SendCheckings (dialog, new List<Checking> { checking }));
 			service.SendReports (checking, "<h1>{0}</h1><p>{1}</p><table>{2}</table>", "Report {0}");
@@ -152,6 +155,7 @@ namespace StockMobile.Tests
 			var export = new XlsFile (Directory.GetFiles (Path.Combine (storage, "STOCK Mobile", "Export"), "Shop 1 - Export *.xlsx").Single ());
 			Assert.Equal (SL.Translation.Roznica, export.GetCellValueIndexed (1, 11, ref xf));
 			Assert.Equal (-2.0, export.GetCellValueIndexed (2, 11, ref xf));
+			Assert.Equal (SL.Translation.Nadwyzka, export.GetCellValueIndexed (3, 2, ref xf));
 			var reports = Directory.GetFiles (Path.Combine (storage, "STOCK Mobile", "Reports"), "*.html");
 			Assert.Equal (3, reports.Length);
 			Assert.Contains (reports, r => File.ReadAllText (r).Contains ("<h1>" + SL.Translation.WykazNiedoborow + "</h1>") && File.ReadAllText (r).Contains ("A10"));

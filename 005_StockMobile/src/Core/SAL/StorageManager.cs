@@ -262,11 +262,10 @@ namespace StockMobile.Core.SAL
                 foreach (var item in checking.CheckItems)
                 {
                     // Column 1 records whether the item was counted at all. Column 2 shows a
-                    // surplus flag, then exact match, and otherwise shortage, so a counted
-                    // quantity above the book quantity without the Extra flag is labelled as a
-                    // shortage.
+                    // surplus flag, then exact match, then a counted quantity above the book
+                    // quantity as surplus, and otherwise shortage.
                     inventory.SetCellValue(lp, 1, item.Quantity_inw > 0 ? SL.Translation.Tak : SL.Translation.Nie);
-                    inventory.SetCellValue(lp, 2, item.Extra ? SL.Translation.Nadwyzka : item.Quantity_ks == item.Quantity_inw ? SL.Translation.Prawidlowy : SL.Translation.Niedobor);
+                    inventory.SetCellValue(lp, 2, item.Extra ? SL.Translation.Nadwyzka : item.Quantity_ks == item.Quantity_inw ? SL.Translation.Prawidlowy : item.Quantity_inw > item.Quantity_ks ? SL.Translation.Nadwyzka : SL.Translation.Niedobor);
                     inventory.SetCellValue(lp, 3, item.Barcode);
                     inventory.SetCellValue(lp, 4, item.Item_number);
                     inventory.SetCellValue(lp, 5, item.Name_long);
