@@ -193,7 +193,7 @@ namespace StockMobile.Core.SAL
                 // Only the first bonded device whose name starts with "Zebra" is used.
                 foreach (var i in adapter.BondedDevices)
                 {
-                    if (i.Name.StartsWith("Zebra"))
+                    if (i.Name != null && i.Name.StartsWith("Zebra"))
                     {
                         mac = i.Address;
                         break;
