@@ -88,6 +88,10 @@ namespace StockMobile.Tests
 			Send ("click btnPositive");
 			Assert.Equal (1, Counted ("A101").Quantity_inw);
 
+			// A count of none leaves the chairs uncounted.
+			Send ("scan A102", "click btnRemove", "click btnClose");
+			Assert.Equal (0, Counted ("A102").Quantity_inw);
+
 			// Three of four chairs: partly found.
 			Send ("scan A102", "click btnAdd", "click btnAdd", "click btnClose");
 			item = Counted ("A102");
@@ -96,6 +100,18 @@ namespace StockMobile.Tests
 			var screen = Send ("show");
 			Assert.Contains (SL.Translation.ListaZeskanowanych + " (2)", screen);
 			Assert.Contains ("NR/A102", screen);
+
+			// A scanner that sends each code between the configured prefix and suffix
+			Config.Save (Config.Setting.UsePrefix, "true");
+			Config.Save (Config.Setting.ScanPrefix, "*");
+			Config.Save (Config.Setting.ScanSuffix, "##");
+			try {
+				Send ("type txtScannedBarcode *A103##");
+			} finally {
+				Config.Save (Config.Setting.UsePrefix, "false");
+				Config.Save (Config.Setting.ScanPrefix, "##");
+			}
+			Assert.Equal (3, Counted ("A103").Checked);
 		}
 
 		[Fact]
