@@ -16,7 +16,7 @@ namespace StockMobile.And.Adapters
 	{
 		static ScreenOrientation orientation;
 
-		static int isBlocked;
+		static int blockCount;
 
 		public StockMobileApp(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
 		{
@@ -78,10 +78,10 @@ namespace StockMobile.And.Adapters
 
 		public static void BlockOrientation(Activity activity)
 		{
-			isBlocked++;
+			blockCount++;
 			// Only the first of nested locks records and pins the orientation; later calls just
 			// raise the count.
-			if (isBlocked > 1)
+			if (blockCount > 1)
 				return;	
 			
 			// Keep the requested setting, not the current one, so unblocking gives back the same
@@ -114,9 +114,9 @@ namespace StockMobile.And.Adapters
 
 		public static void UnblockOrientation(Activity activity)
 		{
-			isBlocked--;
+			blockCount--;
 			// Restores the value saved by the first lock once the count reaches zero.
-			if (isBlocked <= 0)
+			if (blockCount <= 0)
 				activity.RequestedOrientation = orientation;
 		}
 	}

@@ -33,15 +33,15 @@ namespace StockMobile.And.Screens
             if (ConnectionService is FileServiceManager)
             {
                 SetContentView(Resource.Layout.ScreenGetOfflineData);
-                var files = (FileServiceManager)ConnectionService;
+                var fileService = (FileServiceManager)ConnectionService;
                 Row(Resource.Id.lstLoadData, Translation.PobierzDaneZPliku, null, () => SelectFile("application/zip", file =>
                 {
-                    files.CurrentFilename = file;
+                    fileService.CurrentFilename = file;
                     Run(Translation.PobieranieDanych, Translation.RozpoczetoPobieranie, ConnectionService.LoadAll, () => Translation.ZakonczonoPobieranieDanych,
                         Config.Setting.LastUpdateElements, Config.Setting.LastUpdateDictionaries, Config.Setting.LastUpdateChecking);
                 }));
                 Row(Resource.Id.lstSendData, Translation.WyslijDaneDoPliku, null, () => Run(Translation.WysylanieDanych, Translation.TrwaWysylanie, ConnectionService.SendAll,
-                    () => Translation.PlikZDanymiUtworzony + "\n" + Translation.PlikZnajdujeSieW + " " + files.LastSavedFilename));
+                    () => Translation.PlikZDanymiUtworzony + "\n" + Translation.PlikZnajdujeSieW + " " + fileService.LastSavedFilename));
                 ShowState();
                 return;
             }

@@ -543,26 +543,26 @@ namespace StockMobile.Core.BL
             var fieldInfo = GetType().GetProperty("Uf_" + field.User_field_id);
             if (fieldInfo == null)
                 return result;
-            var fieldId = (string)fieldInfo.GetValue(this);
+            var storedValue = (string)fieldInfo.GetValue(this);
             UserFieldDictionary ufd = null;
-            if (fieldId != null && fieldId != "")
+            if (storedValue != null && storedValue != "")
             {
                 // A dictionary lookup is tried for any non-empty value, even for types that do not
                 // use it.
-                ufd = DataManager.GetItem<UserFieldDictionary>(fieldId);
+                ufd = DataManager.GetItem<UserFieldDictionary>(storedValue);
             }
             switch (field.Type)
             {
                 case "str":
-                    result = fieldId;
+                    result = storedValue;
                     break;
 
                 case "text":
-                    result = fieldId;
+                    result = storedValue;
                     break;
 
                 case "bool":
-                    result = fieldId;
+                    result = storedValue;
                     break;
 
                 case "select":
@@ -575,16 +575,16 @@ namespace StockMobile.Core.BL
                     result = (ufd != null ? ufd.Name : "");
                     break;
                 case "date":
-                    result = fieldId;
+                    result = storedValue;
                     break;
                 case "bar_code":
-                    result = fieldId;
+                    result = storedValue;
                     break;
                 case "number":
-                    result = fieldId != null ? fieldId.Replace(',', '.') : null;
+                    result = storedValue != null ? storedValue.Replace(',', '.') : null;
                     break;
                 case "integer":
-                    result = fieldId;
+                    result = storedValue;
                     break;
             }
             return result;

@@ -16,10 +16,10 @@ namespace StockMobile.Core.BL
 		public String GetEncodedPhoto()
 		{
 			String encoded;
-			using(FileStream mem = new FileStream(this.Local_path, FileMode.Open, FileAccess.Read))
+			using(FileStream fileStream = new FileStream(this.Local_path, FileMode.Open, FileAccess.Read))
 			{
-				byte[] buffer = new byte[(int)mem.Length];
-				mem.Read(buffer, 0, Convert.ToInt32(mem.Length));
+				byte[] buffer = new byte[(int)fileStream.Length];
+				fileStream.Read(buffer, 0, Convert.ToInt32(fileStream.Length));
 				encoded = Convert.ToBase64String(buffer);
 			}
 			return encoded;

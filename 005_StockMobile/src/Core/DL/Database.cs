@@ -1486,10 +1486,10 @@ namespace StockMobile.Core.DL
                 // next id is one below the current minimum, and it is forced to -1 when the table
                 // is empty or has only positive ids. For example, a minimum of -4 gives -5, and a
                 // minimum of 3 gives -1.
-                var max = ExecuteScalar<int>("SELECT COALESCE(MIN(ROWID), 0) FROM `" + typeof(T).Name + "`")-1;
-				if (max >= 0)
-					max = -1;
-                return max;
+                var nextId = ExecuteScalar<int>("SELECT COALESCE(MIN(ROWID), 0) FROM `" + typeof(T).Name + "`")-1;
+				if (nextId >= 0)
+					nextId = -1;
+                return nextId;
             }
         }
 

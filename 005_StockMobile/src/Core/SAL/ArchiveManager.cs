@@ -49,17 +49,17 @@ namespace StockMobile.Core.SAL
 
             foreach (FileInfo file in dirInfo.GetFiles())
             {
-                FileInputStream tos = new FileInputStream(file.FullName);
+                FileInputStream input = new FileInputStream(file.FullName);
                 // Entry name is the part after the last "/", so entries carry no directory path.
                 ZipEntry entry = new ZipEntry(file.FullName.Substring(file.FullName.LastIndexOf("/") + 1));
                 os.PutNextEntry(entry);
                 int size;
 
 
-                while ((size = tos.Read(buffer)) > 0) {
+                while ((size = input.Read(buffer)) > 0) {
                     os.Write(buffer, 0, size);
                 }
-                tos.Close();
+                input.Close();
                 os.CloseEntry();
             }
             os.Close();

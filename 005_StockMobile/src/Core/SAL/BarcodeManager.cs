@@ -141,7 +141,7 @@ namespace StockMobile.Core.SAL
 
 		public string ConvertEpcToBarcode(string hex)
 		{
-			string input = "";
+			string barcode = "";
 
 			try
 			{
@@ -150,14 +150,14 @@ namespace StockMobile.Core.SAL
 				for (int i = 0; i < hex.Length; i += 2)
 				{
 					string hs = hex.Substring(i, 2);
-					input = input + Convert.ToChar(Convert.ToUInt32(hs, 16)).ToString();
+					barcode = barcode + Convert.ToChar(Convert.ToUInt32(hs, 16)).ToString();
 				}
 			}
 			catch (Exception)
 			{
 				return "";
 			}
-			return input;
+			return barcode;
 		}
 	}
 }

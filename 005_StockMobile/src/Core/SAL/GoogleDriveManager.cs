@@ -206,17 +206,17 @@ namespace StockMobile.Core.SAL
             parent.Id = folderId;
             body.Parents = new List<ParentReference>() { parent };
 
-            string extension = "application/octet-stream";
+            string mimeType = "application/octet-stream";
             if (name.EndsWith("xlsx"))
-                extension = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
+                mimeType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
             if (name.EndsWith("html"))
-                extension = "text/html";
+                mimeType = "text/html";
 
             // File's content.
             MemoryStream stream = new MemoryStream(bytes);
 
             // Initiate the upload.
-            driveService.Files.Insert(body, stream, extension).Upload();
+            driveService.Files.Insert(body, stream, mimeType).Upload();
 
             stream.Close();
         }

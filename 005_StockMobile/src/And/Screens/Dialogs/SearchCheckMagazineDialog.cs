@@ -82,8 +82,8 @@ namespace StockMobile.And.Screens.Dialogs
             this.places = places;
 
             lstPlaces = view.FindViewById<Spinner>(Resource.Id.lstPlaces);
-            ArrayAdapter adapterSort = new ArrayAdapter(this.Activity, Android.Resource.Layout.SimpleSpinnerItem, this.places.ToArray());
-            lstPlaces.Adapter = adapterSort;
+            ArrayAdapter placesAdapter = new ArrayAdapter(this.Activity, Android.Resource.Layout.SimpleSpinnerItem, this.places.ToArray());
+            lstPlaces.Adapter = placesAdapter;
             lstPlaces.ItemSelected += lstPlaces_ItemSelected;
 
 
@@ -123,9 +123,9 @@ namespace StockMobile.And.Screens.Dialogs
                 orders = ordersList.ToArray();
             }
 
-            ArrayAdapter<string> adapterSort2 = new ArrayAdapter<string>(this.Activity, Android.Resource.Layout.SimpleSpinnerItem, orders);
-            adapterSort2.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
-            lstSort.Adapter = adapterSort2;
+            ArrayAdapter<string> sortAdapter = new ArrayAdapter<string>(this.Activity, Android.Resource.Layout.SimpleSpinnerItem, orders);
+            sortAdapter.SetDropDownViewResource(Android.Resource.Layout.SimpleSpinnerDropDownItem);
+            lstSort.Adapter = sortAdapter;
 
             txtName = view.FindViewById<EditText>(Resource.Id.txtName);
             txtItemName = view.FindViewById<EditText>(Resource.Id.txtItemName);

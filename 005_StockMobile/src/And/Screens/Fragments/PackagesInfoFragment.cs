@@ -269,9 +269,9 @@ namespace StockMobile.And.Screens.Fragments
             if (submenu != null)
             {
                 // The delete action appears only when CreateSubmenu returns a submenu.
-                var enable = submenu.Add(0, Resource.Id.mnDeleteSelectedItems, 0, Translation.UsunSkladniki);
-                enable.SetShowAsAction(ShowAsAction.IfRoom);
-                enable.SetIcon(Android.Resource.Drawable.IcMenuDelete);
+                var deleteItem = submenu.Add(0, Resource.Id.mnDeleteSelectedItems, 0, Translation.UsunSkladniki);
+                deleteItem.SetShowAsAction(ShowAsAction.IfRoom);
+                deleteItem.SetIcon(Android.Resource.Drawable.IcMenuDelete);
             }
 
             base.OnCreateOptionsMenu(menu, inflater);
