@@ -442,18 +442,18 @@ namespace StockMobile.Core.BL
             var properties = new Dictionary<string, object>();
             // Every public property is read, including the relation getters, so cloning runs the
             // database lookups for Parent, Children and statuses.
-            foreach (var item in this.GetType().GetProperties())
+            foreach (var property in this.GetType().GetProperties())
             {
-                properties.Add(item.Name, item.GetValue(this, null));
+                properties.Add(property.Name, property.GetValue(this, null));
             }
             var newprops = clone.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
             // Only properties with a setter are copied; read-only ones such as Quantity and Type
             // are derived again from the copied fields.
-            foreach (var child in newprops.Where(p => p.CanWrite))
+            foreach (var property in newprops.Where(p => p.CanWrite))
             {
-                if (properties.ContainsKey(child.Name))
+                if (properties.ContainsKey(property.Name))
                 {
-                    child.SetValue(clone, properties[child.Name]);
+                    property.SetValue(clone, properties[property.Name]);
                 }
             }
             return clone;
@@ -676,16 +676,16 @@ namespace StockMobile.Core.BL
         {
             NewItem clone = new NewItem();
             var properties = new Dictionary<string, object>();
-            foreach (var item in this.GetType().GetProperties())
+            foreach (var property in this.GetType().GetProperties())
             {
-                properties.Add(item.Name, item.GetValue(this, null));
+                properties.Add(property.Name, property.GetValue(this, null));
             }
             var newprops = clone.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
-            foreach (var child in newprops.Where(p => p.CanWrite))
+            foreach (var property in newprops.Where(p => p.CanWrite))
             {
-                if (properties.ContainsKey(child.Name))
+                if (properties.ContainsKey(property.Name))
                 {
-                    child.SetValue(clone, properties[child.Name]);
+                    property.SetValue(clone, properties[property.Name]);
                 }
             }
             // The new item is always marked as extra, whatever Extra was on this position.

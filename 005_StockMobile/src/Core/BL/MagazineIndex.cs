@@ -56,9 +56,9 @@ namespace StockMobile.Core.BL
 
             // Reading each property runs its getter, so the lazy relation getters below hit the
             // database and the photo getter may create and save a photo record.
-            foreach (var val in this.GetType().GetProperties())
+            foreach (var property in this.GetType().GetProperties())
             {
-                oldValues.Add(val.Name, val.GetValue(this, null));
+                oldValues.Add(property.Name, property.GetValue(this, null));
             }
 
             var props = index.GetType().GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).Where(p => p.CanWrite);
@@ -84,9 +84,9 @@ namespace StockMobile.Core.BL
 
             Dictionary<string, object> oldValues = new Dictionary<string, object>();
 
-            foreach (var val in this.GetType().GetProperties())
+            foreach (var property in this.GetType().GetProperties())
             {
-                oldValues.Add(val.Name, val.GetValue(this, null));
+                oldValues.Add(property.Name, property.GetValue(this, null));
             }
 
             var props = index.GetType().GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).Where(p => p.CanWrite);
