@@ -20,7 +20,7 @@ namespace StockMobile.Core.SAL
 		/// Loaded once on first lookup and never refreshed, so user fields added later are ignored
 		/// until a new instance is created.
 		/// </summary>
-		List<int> ufBarcodes;
+		List<int> barcodeFieldIds;
 
 		public string GetItemBarcode()
 		{
@@ -86,24 +86,24 @@ namespace StockMobile.Core.SAL
 			return returnValue + (DateTime.Now.Month > 9 ? DateTime.Now.Month - 5 : DateTime.Now.Month) * 100000000 + DateTime.Now.Day * 1000000 + DateTime.Now.Hour % 10 * 100000 + DateTime.Now.Minute * 1000 + rnd.Next(0, 1000);
 		}
 
-		List<int> LoadUfBarcodes()
+		List<int> LoadBarcodeFieldIds()
 		{
 			return DAL.DataManager.Find<UserField>("`Type` = ?", "bar_code").Select(uf => uf.User_field_id).ToList();
 		}
 
 		public CheckItem FindCheckItemByUFBarcode(string barcode, int checkId)
 		{
-			if (ufBarcodes == null)
+			if (barcodeFieldIds == null)
 			{
-				ufBarcodes = LoadUfBarcodes();
+				barcodeFieldIds = LoadBarcodeFieldIds();
 			}
-			if (ufBarcodes.Count == 0)
+			if (barcodeFieldIds.Count == 0)
 			{
 				return null;
 			}
 
 			var param = new Dictionary<string, string>();
-			foreach (var id in ufBarcodes)
+			foreach (var id in barcodeFieldIds)
 			{
 				if (!param.ContainsKey("Uf_" + id))
 				{
@@ -118,17 +118,17 @@ namespace StockMobile.Core.SAL
 
 		public Item FindItemByUFBarcode(string barcode)
 		{
-			if (ufBarcodes == null)
+			if (barcodeFieldIds == null)
 			{
-				ufBarcodes = LoadUfBarcodes();
+				barcodeFieldIds = LoadBarcodeFieldIds();
 			}
-			if (ufBarcodes.Count == 0)
+			if (barcodeFieldIds.Count == 0)
 			{
 				return null;
 			}
 
 			var param = new Dictionary<string, string>();
-			foreach (var id in ufBarcodes)
+			foreach (var id in barcodeFieldIds)
 			{
 				if (!param.ContainsKey("Uf_" + id))
 				{
