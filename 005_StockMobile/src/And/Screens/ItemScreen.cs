@@ -97,11 +97,11 @@ namespace StockMobile.And.Screens
             }
             // Bit 1 selects Element and bit 4 selects Kit. Element wins if both are set; if
             // neither is set the type is Item.
-            if ((SearchType & 1) > 0)
+            if ((SearchType & (int)SearchDialog.SearchType.Element) > 0)
             {
                 searchObject.Type = "Element";
             }
-            else if ((SearchType & 4) > 0)
+            else if ((SearchType & (int)SearchDialog.SearchType.Kit) > 0)
             {
                 searchObject.Type = "Kit";
             }
@@ -379,11 +379,11 @@ namespace StockMobile.And.Screens
         void ClearSearch()
         {
             searchObject = new SearchObject { Type = "Item", Sort = 0, SortName = StockMobile.Core.SAL.SL.Translation.nazwaRosnaco };
-            if ((SearchType & 1) > 0)
+            if ((SearchType & (int)SearchDialog.SearchType.Element) > 0)
             {
                 searchObject.Type = "Element";
             }
-            else if ((SearchType & 4) > 0)
+            else if ((SearchType & (int)SearchDialog.SearchType.Kit) > 0)
             {
                 searchObject.Type = "Kit";
             }

@@ -489,7 +489,7 @@ namespace StockMobile.Core.BL
                 // partly found (2), even if hasBeenScanned asked for 3.
                 if (Quantity_inw < Quantity_ks)
                 {
-                    Checked = 2;
+                    Checked = (int)ECheckStatus.partialy_checked;
                 }
                 // Counting more than expected keeps the Checked level but flags the position as
                 // extra; Extra is reset first so a later correction below the expected amount
@@ -545,7 +545,7 @@ namespace StockMobile.Core.BL
             {
                 // Any child not found (0) or partly found (2) makes this position partly found; a
                 // position with no children keeps the level already set.
-                if (checkItem.Checked == 0 || checkItem.Checked == 2)
+                if (checkItem.Checked == 0 || checkItem.Checked == (int)ECheckStatus.partialy_checked)
                 {
                     allchecked = false;
                     break;
@@ -560,7 +560,7 @@ namespace StockMobile.Core.BL
                 }
                 else
                 {
-                    Checked = 2;
+                    Checked = (int)ECheckStatus.partialy_checked;
                 }
             }
             DataManager.Update(this, true);

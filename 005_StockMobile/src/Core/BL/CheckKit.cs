@@ -221,7 +221,7 @@ namespace StockMobile.Core.BL
             var items = Children;
             foreach (var item in items)
             {
-                if (item.Checked == 0 || item.Checked == 2)
+                if (item.Checked == 0 || item.Checked == (int)ECheckStatus.partialy_checked)
                 {
                     allScanned = false;
                     break;
@@ -236,7 +236,7 @@ namespace StockMobile.Core.BL
                 }
                 else
                 {
-                    this.Checked = 2;
+                    this.Checked = (int)ECheckStatus.partialy_checked;
                 }
             }
 

@@ -131,7 +131,7 @@ namespace StockMobile.And.Screens.Dialogs
 
             // A searchType of 0 means no restriction and is widened to all three flags (0x7).
             if (searchType == 0)
-                searchType = 0x1 | 0x2 | 0x4;
+                searchType = (int)(SearchType.Element | SearchType.Item | SearchType.Kit);
 
             // Element and Kit are offered only when the "kits" feature is available, so spinner
             // positions do not match the logical type ids 0 = item, 1 = element, 2 = kit. Always
