@@ -65,7 +65,7 @@ namespace StockMobile.And.Adapters
 			// The index the row now shows, so that a recycled checkbox sets that index.
 			checkIds[selectCheck] = item.ID;
 			// An index missing from the map shows unchecked.
-			selectCheck.Checked = selected.ContainsKey(item.Magazine_index_id) ? (bool) selected[item.Magazine_index_id] : false;
+			selectCheck.Checked = selected.ContainsKey(item.Magazine_index_id) ? selected[item.Magazine_index_id] : false;
 			// The handler is attached once per checkbox, so a recycled row does not stack handlers.
 			if (first) {
 				selectCheck.CheckedChange += new EventHandler<Android.Widget.CompoundButton.CheckedChangeEventArgs>((s, e) => {

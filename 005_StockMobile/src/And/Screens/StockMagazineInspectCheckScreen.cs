@@ -46,7 +46,7 @@ namespace StockMobile.And.Screens
 
 			CheckMagazineIndex checkMagazineIndex = null;
 
-			checkMagazineIndex = DataManager.GetItem<CheckMagazineIndex>(id) as CheckMagazineIndex;
+			checkMagazineIndex = DataManager.GetItem<CheckMagazineIndex>(id);
 
 			if (item is Label && checkMagazineIndex != null)
 			{

@@ -64,7 +64,7 @@ namespace StockMobile.And.Screens
 
             // With no "CheckItem_id" extra the id is 0; the fields below are prefilled only when
             // an existing index comes back.
-            CheckMagazineIndex checkMagazineIndex = DataManager.GetItem<CheckMagazineIndex>(checkMagazineIndexId) as CheckMagazineIndex;
+            CheckMagazineIndex checkMagazineIndex = DataManager.GetItem<CheckMagazineIndex>(checkMagazineIndexId);
 
             var groups = DataManager.GetItems<MagazineGroup>();
             // An empty group is put at index 0 so the spinner starts with no group picked; spinner

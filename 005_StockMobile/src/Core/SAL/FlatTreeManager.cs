@@ -154,7 +154,7 @@ namespace StockMobile.Core.SAL
                         flat.Add(item);
                         for (int i = 0; i < children.Count; i++)
                         {
-                            flat.Add((Place)children[i]);
+                            flat.Add(children[i]);
                         }
                     }
                 }
@@ -199,7 +199,7 @@ namespace StockMobile.Core.SAL
                         flat.Add(item);
                         for (int i = 0; i < children.Count; i++)
                         {
-                            flat.Add((Owner)children[i]);
+                            flat.Add(children[i]);
                         }
                     }
                 }
