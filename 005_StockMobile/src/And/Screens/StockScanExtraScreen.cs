@@ -305,8 +305,7 @@ namespace StockMobile.And.Screens
         }
         void ShowErrorWindow()
         {
-            string tmp = Translation.NieMoznaWczytacWiecejSkladnikow;
-            new DownloadDialog(Translation.BladDodaniaNadwyzki, tmp, true).Show(FragmentManager, "download");
+            new DownloadDialog(Translation.BladDodaniaNadwyzki, Translation.NieMoznaWczytacWiecejSkladnikow, true).Show(FragmentManager, "download");
         }
 
         public void OnDownloadDialogPositiveClick(StockDialogFragment dialog, Action action, Action secondAction)

@@ -76,14 +76,13 @@ namespace StockMobile.Core.SAL
 
 		public int CreateCheckMagazineIndexId()
 		{
-			int returnValue = 0;
 			Random rnd = new Random();
 
 			// Builds a time-based id plus a random 0-999 suffix; months 10-12 become 5-7 to keep
 			// the value within int range, e.g. 12 Dec 14:37 with random 42 gives 7*100000000 +
 			// 12*1000000 + 4*100000 + 37*1000 + 42 = 712437042. Ids from different months can
 			// coincide.
-			return returnValue + (DateTime.Now.Month > 9 ? DateTime.Now.Month - 5 : DateTime.Now.Month) * 100000000 + DateTime.Now.Day * 1000000 + DateTime.Now.Hour % 10 * 100000 + DateTime.Now.Minute * 1000 + rnd.Next(0, 1000);
+			return (DateTime.Now.Month > 9 ? DateTime.Now.Month - 5 : DateTime.Now.Month) * 100000000 + DateTime.Now.Day * 1000000 + DateTime.Now.Hour % 10 * 100000 + DateTime.Now.Minute * 1000 + rnd.Next(0, 1000);
 		}
 
 		List<int> LoadBarcodeFieldIds()

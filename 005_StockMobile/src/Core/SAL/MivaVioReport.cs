@@ -87,8 +87,6 @@ namespace StockMobile.Core.SAL
 			var checkItems = DAL.DataManager.Find<CheckItem>("Check_id = ? AND Quantity_inw != ?", checkingId, 0).OrderBy(ch => ch.Item_id).ToList();
 			var newItems = DAL.DataManager.Find<NewItem>("Check_id = ?", checkingId);
 
-			var count2 = checkItems.Count;
-			var count3 = newItems.Count;
 			var count = 1;
 			foreach (var checkItem in checkItems)
 			{
@@ -129,9 +127,6 @@ namespace StockMobile.Core.SAL
 									, checkItemSum_stock.ToString("N2")
 									);
 
-
-
-			var commission = checking.Commission == null ? Translation.brak : checking.Commission.ToString();
 
 
 			// The template's placeholders are filled in order: 0 company data, 1 print date, 2

@@ -136,22 +136,19 @@ namespace StockMobile.Core.SAL
             // separator.
             try
             {
-                var localcheckings = managers[typeof(LocalStorageManager)].LoadCheckings(ref currentId);
-                result[SL.Translation.LokalnySystemPlikow] = localcheckings;
+                result[SL.Translation.LokalnySystemPlikow] = managers[typeof(LocalStorageManager)].LoadCheckings(ref currentId);
             }
             catch (Exception ex) { result[SL.Translation.LokalnySystemPlikow] = new List<Checking>(); Erros += ex.Message; }
 
             try
             {
-                var dropboxcheckings = managers[typeof(DropboxManager)].LoadCheckings(ref currentId);
-                result["Dropbox"] = dropboxcheckings;
+                result["Dropbox"] = managers[typeof(DropboxManager)].LoadCheckings(ref currentId);
             }
             catch (Exception ex) { result["Dropbox"] = new List<Checking>(); Erros += ex.Message; }
 
             try
             {
-                var googlecheckings = managers[typeof(GoogleDriveManager)].LoadCheckings(ref currentId);
-                result["Google Drive"] = googlecheckings;
+                result["Google Drive"] = managers[typeof(GoogleDriveManager)].LoadCheckings(ref currentId);
             }
             catch (Exception ex) { Android.Util.Log.Error("STOCK Mobile", ex.ToString()); result["Google Drive"] = new List<Checking>(); Erros += ex.Message; }
 
