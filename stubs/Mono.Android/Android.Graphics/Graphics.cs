@@ -54,14 +54,14 @@ namespace Android.Graphics
 			var b = new ReadOnlySpan<byte> (data, offset, length);
 			int w = 0, h = 0;
 			if (b.Length > 24 && b[0] == 0x89 && b[1] == 'P' && b[2] == 'N' && b[3] == 'G') {
-				w = Big (b, 16, 4);
-				h = Big (b, 20, 4);
+				w = ReadBigEndian (b, 16, 4);
+				h = ReadBigEndian (b, 20, 4);
 			} else if (b.Length > 4 && b[0] == 0xFF && b[1] == 0xD8) {
-				for (int i = 2; i + 9 < b.Length && b[i] == 0xFF; i += 2 + Big (b, i + 2, 2)) {
+				for (int i = 2; i + 9 < b.Length && b[i] == 0xFF; i += 2 + ReadBigEndian (b, i + 2, 2)) {
 					byte m = b[i + 1];
 					if (m >= 0xC0 && m <= 0xCF && m != 0xC4 && m != 0xC8 && m != 0xCC) {
-						h = Big (b, i + 5, 2);
-						w = Big (b, i + 7, 2);
+						h = ReadBigEndian (b, i + 5, 2);
+						w = ReadBigEndian (b, i + 7, 2);
 						break;
 					}
 				}
@@ -69,7 +69,7 @@ namespace Android.Graphics
 			return w > 0 && h > 0 ? Bitmap.Of (w, h, source) : null;
 		}
 
-		static int Big (ReadOnlySpan<byte> b, int at, int n)
+		static int ReadBigEndian (ReadOnlySpan<byte> b, int at, int n)
 		{
 			int v = 0;
 			for (int i = 0; i < n; i++)

@@ -67,11 +67,11 @@ namespace StockMobile.And.Screens
             itemExtraFragment = new ItemExtraFragment();
 
             // The fragment reads the same keys as the intent, with missing ids passed on as 0.
-            var bandle = new Bundle();
-            bandle.PutString("type", type);
-            bandle.PutInt("editId", editId);
-            bandle.PutInt("itemId", Intent.GetIntExtra("itemId", 0));
-            itemExtraFragment.Arguments = bandle;
+            var arguments = new Bundle();
+            arguments.PutString("type", type);
+            arguments.PutInt("editId", editId);
+            arguments.PutInt("itemId", Intent.GetIntExtra("itemId", 0));
+            itemExtraFragment.Arguments = arguments;
 
             // Replace rather than Add, so a recreated activity does not stack a second form in the
             // container.

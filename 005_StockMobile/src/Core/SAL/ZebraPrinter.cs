@@ -191,11 +191,11 @@ namespace StockMobile.Core.SAL
             if (adapter != null)
             {
                 // Only the first bonded device whose name starts with "Zebra" is used.
-                foreach (var i in adapter.BondedDevices)
+                foreach (var device in adapter.BondedDevices)
                 {
-                    if (i.Name != null && i.Name.StartsWith("Zebra"))
+                    if (device.Name != null && device.Name.StartsWith("Zebra"))
                     {
-                        mac = i.Address;
+                        mac = device.Address;
                         break;
                     }
                 }
