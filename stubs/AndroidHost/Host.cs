@@ -382,10 +382,11 @@ namespace AndroidHost
 				s.Append (" \"").Append (tv.Text).Append ('"');
 			if (v is ImageView iv && iv.Image != 0)
 				s.Append (" @").Append (Device.ResName ("drawable", iv.Image) ?? iv.Image.ToString ());
-			if (v is ImageView rv && rv.Bitmap != null && rv.Bitmap.IsRecycled)
-				throw new Java.Lang.Exception ("Canvas: trying to use a recycled bitmap");
-			if (v is ImageView bv && bv.Bitmap != null)
+			if (v is ImageView bv && bv.Bitmap != null) {
+				if (bv.Bitmap.IsRecycled)
+					throw new Java.Lang.Exception ("Canvas: trying to use a recycled bitmap");
 				s.Append (" bitmap ").Append (bv.Bitmap.Source).Append (' ').Append (bv.Bitmap.Width).Append ('x').Append (bv.Bitmap.Height);
+			}
 			if (v is SeekBar sk)
 				s.Append (' ').Append (sk.Progress).Append ('/').Append (sk.Max);
 			if (v is Spinner sp) {
