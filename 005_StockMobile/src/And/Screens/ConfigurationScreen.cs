@@ -550,12 +550,12 @@ namespace StockMobile.And.Screens
                 }
                 catch (Java.IO.IOException e)
                 {
-                    LogEntry.LogError("Błąd kopiowania bazy danych: " + e.Message);
-                    copyError = e.Message;
+                    copyError = "Błąd kopiowania bazy danych: " + e.Message;
+                    LogEntry.LogError(copyError);
                 }
             });
             if (copyError != null)
-                newFragment.ShowCancelButton("Błąd kopiowania bazy danych: " + copyError);
+                newFragment.ShowCancelButton(copyError);
             else
                 newFragment.ShowCancelButton(SL.Translation.KopiowanieBazyZakonczone + "\n" + SL.Translation.BazaZnajdujeSie + "\n" + path);
         }
