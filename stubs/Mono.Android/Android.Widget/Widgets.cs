@@ -79,7 +79,7 @@ namespace Android.Widget
 
 		public void SetTextColor (Color color) { }
 		public void SetTextColor (Android.Content.Res.ColorStateList colors) { }
-		public Android.Content.Res.ColorStateList TextColors { get; } = new Android.Content.Res.ColorStateList ();
+		public Android.Content.Res.ColorStateList TextColors => new Android.Content.Res.ColorStateList ();
 		public void SetTextAppearance (Context context, int resId) { }
 		public void SetTypeface (Typeface tf, TypefaceStyle style) => Bold = style == TypefaceStyle.Bold || style == TypefaceStyle.BoldItalic;
 
