@@ -61,6 +61,9 @@ namespace StockMobile.Tests
 			Assert.Contains ("\"Configuration\"", menu);
 			Assert.Contains ("Logout", Host.Send ("menu"));
 			Assert.Contains ("btnLogIn", HostDevice.Do ("menu Logout"));
+			// The '***' password of an LDAP user waits for the server; it lets no other user in
+			DataManager.Update (new User { User_id = 8, Login = "ola", Password = "***" });
+			Assert.Contains ("Invalid username or password.", HostDevice.Do ("type txtLogin ola", "type txtPass zle", "click btnLogIn"));
 		}
 
 		[Fact]

@@ -316,9 +316,9 @@ namespace StockMobile.Core.DL
         {
             lock (locker)
             {
-                // A stored password of '***' matches any password given for that login. Only the
-                // first matching user is returned.
-                var items = Query<User>("SELECT * FROM `User` WHERE Login=? AND (Password=? or Password='***')", login, pass);
+                // A stored password of '***' matches any password given for an LDAP login, which
+                // LogIn then checks with the server. Only the first matching user is returned.
+                var items = Query<User>("SELECT * FROM `User` WHERE Login=? AND (Password=? or (Password='***' AND Ldap_user>0))", login, pass);
                 if (items == null || items.Count == 0)
                     return null;
                 return items[0];
