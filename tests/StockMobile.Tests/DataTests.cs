@@ -112,6 +112,13 @@ namespace StockMobile.Tests
 			Assert.Equal (9001, DataManager.FirstOrDefault<Place> (new Dictionary<string, string> { { "Barcode", "P9001" } }).Place_id);
 			Assert.Single (DataManager.Find<Place> (p => p.Place_id == 9001));
 			Assert.Null (DataManager.FirstOrDefault<Place> (new Dictionary<string, string> { { "Barcode", "none" } }));
+
+			// A list with a failing save is rolled back whole, and the next list still saves
+			var twice = new List<CheckItem> { new CheckItem { Check_id = 9001, Item_id = 1 }, new CheckItem { Check_id = 9001, Item_id = 1 } };
+			Assert.ThrowsAny<SQLite.SQLiteException> (() => DataManager.UpdateList (twice));
+			Assert.Equal (0, DataManager.Count<CheckItem> ("Check_id = ?", 9001));
+			DataManager.UpdateList (new List<Place> { new Place { Place_id = 9002, Name_long = "Biuro" } });
+			Assert.Equal ("Biuro", DataManager.GetItem<Place> (9002).Name_long);
 		}
 
 		[Fact]

@@ -180,16 +180,24 @@ namespace StockMobile.Core.DL
         public void UpdateList<T>(List<T> items, bool local=true) where T : IEntity
         {
             // The lock covers the whole transaction. Save takes the same lock again, which a
-            // Monitor lock allows on the same thread. If a Save throws, Commit is skipped and the
-            // transaction stays open.
+            // Monitor lock allows on the same thread. If a Save throws, the transaction is rolled
+            // back and the error passed on.
             lock (locker)
             {
                 BeginTransaction();
-                foreach (var item in items)
+                try
                 {
-                    Save(item, local);
+                    foreach (var item in items)
+                    {
+                        Save(item, local);
+                    }
+                    Commit();
                 }
-                Commit();
+                catch
+                {
+                    Rollback();
+                    throw;
+                }
             }
         }
 
