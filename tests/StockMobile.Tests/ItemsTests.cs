@@ -126,6 +126,9 @@ namespace StockMobile.Tests
 			DataManager.Update (new ItemBarcode { Item_id = 9491, Barcode = "TBL491", Active = 1 });
 			var search = new SearchObject { Type = "Item", Name = "tbl-s" };
 			Assert.Equal (9491, DataManager.FindBySearch<Item> (search, 0, 10).Single ().Item_id);
+			Assert.Equal (1, DataManager.CountBySearch<Item> (search));
+			DataManager.Update (new Kit { Kit_id = 9490, Name = "Zestaw", Barcode = "KT490" });
+			Assert.Equal (1, DataManager.CountBySearch<Kit> (new SearchObject { Type = "Kit", Barcode = "kt490" }));
 			search = new SearchObject { Type = "Item", Barcode = "tbl491" };
 			Assert.Equal (9491, DataManager.FindBySearch<Item> (search, 0, 10).Single ().Item_id);
 		}

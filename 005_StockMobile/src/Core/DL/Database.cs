@@ -995,7 +995,7 @@ namespace StockMobile.Core.DL
 					else
 						exec += " AND Barcode = ?";
 
-					values.Add(search.Barcode);
+					values.Add(search.Barcode.ToUpper());
 				}
 				if (search.Item_number != "")
 				{
@@ -1103,6 +1103,24 @@ namespace StockMobile.Core.DL
 				{
 					exec += " AND Item_user=?";
 					values.Add("seller_" + search.External_Item_user_id);
+				}
+				// The same status filter as FindBySearch, so the count matches the pages.
+				if ((search.StatusHidden >= 0) && (search.Type == "Item")) {
+					switch (search.StatusHidden) {
+					case 0:
+					case 2:
+						exec += " AND Status!=?";
+						values.Add("Zdjęty z ewidencji");
+						break;
+					case 1:
+						exec += " AND Status=?";
+						values.Add("Zdjęty z ewidencji");
+						break;
+					case 3:
+						exec += " AND Status!=?";
+						values.Add("Wycofany z użytkowania");
+						break;
+					}
 				}
 
 				exec += "; ";
@@ -1251,8 +1269,7 @@ namespace StockMobile.Core.DL
 					else
 						exec += " AND Barcode = ?";
 
-					// Barcodes are searched in upper case here. CountBySearch passes the barcode
-					// unchanged, so the count and the page can differ for lower-case input.
+					// Barcodes are searched in upper case here, as in CountBySearch.
 					values.Add(search.Barcode.ToUpper());
 				}
 				if (search.Item_number != "")
