@@ -195,6 +195,7 @@ namespace StockMobile.Tests
 
 			Assert.Contains ("Śruba M6", Send ("menu " + SL.Translation.PokazNiedobory));
 			Assert.Contains ("Nakrętka M8", Send ("back", "menu " + SL.Translation.PokazNadwyzki));
+			Assert.Contains ("Nakrętka M8", Send ("menu Search", "select lstSort 4", "click btnSearch"));
 		}
 	}
 }

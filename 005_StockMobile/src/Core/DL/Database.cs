@@ -684,13 +684,13 @@ namespace StockMobile.Core.DL
 				string order = "";
 			    order += " ORDER BY ";
 			    // Sort encodes the column in Sort / 2 and the direction in Sort % 2. For example,
-			    // 3 gives column 1, Symbol, descending, and 4 gives Checked_date ascending.
+			    // 3 gives column 1, Symbol, descending, and 4 gives the latest scan time ascending.
 			    if (search.Sort / 2 <= 0)
 				    order += "CheckMagazine.IndexName";
 			    if (search.Sort / 2 == 1)
 				    order += "Symbol";
 			    if (search.Sort / 2 >= 2)
-				    order += "Checked_date";
+				    order += "Scann_time";
 			    order += " COLLATE NOCASE";
 			    if (search.Sort % 2 == 0)
 				    order += " ASC ";
