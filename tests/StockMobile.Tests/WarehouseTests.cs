@@ -10,14 +10,15 @@ using StockMobile.Core.BL;
 using StockMobile.Core.DAL;
 using StockMobile.Core.SAL;
 using StockMobile.Core.BL.Interfaces;
+using StockMobile.Core.BL.Models.Views;
 using Xunit;
 
 namespace StockMobile.Tests
 {
 	/// <summary>
 	/// The warehouse screens on the stand-in device, from the launcher, with the server's sample records
-	/// loaded into a fresh database (a second index put on location 1) and the in-process server behind
-	/// the licence check.
+	/// loaded into a fresh database (a second index put on location 1 and given a second item) and the
+	/// in-process server behind the licence check.
 	/// </summary>
 	[Collection ("Data")]
 	public class WarehouseTests : IDisposable
@@ -44,6 +45,7 @@ namespace StockMobile.Tests
 			data = Path.Combine (DataDevice.Folder, "server-" + Guid.NewGuid ().ToString ("N") + ".json");
 			var records = JObject.Parse (File.ReadAllText (Path.Combine (AppContext.BaseDirectory, "sample-data.json")));
 			((JArray)records ["Tables"] ["MagazineAmount"]).Add (new JObject { ["Id"] = 3, ["Magazine_index_id"] = 2, ["Magazine_id"] = 1, ["Magazine_location_id"] = 1, ["Amount"] = 10.0 });
+			((JArray)records ["Tables"] ["Consummable"]).Add (new JObject { ["Consummable_id"] = 2, ["Item_id"] = 2, ["Magazine_index_id"] = 2 });
 			File.WriteAllText (data, records.ToString ());
 			int port = TestServer.FreePort ();
 			server = StockServer.Program.Start (port, data);
@@ -92,6 +94,10 @@ namespace StockMobile.Tests
 		{
 			Assert.Contains ("[0] PAP-A4 | Papier A4 | 50 |", Host.Render ());
 			Assert.Contains ("[1] TON-01 | Toner | 15 |", Host.Render ());
+			// The count of a search keeps to the warehouse and reads the barcode as the list does
+			DataManager.Update (new Magazine { Magazine_id = 2, Name = "Magazyn boczny" });
+			Assert.Equal (0, DataManager.CountMagazineBySearch<MagazineIndex> (new SearchCheckMagazineObject { Place_id = 2 }));
+			Assert.Equal (1, DataManager.CountMagazineBySearch<MagazineIndex> (new SearchCheckMagazineObject { Barcode = "m0000002" }));
 			var screen = HostDevice.Do ("scan M0000002");
 			Assert.Contains ("MagazineInfoScreen", screen);
 			Assert.Contains ("txtSymbol TextView \"TON-01\"", screen);

@@ -892,7 +892,7 @@ namespace StockMobile.Core.DL
 			lock (locker)
 			{
 				// COUNT(DISTINCT ...) counts each index once, even when the joins repeat its row.
-				var exec = "SELECT count(distinct MagazineIndex.Magazine_index_id) FROM MagazineIndex JOIN Magazine LEFT JOIN MagazineAmount ON MagazineIndex.Magazine_index_id=MagazineAmount.Magazine_index_id LEFT JOIN Consummable ON MagazineIndex.Magazine_index_id=Consummable.Magazine_index_id LEFT JOIN Item ON Item.Item_id=Consummable.Item_id LEFT JOIN ItemBarcode ON Item.Item_id=ItemBarcode.Item_id ";
+				var exec = "SELECT count(distinct MagazineIndex.Magazine_index_id) FROM MagazineIndex JOIN Magazine LEFT JOIN MagazineAmount ON MagazineIndex.Magazine_index_id=MagazineAmount.Magazine_index_id AND Magazine.Magazine_id=MagazineAmount.Magazine_id LEFT JOIN Consummable ON MagazineIndex.Magazine_index_id=Consummable.Magazine_index_id LEFT JOIN Item ON Item.Item_id=Consummable.Item_id LEFT JOIN ItemBarcode ON Item.Item_id=ItemBarcode.Item_id ";
 				// The Deleted=0 test on MagazineAmount also drops indexes with no amount row,
 				// because the LEFT JOIN column is NULL for them. This keeps the count in line with
 				// FindMagazineBySearch.
@@ -907,7 +907,7 @@ namespace StockMobile.Core.DL
 				if (search.Barcode != "")
 				{
 					exec += " AND MagazineIndex.Barcode = ?";
-					values.Add(search.Barcode);
+					values.Add(search.Barcode.ToUpper());
 				}
 				if (search.Symbol != "")
 				{
@@ -1157,8 +1157,10 @@ namespace StockMobile.Core.DL
 			lock (locker)
 			{
 				// The MagazineAmount join matches on both index and magazine, so SUM(Amount)
-				// totals the stock of one index across the warehouses kept by the filters.
-				var exec = "SELECT MagazineIndex.*, SUM(Amount) as Quantity FROM `MagazineIndex` JOIN `Magazine` LEFT JOIN MagazineAmount ON MagazineIndex.Magazine_index_id=MagazineAmount.Magazine_index_id AND Magazine.Magazine_id=MagazineAmount.Magazine_id LEFT JOIN Consummable ON MagazineIndex.Magazine_index_id=Consummable.Magazine_index_id LEFT JOIN Item ON Item.Item_id=Consummable.Item_id LEFT JOIN ItemBarcode ON Item.Item_id=ItemBarcode.Item_id ";
+				// totals the stock of one index across the warehouses kept by the filters. The
+				// item joins repeat every amount row of an index equally often, so the sum is
+				// scaled by the count of distinct amount rows over the count of joined rows.
+				var exec = "SELECT MagazineIndex.*, SUM(Amount) * COUNT(DISTINCT MagazineAmount.Id) / COUNT(*) as Quantity FROM `MagazineIndex` JOIN `Magazine` LEFT JOIN MagazineAmount ON MagazineIndex.Magazine_index_id=MagazineAmount.Magazine_index_id AND Magazine.Magazine_id=MagazineAmount.Magazine_id LEFT JOIN Consummable ON MagazineIndex.Magazine_index_id=Consummable.Magazine_index_id LEFT JOIN Item ON Item.Item_id=Consummable.Item_id LEFT JOIN ItemBarcode ON Item.Item_id=ItemBarcode.Item_id ";
 				// MagazineAmount.Deleted=0 in the WHERE clause drops index rows that have no
 				// amount row, because the LEFT JOIN leaves that column NULL.
 				exec += " WHERE 1=1 AND MagazineIndex.Deleted=0 AND Magazine.Deleted=0 AND MagazineAmount.Deleted=0 ";
