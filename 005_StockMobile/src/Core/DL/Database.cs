@@ -1577,9 +1577,9 @@ namespace StockMobile.Core.DL
         {
             lock (locker)
             {
-                // The subquery keeps owners that have no unscanned item in this check. Owners with
-                // no items in it are kept as well.
-                return Query<Owner>("SELECT * FROM Owner WHERE Owner_id NOT IN (SELECT DISTINCT Owner_id FROM CheckItem WHERE (Checked=0 OR Checked=2) AND Check_id=?)", checkId);
+                // The subquery keeps owners that have an unscanned item in this check, by the same
+                // rule as GetUnscannedPlaces.
+                return Query<Owner>("SELECT * FROM Owner WHERE Owner_id IN (SELECT DISTINCT Owner_id FROM CheckItem WHERE (Checked=0 OR Checked=2) AND Check_id=?)", checkId);
             }
         }
 
