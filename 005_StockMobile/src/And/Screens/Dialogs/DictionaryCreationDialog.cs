@@ -8,6 +8,7 @@ using Android.Content;
 using System.Linq;
 using StockMobile.Core.SAL;
 using StockMobile.Core.BL;
+using Newtonsoft.Json;
 
 namespace StockMobile.And.Screens.Dialogs
 {
@@ -26,6 +27,10 @@ namespace StockMobile.And.Screens.Dialogs
 		Button btnNegative, btnCreate;
 		DictionaryCreationDialogListener mListener;
 
+		public DictionaryCreationDialog ()
+		{
+		}
+
 		public DictionaryCreationDialog (string title, Type baseType, Dictionary<string, ViewField> fields)
 		{
 			this.title = title;
@@ -36,6 +41,12 @@ namespace StockMobile.And.Screens.Dialogs
 		public override Dialog OnCreateDialog (Bundle savedInstanceState)
 		{
 			base.OnCreateDialog (savedInstanceState);
+			// A dialog recreated by the platform gets back its title, type and fields.
+			if (savedInstanceState != null) {
+				title = savedInstanceState.GetString ("title");
+				baseType = Type.GetType (savedInstanceState.GetString ("baseType"));
+				fields = JsonConvert.DeserializeObject<Dictionary<string, ViewField>> (savedInstanceState.GetString ("fields"));
+			}
 
 			AlertDialog.Builder builder = new AlertDialog.Builder(this.Activity);
 			View view = this.Activity.LayoutInflater.Inflate(Resource.Layout.DictionaryCreationDialog, null);
@@ -96,6 +107,14 @@ namespace StockMobile.And.Screens.Dialogs
 			// The hosting activity must implement the listener interface; any other activity makes
 			// this cast throw.
 			mListener = (DictionaryCreationDialogListener)activity;
+		}
+
+		public override void OnSaveInstanceState (Bundle outState)
+		{
+			base.OnSaveInstanceState (outState);
+			outState.PutString ("title", title);
+			outState.PutString ("baseType", baseType.AssemblyQualifiedName);
+			outState.PutString ("fields", JsonConvert.SerializeObject (fields));
 		}
 
 		public interface DictionaryCreationDialogListener{
