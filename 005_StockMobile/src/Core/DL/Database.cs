@@ -952,6 +952,32 @@ namespace StockMobile.Core.DL
 			}
 		}
 
+		/// <summary>
+		/// The item status condition of CountBySearch and FindBySearch, its value added to values.
+		/// StatusHidden picks one fixed status text to exclude or require: 0 and 2 exclude
+		/// the same text, 1 keeps only rows with that text, 3 excludes a second text. Any
+		/// other value, including negatives, adds no condition.
+		/// </summary>
+		static string StatusHiddenFilter(SearchObject search, List<object> values)
+		{
+			if (search.Type != "Item")
+				return "";
+			switch (search.StatusHidden) {
+			case 0:
+			case 2:
+				values.Add("Zdjęty z ewidencji");
+				return " AND Status!=?";
+			case 1:
+				values.Add("Zdjęty z ewidencji");
+				return " AND Status=?";
+			case 3:
+				values.Add("Wycofany z użytkowania");
+				return " AND Status!=?";
+			default:
+				return "";
+			}
+		}
+
 		public int CountBySearch<T>(SearchObject search) where T : IEntity, new()
 	    {
 			lock (locker)
@@ -1105,23 +1131,7 @@ namespace StockMobile.Core.DL
 					values.Add("seller_" + search.External_Item_user_id);
 				}
 				// The same status filter as FindBySearch, so the count matches the pages.
-				if ((search.StatusHidden >= 0) && (search.Type == "Item")) {
-					switch (search.StatusHidden) {
-					case 0:
-					case 2:
-						exec += " AND Status!=?";
-						values.Add("Zdjęty z ewidencji");
-						break;
-					case 1:
-						exec += " AND Status=?";
-						values.Add("Zdjęty z ewidencji");
-						break;
-					case 3:
-						exec += " AND Status!=?";
-						values.Add("Wycofany z użytkowania");
-						break;
-					}
-				}
+				exec += StatusHiddenFilter(search, values);
 
 				exec += "; ";
 				return ExecuteScalar<int>(exec, values.ToArray());
@@ -1377,31 +1387,7 @@ namespace StockMobile.Core.DL
 					exec += " AND Item_user=?";
 					values.Add("seller_" + search.External_Item_user_id);
 				}
-				// StatusHidden picks one fixed status text to exclude or require: 0 and 2 exclude
-				// the same text, 1 keeps only rows with that text, 3 excludes a second text. Any
-				// other value, including negatives, adds no condition.
-				if ((search.StatusHidden >= 0) && (search.Type == "Item")) {
-					switch (search.StatusHidden) {
-					case 0:
-						exec += " AND Status!=?";
-						values.Add("Zdjęty z ewidencji");
-						break;
-					case 1:
-						exec += " AND Status=?";
-						values.Add("Zdjęty z ewidencji");
-						break;
-					case 2:
-						exec += " AND Status!=?";
-						values.Add("Zdjęty z ewidencji");
-						break;
-					case 3:
-						exec += " AND Status!=?";
-						values.Add("Wycofany z użytkowania");
-						break;
-					default:
-						break;
-					}
-				}
+				exec += StatusHiddenFilter(search, values);
 
 				exec += " ORDER BY ";
 				// Sort columns depend on the type. A type other than the three listed adds no
