@@ -180,24 +180,17 @@ namespace StockMobile.Core.DL
         public void UpdateList<T>(List<T> items, bool local=true) where T : IEntity
         {
             // The lock covers the whole transaction. Save takes the same lock again, which a
-            // Monitor lock allows on the same thread. If a Save throws, the transaction is rolled
-            // back and the error passed on.
+            // Monitor lock allows on the same thread. If a Save throws, RunInTransaction rolls
+            // the transaction back and passes the error on.
             lock (locker)
             {
-                BeginTransaction();
-                try
+                RunInTransaction(() =>
                 {
                     foreach (var item in items)
                     {
                         Save(item, local);
                     }
-                    Commit();
-                }
-                catch
-                {
-                    Rollback();
-                    throw;
-                }
+                });
             }
         }
 
